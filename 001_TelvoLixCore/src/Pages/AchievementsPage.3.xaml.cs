@@ -1,0 +1,68 @@
+using TelvoLix.Core.Constants;
+using TelvoLix.Core.Controls;
+using TelvoLix.Core.ViewModels;
+using MvvmCross.Forms.Presenters.Attributes;
+using MvvmCross.Forms.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TelvoLix.Core.Pages
+{
+	[MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class AchievementsPage : MvxContentPage<AchievementsViewModel>
+	{
+		/// <summary>
+		/// Code-behind for the achievements checklist page. The popup's visibility and close
+		/// command are bound by property name, so the BindingContext must be an
+		/// AchievementsViewModel.
+		/// </summary>
+		public AchievementsPage()
+		{
+			InitializeComponent();
+
+			SettingsPopupFrame.SetBinding(VisualElement.IsVisibleProperty, nameof(AchievementsViewModel.ShowSettingsPopup));
+			SettingsPopupCloseButton.SetBinding(CommandGrid.CommandProperty, nameof(AchievementsViewModel.HideSettingsCommand));
+
+			Xamarin.Forms.Thickness deviceMargins = DeviceMarginConstant.GetDeviceMargins;
+			// The transparent footer, as tall as the bottom device margin, keeps the last rows of
+			// the list clear of the bottom safe area.
+			DataListView.FooterTemplate = new DataTemplate(() => new Grid
+			{
+				HeightRequest = deviceMargins.Bottom,
+				BackgroundColor = Color.Transparent
+			});
+		}
+
+		private void SettingsPopupFrame_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+		{
+			AchievementsViewModel vm = (BindingContext as AchievementsViewModel);
+			if (e.PropertyName == Frame.IsVisibleProperty.PropertyName)
+			{
+				vm.PopupVisible = SettingsPopupFrame.IsVisible;
+				if (SettingsPopupFrame.IsVisible)
+				{
+					//Adjust scroll view height
+					Xamarin.Forms.Thickness deviceMargins = DeviceMarginConstant.GetDeviceMargins;
+					// Example: page height 800, top margin 44, bottom margin 34 gives 800 - 78 -
+					// 100 = 622.
+					FilterPopupScrollView.HeightRequest = this.Bounds.Height - (deviceMargins.Top + deviceMargins.Bottom) - 100;
+				}
+				else
+				{
+					// Resetting to zero means the next time the popup opens, its height is
+					// measured again from the current bounds.
+					FilterPopupScrollView.HeightRequest = 0;
+				}
+			}
+		}
+
+		protected override void OnDisappearing()
+		{	
+			// Detaching here removes the PropertyChanged handler, so it no longer updates the view
+			// model once the page is hidden.
+			SettingsPopupFrame.PropertyChanged -= SettingsPopupFrame_PropertyChanged;
+			base.OnDisappearing();
+		}
+	}
+}

@@ -1,0 +1,92 @@
+using TelvoLix.Core.Model.Messages;
+using TelvoLix.Core.Model.Settings;
+using TelvoLix.Core.Services;
+using TelvoLix.Core.ViewModels;
+using MvvmCross;
+using MvvmCross.Forms.Presenters;
+using MvvmCross.Forms.Presenters.Attributes;
+using MvvmCross.Forms.Views;
+using MvvmCross.Plugin.Messenger;
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TelvoLix.Core.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [MvxMasterDetailPagePresentation(WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
+    public partial class ChooseAshOfWarPage : MvxContentPage<ChooseAshOfWarViewModel>
+    {
+        private readonly IDeviceInfoService _deviceInfo;
+        private readonly IMvxMessenger _messenger;
+
+        private MvxSubscriptionToken _subscriptionToken;
+
+        public ChooseAshOfWarPage()
+        {
+            _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
+            _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
+            InitializeComponent();
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            _subscriptionToken = _messenger.Subscribe<AppEvent>(e =>
+            {
+                if (e.Event == AppEvent.OccuredEvent.RemoveAds)
+                {
+                    if (Mvx.IoCProvider.Resolve<IAppSettings>().RemoveAds)
+                    {
+                        UpdateSafeAreaMargins();
+                    }
+                }
+            });
+
+            _deviceInfo.DeviceMarginsChanged += OnDeviceMarginsChanged;
+            UpdateSafeAreaMargins();
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            _deviceInfo.DeviceMarginsChanged -= OnDeviceMarginsChanged;
+            if (_subscriptionToken != null)
+            {
+                _messenger.Unsubscribe<AppEvent>(_subscriptionToken);
+                _subscriptionToken = null;
+            }
+        }
+
+        private void OnDeviceMarginsChanged(object sender, EventArgs e)
+        {
+            UpdateSafeAreaMargins();
+        }
+
+        private void UpdateSafeAreaMargins()
+        {
+            var deviceMargins = _deviceInfo.GetDeviceMargins();
+
+            if (!Mvx.IoCProvider.Resolve<IAppSettings>().RemoveAds)
+            {
+                AdMobView.Margin = new Thickness(deviceMargins.Left, 0, deviceMargins.Right, deviceMargins.Bottom);
+                DataListView.Margin = new Thickness(deviceMargins.Left, 0, deviceMargins.Right, 0);
+                DataListView.Footer = null;
+                DataListView.FooterTemplate = null;
+            }
+            else
+            {
+                AdMobView.Margin = new Thickness(0);
+                AdMobGrid.HeightRequest = 0;
+                AdMobGrid.Children.Clear();
+                DataListView.Margin = new Thickness(deviceMargins.Left, 0, deviceMargins.Right, 0);
+                DataListView.Footer = "Placeholder";
+                DataListView.FooterTemplate = new DataTemplate(() => new Grid
+                {
+                    HeightRequest = deviceMargins.Bottom,
+                    BackgroundColor = Color.Transparent
+                });
+            }
+        }
+    }
+}

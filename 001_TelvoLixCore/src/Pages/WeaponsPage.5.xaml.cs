@@ -1,0 +1,66 @@
+using MvvmCross.Forms.Presenters.Attributes;
+using MvvmCross.Forms.Views;
+using TelvoLix.Core.ViewModels;
+using TelvoLix.Core.Model.Data;
+using Xamarin.Forms;
+using TelvoLix.Core.Model.Dictionary.Game;
+
+namespace TelvoLix.Core.Pages
+{
+    [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
+    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
+    public partial class WeaponsPage : MvxContentPage<WeaponsViewModel>
+    {
+        public WeaponsPage()
+        {
+            InitializeComponent();
+
+            // Both templates build one label of three parts: a bold upper-case name, a space, then
+            // the value, with a trailing space so adjacent labels stay apart.
+            var spellRequirements = new DataTemplate(() =>
+            {
+                var label = new Label { FontSize = 12 };
+                var formattedString = new FormattedString();
+                var keySpan = new Span { FontSize = 12, FontAttributes = FontAttributes.Bold, TextTransform = TextTransform.Uppercase };
+                // Binds by the string "Key", so the items in SpellRequirements need a Key
+                // property.
+                keySpan.SetBinding(Span.TextProperty, "Key");
+                formattedString.Spans.Add(keySpan);
+                formattedString.Spans.Add(new Span { Text = " " });
+                var valueSpan = new Span();
+                // The converter is looked up in application resources when each item is created,
+                // so ScalingValueConverter must already be registered there; if the lookup fails
+                // to yield that type, the binding gets no converter and shows the raw value.
+                valueSpan.SetBinding(Span.TextProperty, new Xamarin.Forms.Binding("Value", converter: (Application.Current.Resources["ScalingValueConverter"]) as Converters.ScalingValueConverter));
+                formattedString.Spans.Add(valueSpan);
+                formattedString.Spans.Add(new Span { Text = " " });
+                label.FormattedText = formattedString;
+                return label;
+            });
+            var equipmentRequirements = new DataTemplate(() =>
+            {
+                var label = new Label { FontSize = 12 };
+                var formattedString = new FormattedString();
+                var attributeSpan = new Span { FontSize = 12, FontAttributes = FontAttributes.Bold, TextTransform = TextTransform.Uppercase };
+                attributeSpan.SetBinding(Span.TextProperty, nameof(EquipmentRequires.Attribute));
+                formattedString.Spans.Add(attributeSpan);
+                formattedString.Spans.Add(new Span { Text = " " });
+                var valueSpan = new Span();
+                valueSpan.SetBinding(Span.TextProperty, nameof(EquipmentRequires.Value));
+                formattedString.Spans.Add(valueSpan);
+                formattedString.Spans.Add(new Span { Text = " " });
+                label.FormattedText = formattedString;
+                return label;
+            });
+            // SpellRequirements and Requirements are named in the XAML and exist only after
+            // InitializeComponent.
+            SpellRequirements.ItemTemplate = spellRequirements;
+            Requirements.ItemTemplate = equipmentRequirements;
+            NavigationPage.SetBackButtonTitle(this, "Weapons");
+            // Hides the navigation bar on Android only; other platforms keep it along with the
+            // "Weapons" back-button title.
+            if (Device.RuntimePlatform == Device.Android)
+                NavigationPage.SetHasNavigationBar(this, false);
+        }
+    }
+}

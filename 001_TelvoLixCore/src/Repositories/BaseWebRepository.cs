@@ -1,0 +1,48 @@
+using System;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Threading.Tasks;
+using System.Text;
+using Newtonsoft.Json;
+
+namespace TelvoLix.Core.Repositories
+{
+    public abstract class BaseWebRepository
+    {
+        private HttpClient CreateHttpClient()
+        {
+            var httpClient = new HttpClient
+            {
+                DefaultRequestHeaders =
+                {
+                    Authorization = new AuthenticationHeaderValue("Basic",Convert.ToBase64String(Encoding.UTF8.GetBytes("API_USER:API_PASSWORD"))),
+                    Accept = { new MediaTypeWithQualityHeaderValue("application/json") }
+                }
+            };
+
+            return httpClient;
+        }
+
+        /// <summary>
+        /// Any failure in the request or deserialization returns a fresh default T, so callers
+        /// cannot tell an error from an empty result.
+        /// </summary>
+        protected async Task<T> GetAsync<T>(string url) where T : new()
+        {
+            var httpClient = CreateHttpClient();
+
+            try
+            {
+                var response = await httpClient.GetStringAsync(url);
+
+                // Deserialization runs on a pool thread so a large payload does not block the
+                // caller's context.
+                return await Task.Run(() => JsonConvert.DeserializeObject<T>(response));
+            }
+            catch
+            {
+                return new T();
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using TelvoLix.Core.DependencyServices;
+using TelvoLix.Core.Model.Data;
+
+namespace TelvoLix.Core.Repositories
+{
+    /// <summary>
+    /// Adds no members of its own; reads go straight through the base repository.
+    /// </summary>
+    public class ProjectileDatabaseRepository : BaseDataDatabaseRepository<Projectile>, IProjectileDatabaseRepository
+    {
+        public ProjectileDatabaseRepository(ISQLiteService sqliteService) : base(sqliteService)
+        {
+        }
+    }
+}

@@ -1,0 +1,711 @@
+using System.Linq;
+using Acr.UserDialogs;
+using TelvoLix.Core.Model.Data;
+using TelvoLix.Core.Resources;
+using TelvoLix.Core.Services;
+using TelvoLix.Core.ViewModels.Container;
+using TelvoLix.Core.ViewModels.Tutorial;
+using MvvmCross.ViewModels;
+using Newtonsoft.Json;
+using NLog;
+using Xamarin.Forms;
+using AppDataService = TelvoLix.Core.Services.AppDataService;
+
+namespace TelvoLix.Core.ViewModels
+{
+    public partial class SetBuilderViewModel : MvxViewModel<string>, IInterceptNavigationViewModel
+    {
+        /// <summary>
+        /// Each armour setter follows the same pattern: store the value, announce ArmorAll, then
+        /// rerun CalculateStats before each attribute group so every Total and derived figure is
+        /// read after the latest recalculation. Load, poise and discovery notices follow, and the
+        /// property itself comes last.
+        /// </summary>
+        public ArmorContainer HeadArmor
+        {
+            get { return cbw;}
+            set
+            {
+                // Equals treats two nulls as equal, so clearing an already empty slot raises
+                // nothing and skips the recalculations.
+                if(Equals(cbw, value))
+                    return;
+
+                cbw = value;
+                // ArmorAll is announced first because the derived getters below read it through
+                // EquipLoadCurrent and Poise.
+                RaisePropertyChanged(() => ArmorAll);
+                CalculateStats();
+                RaisePropertyChanged(() => VigorTotal);
+                RaisePropertyChanged(() => HP);
+                CalculateStats();
+                RaisePropertyChanged(() => MindTotal);
+                RaisePropertyChanged(() => FP);
+                CalculateStats();
+                RaisePropertyChanged(() => EnduranceTotal);
+                RaisePropertyChanged(() => Stamina);
+                // EquipLoadMax, Percentage, Text and WarningState are all announced after the
+                // Endurance block since each depends on EnduranceTotal's progression row.
+                RaisePropertyChanged(() => EquipLoadMax);
+                RaisePropertyChanged(() => EquipLoadPercentage);
+                RaisePropertyChanged(() => EquipLoadText);
+                RaisePropertyChanged(() => EquipLoadWarningState);
+                CalculateStats();
+                RaisePropertyChanged(() => StrengthTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => DexterityTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => IntelligenceTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => FaithTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => ArcaneTotal);
+                RaisePropertyChanged(() => EquipLoadCurrent);
+                RaisePropertyChanged(() => Poise);
+                RaisePropertyChanged(() => Discovery);
+                RaisePropertyChanged(() => HeadArmor);
+            }
+        }
+
+        public ArmorContainer ChestArmor
+        {
+            get { return cbx;}
+            set
+            {
+                if(Equals(cbx, value))
+                    return;
+
+                cbx = value;
+                RaisePropertyChanged(() => ArmorAll);
+                CalculateStats();
+                RaisePropertyChanged(() => VigorTotal);
+                RaisePropertyChanged(() => HP);
+                CalculateStats();
+                RaisePropertyChanged(() => MindTotal);
+                RaisePropertyChanged(() => FP);
+                CalculateStats();
+                RaisePropertyChanged(() => EnduranceTotal);
+                RaisePropertyChanged(() => Stamina);
+                RaisePropertyChanged(() => EquipLoadMax);
+                RaisePropertyChanged(() => EquipLoadPercentage);
+                RaisePropertyChanged(() => EquipLoadText);
+                RaisePropertyChanged(() => EquipLoadWarningState);
+                CalculateStats();
+                RaisePropertyChanged(() => StrengthTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => DexterityTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => IntelligenceTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => FaithTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => ArcaneTotal);
+                RaisePropertyChanged(() => EquipLoadCurrent);
+                RaisePropertyChanged(() => Poise);
+                RaisePropertyChanged(() => Discovery);
+                RaisePropertyChanged(() => ChestArmor);
+            }
+        }
+
+        public ArmorContainer HandsArmor
+        {
+            get { return cby;}
+            set
+            {
+                if(Equals(cby, value))
+                    return;
+
+                cby = value;
+                RaisePropertyChanged(() => ArmorAll);
+                CalculateStats();
+                RaisePropertyChanged(() => VigorTotal);
+                RaisePropertyChanged(() => HP);
+                CalculateStats();
+                RaisePropertyChanged(() => MindTotal);
+                RaisePropertyChanged(() => FP);
+                CalculateStats();
+                RaisePropertyChanged(() => EnduranceTotal);
+                RaisePropertyChanged(() => Stamina);
+                RaisePropertyChanged(() => EquipLoadMax);
+                RaisePropertyChanged(() => EquipLoadPercentage);
+                RaisePropertyChanged(() => EquipLoadText);
+                RaisePropertyChanged(() => EquipLoadWarningState);
+                CalculateStats();
+                RaisePropertyChanged(() => StrengthTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => DexterityTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => IntelligenceTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => FaithTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => ArcaneTotal);
+                RaisePropertyChanged(() => EquipLoadCurrent);
+                RaisePropertyChanged(() => Poise);
+                RaisePropertyChanged(() => Discovery);
+                RaisePropertyChanged(() => HandsArmor);
+            }
+        }
+
+        public ArmorContainer LegsArmor
+        {
+            get { return cbz;}
+            set
+            {
+                if(Equals(cbz, value))
+                    return;
+
+                cbz = value;
+                RaisePropertyChanged(() => ArmorAll);
+                CalculateStats();
+                RaisePropertyChanged(() => VigorTotal);
+                RaisePropertyChanged(() => HP);
+                CalculateStats();
+                RaisePropertyChanged(() => MindTotal);
+                RaisePropertyChanged(() => FP);
+                CalculateStats();
+                RaisePropertyChanged(() => EnduranceTotal);
+                RaisePropertyChanged(() => Stamina);
+                RaisePropertyChanged(() => EquipLoadMax);
+                RaisePropertyChanged(() => EquipLoadPercentage);
+                RaisePropertyChanged(() => EquipLoadText);
+                RaisePropertyChanged(() => EquipLoadWarningState);
+                CalculateStats();
+                RaisePropertyChanged(() => StrengthTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => DexterityTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => IntelligenceTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => FaithTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => ArcaneTotal);
+                RaisePropertyChanged(() => EquipLoadCurrent);
+                RaisePropertyChanged(() => Poise);
+                RaisePropertyChanged(() => Discovery);
+                RaisePropertyChanged(() => LegsArmor);
+            }
+        }
+
+        /// <summary>
+        /// A fresh array is built on every read, in fixed order first to fourth; empty slots stay
+        /// as nulls or empty containers, and callers filter on Item.
+        /// </summary>
+        public TalismanContainer[] TalismanAll => new[] {TalismanFirst, TalismanSecond, TalismanThird, TalismanFourth};
+
+        /// <summary>
+        /// Talisman setters repeat the armour sequence, raising TalismanAll first since talismans
+        /// add to EquipLoadCurrent and may change attribute totals used by CalculateStats.
+        /// </summary>
+        public TalismanContainer TalismanFirst
+        {
+            get { return cca;}
+            set
+            {
+                if(Equals(cca, value))
+                    return;
+
+                cca = value;
+                RaisePropertyChanged(() => TalismanAll);
+                CalculateStats();
+                RaisePropertyChanged(() => VigorTotal);
+                RaisePropertyChanged(() => HP);
+                CalculateStats();
+                RaisePropertyChanged(() => MindTotal);
+                RaisePropertyChanged(() => FP);
+                CalculateStats();
+                RaisePropertyChanged(() => EnduranceTotal);
+                RaisePropertyChanged(() => Stamina);
+                RaisePropertyChanged(() => EquipLoadMax);
+                RaisePropertyChanged(() => EquipLoadPercentage);
+                RaisePropertyChanged(() => EquipLoadText);
+                RaisePropertyChanged(() => EquipLoadWarningState);
+                CalculateStats();
+                RaisePropertyChanged(() => StrengthTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => DexterityTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => IntelligenceTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => FaithTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => ArcaneTotal);
+                RaisePropertyChanged(() => EquipLoadCurrent);
+                RaisePropertyChanged(() => Poise);
+                RaisePropertyChanged(() => Discovery);
+                RaisePropertyChanged(() => TalismanFirst);
+            }
+        }
+
+        public TalismanContainer TalismanSecond
+        {
+            get { return ccb;}
+            set
+            {
+                if(Equals(ccb, value))
+                    return;
+
+                ccb = value;
+                RaisePropertyChanged(() => TalismanAll);
+                CalculateStats();
+                RaisePropertyChanged(() => VigorTotal);
+                RaisePropertyChanged(() => HP);
+                CalculateStats();
+                RaisePropertyChanged(() => MindTotal);
+                RaisePropertyChanged(() => FP);
+                CalculateStats();
+                RaisePropertyChanged(() => EnduranceTotal);
+                RaisePropertyChanged(() => Stamina);
+                RaisePropertyChanged(() => EquipLoadMax);
+                RaisePropertyChanged(() => EquipLoadPercentage);
+                RaisePropertyChanged(() => EquipLoadText);
+                RaisePropertyChanged(() => EquipLoadWarningState);
+                CalculateStats();
+                RaisePropertyChanged(() => StrengthTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => DexterityTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => IntelligenceTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => FaithTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => ArcaneTotal);
+                RaisePropertyChanged(() => EquipLoadCurrent);
+                RaisePropertyChanged(() => Poise);
+                RaisePropertyChanged(() => Discovery);
+                RaisePropertyChanged(() => TalismanSecond);
+            }
+        }
+
+        public TalismanContainer TalismanThird
+        {
+            get { return ccc;}
+            set
+            {
+                if(Equals(ccc, value))
+                    return;
+
+                ccc = value;
+                RaisePropertyChanged(() => TalismanAll);
+                CalculateStats();
+                RaisePropertyChanged(() => VigorTotal);
+                RaisePropertyChanged(() => HP);
+                CalculateStats();
+                RaisePropertyChanged(() => MindTotal);
+                RaisePropertyChanged(() => FP);
+                CalculateStats();
+                RaisePropertyChanged(() => EnduranceTotal);
+                RaisePropertyChanged(() => Stamina);
+                RaisePropertyChanged(() => EquipLoadMax);
+                RaisePropertyChanged(() => EquipLoadPercentage);
+                RaisePropertyChanged(() => EquipLoadText);
+                RaisePropertyChanged(() => EquipLoadWarningState);
+                CalculateStats();
+                RaisePropertyChanged(() => StrengthTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => DexterityTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => IntelligenceTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => FaithTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => ArcaneTotal);
+                RaisePropertyChanged(() => EquipLoadCurrent);
+                RaisePropertyChanged(() => Poise);
+                RaisePropertyChanged(() => Discovery);
+                RaisePropertyChanged(() => TalismanThird);
+            }
+        }
+
+        public TalismanContainer TalismanFourth
+        {
+            get { return ccd;}
+            set
+            {
+                if(Equals(ccd, value))
+                    return;
+
+                ccd = value;
+                RaisePropertyChanged(() => TalismanAll);
+                CalculateStats();
+                RaisePropertyChanged(() => VigorTotal);
+                RaisePropertyChanged(() => HP);
+                CalculateStats();
+                RaisePropertyChanged(() => MindTotal);
+                RaisePropertyChanged(() => FP);
+                CalculateStats();
+                RaisePropertyChanged(() => EnduranceTotal);
+                RaisePropertyChanged(() => Stamina);
+                RaisePropertyChanged(() => EquipLoadMax);
+                RaisePropertyChanged(() => EquipLoadPercentage);
+                RaisePropertyChanged(() => EquipLoadText);
+                RaisePropertyChanged(() => EquipLoadWarningState);
+                CalculateStats();
+                RaisePropertyChanged(() => StrengthTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => DexterityTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => IntelligenceTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => FaithTotal);
+                CalculateStats();
+                RaisePropertyChanged(() => ArcaneTotal);
+                RaisePropertyChanged(() => EquipLoadCurrent);
+                RaisePropertyChanged(() => Poise);
+                RaisePropertyChanged(() => Discovery);
+                RaisePropertyChanged(() => TalismanFourth);
+            }
+        }
+
+        /// <summary>
+        /// Counts slots used by memorised spells; empty entries are skipped, so no spells yields 0.
+        /// </summary>
+        public int UsedSpellSlots => Spells.Where(s => s.Item != null).Sum(s => s.Item.Slot);
+
+        /// <summary>
+        /// Fixed order: two arrow slots, then two bolt slots. A new array is built on every read.
+        /// </summary>
+        public ProjectileContainer[] ProjectileAll => new[]{ProjectileArrowFirst, ProjectileArrowSecond, ProjectileBoltFirst, ProjectileBoltSecond};
+
+        /// <summary>
+        /// Projectile setters announce only the collection and the slot itself; ammunition feeds no
+        /// stat, load or defence figure here.
+        /// </summary>
+        public ProjectileContainer ProjectileArrowFirst
+        {
+            get { return cce;}
+            set
+            {
+                if(Equals(cce, value))
+                    return;
+
+                cce = value;
+                RaisePropertyChanged(() => ProjectileAll);
+                RaisePropertyChanged(() => ProjectileArrowFirst);
+            }
+        }
+
+        public ProjectileContainer ProjectileArrowSecond
+        {
+            get { return ccf;}
+            set
+            {
+                if(Equals(ccf, value))
+                    return;
+
+                ccf = value;
+                RaisePropertyChanged(() => ProjectileAll);
+                RaisePropertyChanged(() => ProjectileArrowSecond);
+            }
+        }
+
+        public ProjectileContainer ProjectileBoltFirst
+        {
+            get { return ccg;}
+            set
+            {
+                if(Equals(ccg, value))
+                    return;
+
+                ccg = value;
+                RaisePropertyChanged(() => ProjectileAll);
+                RaisePropertyChanged(() => ProjectileBoltFirst);
+            }
+        }
+
+        public ProjectileContainer ProjectileBoltSecond
+        {
+            get { return cch;}
+            set
+            {
+                if(Equals(cch, value))
+                    return;
+
+                cch = value;
+                RaisePropertyChanged(() => ProjectileAll);
+                RaisePropertyChanged(() => ProjectileBoltSecond);
+            }
+        }
+
+        /// <summary>
+        /// Looks up the progression row whose Level equals the current VigorTotal and reads its HP.
+        /// With no progression list loaded, or no row for that level, the base is 0 before scaling.
+        /// </summary>
+        public int HP => GetScaledAttributeValue(_statProgressions?.FirstOrDefault(p => p.Level == VigorTotal)?.HP ?? 0, "hp");
+        
+        /// <summary>
+        /// Same lookup as HP, keyed on MindTotal and reading FP; falls back to 0 when the list or
+        /// row is absent.
+        /// </summary>
+        public int FP => GetScaledAttributeValue(_statProgressions?.FirstOrDefault(p => p.Level == MindTotal)?.FP ?? 0, "fp");
+                    
+        /// <summary>
+        /// Same lookup keyed on EnduranceTotal; EquipLoadMax reads the Load column of this same
+        /// row, so both depend on one Endurance level.
+        /// </summary>
+        public int Stamina => GetScaledAttributeValue(_statProgressions?.FirstOrDefault(p => p.Level == EnduranceTotal)?.Stamina ?? 0, "stamina");
+                    
+        /// <summary>
+        /// Sums item weights across both hands, all armour and all talismans; empty slots (null
+        /// Item) add nothing, so an empty build weighs 0. Projectiles are not included in the load.
+        /// </summary>
+        public float EquipLoadCurrent => LeftHandAll.Where(h => h.Item != null).Sum(h => h.Item.Weight)
+                                         + RightHandAll.Where(h => h.Item != null).Sum(h => h.Item.Weight)
+                                         + ArmorAll.Where(a => a.Item != null).Sum(a => a.Item.Weight)
+                                         + TalismanAll.Where(a => a.Item != null).Sum(a => a.Item.Weight);
+
+        /// <summary>
+        /// The scaled value comes back as an int and widens to float here, so any fraction is
+        /// dropped before EquipLoadPercentage divides by it.
+        /// </summary>
+        public float EquipLoadMax => GetScaledAttributeValue(_statProgressions?.FirstOrDefault(p => p.Level == EnduranceTotal)?.Load ?? 0, "equipLoad");
+
+        /// <summary>
+        /// Load as a share of the maximum, scaled to 0–100: a max of 60 carrying 42 gives 100 / 60
+        /// * 42 = 70. A max of zero, as when no progression row matches EnduranceTotal, divides by
+        /// zero and yields infinity or NaN instead of throwing.
+        /// </summary>
+        public float EquipLoadPercentage => 100f / EquipLoadMax * EquipLoadCurrent;
+
+        public string EquipLoadText
+        {
+            get
+            {
+                // Bands are checked in rising order with strict less-than, so exactly 30 reads as
+                // medium, exactly 70 as heavy and exactly 100 as overloaded. NaN fails every
+                // comparison and falls through to overloaded.
+                if (EquipLoadPercentage < 30)
+                    return AppResources.SetBuilderViewModel_EquipLoadText_LightLoad;
+
+                if (EquipLoadPercentage < 70)
+                    return AppResources.SetBuilderViewModel_EquipLoadText_MedLoad;
+
+                if (EquipLoadPercentage < 100)
+                    return AppResources.SetBuilderViewModel_EquipLoadText_HeavyLoad;
+
+                return AppResources.SetBuilderViewModel_EquipLoadText_Overloaded;
+            }
+        }
+
+        public WarningIconState EquipLoadWarningState
+        {
+            get
+            {
+                // Shares the 70 and 100 thresholds with EquipLoadText so the icon and the label
+                // change together; keep both in step if the bands move. Below 70 no icon shows,
+                // covering both light and medium load.
+                if (EquipLoadPercentage < 70)
+                    return WarningIconState.None;
+
+                if (EquipLoadPercentage < 100)
+                    return WarningIconState.Warning;
+
+                return WarningIconState.Critical;
+            }
+        }
+
+        /// <summary>
+        /// Poise comes only from armour, summed over occupied slots, then scaled; talismans feed in
+        /// only through GetScaledAttributeValue under the "poise" key.
+        /// </summary>
+        public int Poise => GetScaledAttributeValue(ArmorAll.Where(a => a.Item != null).Sum(a => a.Item.Poise), "poise");
+        
+        /// <summary>
+        /// Discovery starts from Arcane plus a base of 100, so an Arcane of 10 gives 110 before
+        /// scaling.
+        /// </summary>
+        public float Discovery => GetScaledAttributeValue(Arcane + 100, "discovery");
+
+        /// <summary>
+        /// Defence and negation values have private setters, so they are written only from inside
+        /// this class, most likely during CalculateStats. Each raises its notice only on a real
+        /// change.
+        /// </summary>
+        public int PhysicalDefense
+        {
+            get => cci;
+            private set
+            {
+                if(cci == value)
+                    return;
+                
+                cci = value;
+                RaisePropertyChanged(() => PhysicalDefense);
+            }
+        }
+        /// <summary>
+        /// Exact float comparison: any change in the computed negation, however small, raises a
+        /// notification, while repeating the same value raises none.
+        /// </summary>
+        public float PhysicalNegation
+        {
+            get => ccj;
+            private set
+            {
+                if(ccj == value)
+                    return;
+                
+                ccj = value;
+                RaisePropertyChanged(() => PhysicalNegation);
+            }
+        }
+        
+        /// <summary>
+        /// Strike, slash and pierce defences sit beside the physical one, each with its own
+        /// negation, and follow the same change-only notify rule.
+        /// </summary>
+        public int VsStrikeDefense
+        {
+            get => cck;
+            private set
+            {
+                if(cck == value)
+                    return;
+                
+                cck = value;
+                RaisePropertyChanged(() => VsStrikeDefense);
+            }
+        }
+        public float VsStrikeNegation
+        {
+            get => ccl;
+            private set
+            {
+                if(ccl == value)
+                    return;
+                
+                ccl = value;
+                RaisePropertyChanged(() => VsStrikeNegation);
+            }
+        }
+        
+        public int VsSlashDefense
+        {
+            get => ccm;
+            private set
+            {
+                if(ccm == value)
+                    return;
+                
+                ccm = value;
+                RaisePropertyChanged(() => VsSlashDefense);
+            }
+        }
+        public float VsSlashNegation
+        {
+            get => ccn;
+            private set
+            {
+                if(ccn == value)
+                    return;
+                
+                ccn = value;
+                RaisePropertyChanged(() => VsSlashNegation);
+            }
+        }
+        
+        public int VsPierceDefense
+        {
+            get => cco;
+            private set
+            {
+                if(cco == value)
+                    return;
+                
+                cco = value;
+                RaisePropertyChanged(() => VsPierceDefense);
+            }
+        }
+        public float VsPierceNegation
+        {
+            get => ccp;
+            private set
+            {
+                if(ccp == value)
+                    return;
+                
+                ccp = value;
+                RaisePropertyChanged(() => VsPierceNegation);
+            }
+        }
+        
+        /// <summary>
+        /// Magic, fire and lightning defences and negations use the same private-set,
+        /// notify-on-change pattern as the physical group.
+        /// </summary>
+        public int MagicDefense
+        {
+            get => ccq;
+            private set
+            {
+                if(ccq == value)
+                    return;
+                
+                ccq = value;
+                RaisePropertyChanged(() => MagicDefense);
+            }
+        }
+        public float MagicNegation
+        {
+            get => ccr;
+            private set
+            {
+                if(ccr == value)
+                    return;
+                
+                ccr = value;
+                RaisePropertyChanged(() => MagicNegation);
+            }
+        }
+        
+        public int FireDefense
+        {
+            get => ccs;
+            private set
+            {
+                if(ccs == value)
+                    return;
+                
+                ccs = value;
+                RaisePropertyChanged(() => FireDefense);
+            }
+        }
+        public float FireNegation
+        {
+            get => cct;
+            private set
+            {
+                if(cct == value)
+                    return;
+                
+                cct = value;
+                RaisePropertyChanged(() => FireNegation);
+            }
+        }
+
+        public int LightningDefense
+        {
+            get => ccu;
+            private set
+            {
+                if(ccu == value)
+                    return;
+                
+                ccu = value;
+                RaisePropertyChanged(() => LightningDefense);
+            }
+        }
+        public float LightningNegation
+        {
+            get => ccv;
+            private set
+            {
+                if(ccv == value)
+                    return;
+                
+                ccv = value;
+                RaisePropertyChanged(() => LightningNegation);
+            }
+        }
+    }
+}
