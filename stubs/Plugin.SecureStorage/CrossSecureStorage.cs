@@ -1,4 +1,4 @@
-// Stand-in for Plugin.SecureStorage: CrossSecureStorage keeps its values as key=value lines in
+// Stand-in for Plugin.SecureStorage: CrossSecureStorage keeps its values as "key value" lines (Base64) in
 // "securestorage.dat" in the app's data folder (TELVOLIX_DATA if set, else the user's local
 // application data folder).
 using System;
@@ -56,7 +56,7 @@ namespace Plugin.SecureStorage
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
                 var lines = new List<string>();
                 foreach (var entry in values)
-                    lines.Add(Encode(entry.Key) + "=" + Encode(entry.Value));
+                    lines.Add(Encode(entry.Key) + " " + Encode(entry.Value));
                 File.WriteAllLines(path, lines);
                 return true;
             }
@@ -70,14 +70,14 @@ namespace Plugin.SecureStorage
                 return values;
             foreach (var line in File.ReadAllLines(path))
             {
-                var split = line.IndexOf('=');
+                var split = line.IndexOf(' ');
                 if (split > 0)
                     values[Decode(line.Substring(0, split))] = Decode(line.Substring(split + 1));
             }
             return values;
         }
 
-        // Base64 keeps '=' and line breaks of a value from breaking the line format.
+        // Each line is "key value", both Base64, so spaces and line breaks in a value are kept.
         static string Encode(string text) => Convert.ToBase64String(Encoding.UTF8.GetBytes(text ?? string.Empty));
 
         static string Decode(string text) => Encoding.UTF8.GetString(Convert.FromBase64String(text));
