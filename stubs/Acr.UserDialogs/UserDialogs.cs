@@ -74,6 +74,7 @@ namespace Acr.UserDialogs
     public class PendingDialog : IDisposable
     {
         readonly Func<int, string, bool> _answer;
+        readonly object _sync = new object();
 
         internal PendingDialog(string kind, string title, string message, IEnumerable<string> buttons, string text, Func<int, string, bool> answer)
         {
@@ -99,7 +100,7 @@ namespace Acr.UserDialogs
         {
             if (index < 0 || index >= Buttons.Count)
                 return false;
-            lock (this)
+            lock (_sync)
             {
                 if (!_answer(index, text))
                     return false;
@@ -123,7 +124,11 @@ namespace Acr.UserDialogs
         public Task AlertAsync(string message, string title = null, string okText = null)
         {
             var done = new TaskCompletionSource<bool>();
-            Open("Alert", title, message, new[] { okText ?? "Ok" }, null, (i, t) => done.TrySetResult(true) || true);
+            Open("Alert", title, message, new[] { okText ?? "Ok" }, null, (i, t) =>
+            {
+                done.TrySetResult(true);
+                return true;
+            });
             return done.Task;
         }
 
