@@ -1,0 +1,10 @@
+// Stands in for Mapsui.Widgets.Hyperlink: a text with a link, as a layer's attribution.
+namespace Mapsui.Widgets
+{
+    public class Hyperlink
+    {
+        public string Text { get; set; }
+
+        public string Url { get; set; }
+    }
+}
