@@ -10,7 +10,6 @@ using System.Windows.Input;
 using BruTile.MbTiles;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
-using TelvoLix.Core.Model.Settings.MapSettings;
 using TelvoLix.Core.Resources;
 using TelvoLix.Resources;
 using Mapsui;
