@@ -1,5 +1,5 @@
 // Stands in for BruTile (tile sources, tile schema and tile addressing): the members that the
-// Mapsui stand-in's TileLayer and Controls/MapsuiMap.cs reach.
+// Mapsui stand-in's TileLayer reaches.
 using System.Collections.Generic;
 
 namespace BruTile
@@ -7,11 +7,7 @@ namespace BruTile
     /// <summary>A source of map tiles laid out by a schema.</summary>
     public interface ITileSource
     {
-        string Name { get; }
-
         ITileSchema Schema { get; }
-
-        Attribution Attribution { get; }
 
         /// <summary>The image bytes of one tile, or null when the source has no such tile.</summary>
         byte[] GetTile(TileInfo tileInfo);
@@ -78,18 +74,5 @@ namespace BruTile
     public class TileInfo
     {
         public TileIndex Index { get; set; }
-    }
-
-    public class Attribution
-    {
-        public Attribution(string text = null, string url = null)
-        {
-            Text = text;
-            Url = url;
-        }
-
-        public string Text { get; }
-
-        public string Url { get; }
     }
 }

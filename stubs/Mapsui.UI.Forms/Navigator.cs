@@ -36,29 +36,7 @@ namespace Mapsui
             Change(v => new Viewport(v.CenterX, v.CenterY, resolution, v.Rotation, v.Width, v.Height));
         }
 
-        public void NavigateTo(MPoint center, double resolution, long duration = 0)
-        {
-            if (double.IsNaN(resolution) || resolution <= 0)
-                resolution = _viewport.Resolution;
-
-            Change(v => new Viewport(center.X, center.Y, resolution, v.Rotation, v.Width, v.Height));
-        }
-
-        /// <summary>Goes to the next finer zoom level.</summary>
-        public void ZoomIn()
-        {
-            var finer = _resolutions.Where(r => r < _viewport.Resolution).DefaultIfEmpty(_viewport.Resolution / 2).Max();
-            ZoomTo(finer);
-        }
-
-        /// <summary>Goes to the next coarser zoom level.</summary>
-        public void ZoomOut()
-        {
-            var coarser = _resolutions.Where(r => r > _viewport.Resolution).DefaultIfEmpty(_viewport.Resolution * 2).Min();
-            ZoomTo(coarser);
-        }
-
-        public void RotateTo(double rotation, long duration = 0)
+        public void RotateTo(double rotation)
         {
             if (RotationLock)
                 return;
@@ -67,7 +45,7 @@ namespace Mapsui
         }
 
         /// <summary>The screen size in pixels, given by the map control when it is laid out.</summary>
-        public void SetSize(double width, double height)
+        internal void SetSize(double width, double height)
         {
             Change(v => new Viewport(v.CenterX, v.CenterY, v.Resolution, v.Rotation, width, height));
         }
@@ -76,7 +54,7 @@ namespace Mapsui
         /// The map hands on its zoom levels and extent whenever its layers change. A viewport that
         /// has no resolution yet starts on the whole extent at the coarsest level.
         /// </summary>
-        public void SetLimits(IReadOnlyList<double> resolutions, MRect panExtent)
+        internal void SetLimits(IReadOnlyList<double> resolutions, MRect panExtent)
         {
             lock (_sync)
             {

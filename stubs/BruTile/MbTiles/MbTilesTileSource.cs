@@ -24,12 +24,6 @@ namespace BruTile.MbTiles
             {
                 var metadata = ReadMetadata(connection);
 
-                metadata.TryGetValue("name", out var name);
-                Name = name;
-
-                metadata.TryGetValue("attribution", out var attribution);
-                Attribution = new Attribution(attribution);
-
                 // The zoom range comes from the metadata, or else from the tiles that are there.
                 var minZoom = ParseInt(metadata, "minzoom") ?? connection.ExecuteScalar<int>("SELECT MIN(zoom_level) FROM tiles");
                 var maxZoom = ParseInt(metadata, "maxzoom") ?? connection.ExecuteScalar<int>("SELECT MAX(zoom_level) FROM tiles");
@@ -45,11 +39,7 @@ namespace BruTile.MbTiles
             }
         }
 
-        public string Name { get; }
-
         public ITileSchema Schema { get; }
-
-        public Attribution Attribution { get; }
 
         /// <summary>
         /// Rows count from the bottom of the world, as MBTiles stores them.

@@ -12,14 +12,10 @@ namespace Mapsui.Layers
     {
         string Name { get; set; }
 
-        bool Enabled { get; set; }
-
         /// <summary>The layer shows while the resolution lies between MinVisible and MaxVisible.</summary>
         double MinVisible { get; set; }
 
         double MaxVisible { get; set; }
-
-        IStyle Style { get; set; }
 
         /// <summary>Whether GetMapInfo looks for features in this layer.</summary>
         bool IsMapInfoLayer { get; set; }
@@ -42,8 +38,6 @@ namespace Mapsui.Layers
         }
 
         public string Name { get; set; }
-
-        public bool Enabled { get; set; } = true;
 
         public double MinVisible { get; set; }
 
@@ -112,24 +106,6 @@ namespace Mapsui.Layers
         readonly List<ILayer> _layers = new List<ILayer>();
 
         public event EventHandler<LayerCollectionChangedEventArgs> Changed;
-
-        public int Count
-        {
-            get
-            {
-                lock (_sync)
-                    return _layers.Count;
-            }
-        }
-
-        public ILayer this[int index]
-        {
-            get
-            {
-                lock (_sync)
-                    return _layers[index];
-            }
-        }
 
         public void Add(ILayer layer)
         {

@@ -14,7 +14,7 @@ namespace Mapsui.Rendering
         public const double Tolerance = 10;
 
         /// <summary>
-        /// Only enabled map-info layers that show at the current resolution are searched. The
+        /// Only map-info layers that show at the current resolution are searched. The
         /// margin widens the tolerance.
         /// </summary>
         public static MapInfo GetMapInfo(IEnumerable<ILayer> layers, Viewport viewport, MPoint screenPosition, int margin = 0)
@@ -25,18 +25,18 @@ namespace Mapsui.Rendering
 
             foreach (var layer in layers.Reverse())
             {
-                if (!layer.IsMapInfoLayer || !layer.Enabled || !(layer is MemoryLayer memoryLayer) ||
+                if (!layer.IsMapInfoLayer || !(layer is MemoryLayer memoryLayer) ||
                     viewport.Resolution < layer.MinVisible || viewport.Resolution > layer.MaxVisible)
                     continue;
 
                 foreach (var feature in memoryLayer.Features ?? Enumerable.Empty<IFeature>())
                 {
                     if (IsHit(feature, viewport, screenPosition, worldPosition, tolerance))
-                        records.Add(new MapInfoRecord(feature, layer));
+                        records.Add(new MapInfoRecord(feature));
                 }
             }
 
-            return new MapInfo(screenPosition, worldPosition, viewport.Resolution, records);
+            return new MapInfo(records);
         }
 
         static bool IsHit(IFeature feature, Viewport viewport, MPoint screenPosition, MPoint worldPosition, double tolerance)

@@ -9,15 +9,9 @@ namespace Mapsui.Styles
 {
     public interface IStyle
     {
-        bool Enabled { get; set; }
     }
 
-    public abstract class Style : IStyle
-    {
-        public bool Enabled { get; set; } = true;
-    }
-
-    public class VectorStyle : Style
+    public class VectorStyle : IStyle
     {
         public Brush Fill { get; set; } = new Brush(Color.White);
 
@@ -26,7 +20,7 @@ namespace Mapsui.Styles
         public Pen Line { get; set; } = new Pen(Color.Black);
     }
 
-    public class SymbolStyle : VectorStyle
+    public class SymbolStyle : IStyle
     {
         /// <summary>An id from BitmapRegistry.</summary>
         public int BitmapId { get; set; } = -1;
@@ -36,7 +30,7 @@ namespace Mapsui.Styles
         public Offset SymbolOffset { get; set; } = new Offset(0, 0);
     }
 
-    public class LabelStyle : Style
+    public class LabelStyle : IStyle
     {
         public enum HorizontalAlignmentEnum
         {
@@ -164,16 +158,6 @@ namespace Mapsui.Styles
                 return new Color((int)(value >> 16) & 0xFF, (int)(value >> 8) & 0xFF, (int)value & 0xFF);
 
             return new Color((int)(value >> 24) & 0xFF, (int)(value >> 16) & 0xFF, (int)(value >> 8) & 0xFF, (int)value & 0xFF);
-        }
-
-        public override bool Equals(object obj)
-        {
-            return obj is Color other && other.R == R && other.G == G && other.B == B && other.A == A;
-        }
-
-        public override int GetHashCode()
-        {
-            return (R << 24) | (G << 16) | (B << 8) | A;
         }
     }
 

@@ -1,5 +1,5 @@
 // Stands in for Mapsui.Tiling.Layers.TileLayer: a base layer over a BruTile tile source whose
-// schema gives the map its zoom levels and extent. Tiles are read on request, never drawn.
+// schema gives the map its zoom levels and extent. Tiles stay in the source; nothing is drawn.
 using System.Collections.Generic;
 using System.Linq;
 using BruTile;
@@ -10,10 +10,9 @@ namespace Mapsui.Tiling.Layers
 {
     public class TileLayer : BaseLayer
     {
-        public TileLayer(ITileSource tileSource) : base(tileSource.Name)
+        public TileLayer(ITileSource tileSource)
         {
             TileSource = tileSource;
-            Attribution = new Hyperlink { Text = tileSource.Attribution?.Text, Url = tileSource.Attribution?.Url };
             Resolutions = tileSource.Schema.Resolutions.OrderBy(r => r.Key).Select(r => r.Value.UnitsPerPixel).ToArray();
 
             var extent = tileSource.Schema.Extent;

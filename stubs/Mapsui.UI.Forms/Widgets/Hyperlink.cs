@@ -1,4 +1,4 @@
-// Stands in for Mapsui.Widgets.Hyperlink: a text with a link, as a layer's attribution.
+// Stands in for Mapsui.Widgets.Hyperlink: a text with a link, the kind of a layer's attribution.
 namespace Mapsui.Widgets
 {
     public class Hyperlink
