@@ -33,6 +33,7 @@ namespace MvvmCross.Forms.Presenters
         private readonly HashSet<Assembly> _scannedAssemblies = new HashSet<Assembly>();
         private readonly List<Assembly> _viewAssemblies;
         private readonly Dictionary<Type, Type> _pageTypes = new Dictionary<Type, Type>();
+        private FlyoutPage _pendingFlyoutHost;
 
         /// <param name="viewAssemblies">Where pages live besides the assemblies of the view models.</param>
         public MvxFormsPagePresenter(Application formsApplication, IMvxViewModelLoader viewModelLoader, IEnumerable<Assembly> viewAssemblies)
@@ -148,12 +149,9 @@ namespace MvvmCross.Forms.Presenters
                 return;
             }
 
-            var host = FormsApplication.MainPage as FlyoutPage;
-            if (host == null)
-            {
-                host = new FlyoutPage();
-                FormsApplication.MainPage = host;
-            }
+            // A FlyoutPage can become the main page only once it has both its flyout and its
+            // detail; until then it waits here.
+            var host = FormsApplication.MainPage as FlyoutPage ?? _pendingFlyoutHost ?? (_pendingFlyoutHost = new FlyoutPage());
 
             if (attribute.Position == MasterDetailPosition.Master)
             {
@@ -161,6 +159,7 @@ namespace MvvmCross.Forms.Presenters
                 // A flyout page must carry a title.
                 flyout.Title = flyout.Title ?? page.Title ?? string.Empty;
                 host.Flyout = flyout;
+                ShowFlyoutHostWhenComplete(host);
                 return;
             }
 
@@ -176,6 +175,17 @@ namespace MvvmCross.Forms.Presenters
             if (host.IsPresented)
             {
                 host.IsPresented = false;
+            }
+
+            ShowFlyoutHostWhenComplete(host);
+        }
+
+        private void ShowFlyoutHostWhenComplete(FlyoutPage host)
+        {
+            if (host == _pendingFlyoutHost && host.Flyout != null && host.Detail != null)
+            {
+                _pendingFlyoutHost = null;
+                FormsApplication.MainPage = host;
             }
         }
 

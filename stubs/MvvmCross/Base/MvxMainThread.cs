@@ -9,12 +9,28 @@ namespace MvvmCross.Base
 {
     public static class MvxMainThread
     {
-        public static bool IsInvokeRequired => Device.PlatformServices != null && Device.IsInvokeRequired;
+        public static bool IsInvokeRequired => HasPlatform && Device.IsInvokeRequired;
+
+        private static bool HasPlatform
+        {
+            get
+            {
+                try
+                {
+                    return Device.PlatformServices != null;
+                }
+                catch (InvalidOperationException)
+                {
+                    // Forms.Init has not run.
+                    return false;
+                }
+            }
+        }
 
         /// <summary>Queues the action on the main thread.</summary>
         public static void Post(Action action)
         {
-            if (Device.PlatformServices == null)
+            if (!HasPlatform)
             {
                 action();
                 return;

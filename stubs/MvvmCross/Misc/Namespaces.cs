@@ -39,7 +39,6 @@ namespace MvvmCross.Localization
 {
     public interface IMvxTextProvider
     {
-        string GetText(string namespaceKey, string typeKey, string name);
     }
 }
 
@@ -47,8 +46,6 @@ namespace MvvmCross.Plugin.Json
 {
     public interface IMvxJsonConverter
     {
-        T DeserializeObject<T>(string inputText);
-        string SerializeObject(object toSerialise);
     }
 }
 
