@@ -1,0 +1,12 @@
+// Stands in for Mono.Android's Android.Util.TypedValue, which receives a resolved theme attribute.
+namespace Android.Util
+{
+    public class TypedValue : Java.Lang.Object
+    {
+        public int ResourceId { get; set; }
+
+        public int Data { get; set; }
+
+        public int Type { get; set; }
+    }
+}

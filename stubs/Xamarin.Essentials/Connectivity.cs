@@ -1,0 +1,19 @@
+// Stands in for Xamarin.Essentials Connectivity: the machine's own network state.
+using System.Net.NetworkInformation;
+
+namespace Xamarin.Essentials
+{
+    public enum NetworkAccess
+    {
+        Unknown = 0,
+        None = 1,
+        Local = 2,
+        ConstrainedInternet = 3,
+        Internet = 4
+    }
+
+    public static class Connectivity
+    {
+        public static NetworkAccess NetworkAccess => NetworkInterface.GetIsNetworkAvailable() ? NetworkAccess.Internet : NetworkAccess.None;
+    }
+}

@@ -1,0 +1,58 @@
+// Stands in for Xamarin.Essentials MainThread: runs on the main thread of Xamarin.Forms' platform
+// (Device.PlatformServices, which Forms.Init sets to the device's main loop); an action asked for
+// on the main thread runs at once.
+using System;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace Xamarin.Essentials
+{
+    public static class MainThread
+    {
+        public static bool IsMainThread => !Device.IsInvokeRequired;
+
+        public static void BeginInvokeOnMainThread(Action action)
+        {
+            if (IsMainThread)
+            {
+                action();
+            }
+            else
+            {
+                Device.BeginInvokeOnMainThread(action);
+            }
+        }
+
+        public static Task InvokeOnMainThreadAsync(Action action)
+        {
+            return InvokeOnMainThreadAsync(() =>
+            {
+                action();
+                return Task.CompletedTask;
+            });
+        }
+
+        public static Task InvokeOnMainThreadAsync(Func<Task> funcTask)
+        {
+            if (IsMainThread)
+            {
+                return funcTask();
+            }
+
+            var completion = new TaskCompletionSource<bool>();
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                try
+                {
+                    await funcTask().ConfigureAwait(false);
+                    completion.SetResult(true);
+                }
+                catch (Exception ex)
+                {
+                    completion.SetException(ex);
+                }
+            });
+            return completion.Task;
+        }
+    }
+}
