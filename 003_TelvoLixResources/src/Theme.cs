@@ -7,6 +7,7 @@ namespace TelvoLix.Resources
     {
         Default,
         Dark,
-        Light
+        Light,
+        Unspecified
     }
 }

@@ -5,5 +5,5 @@ namespace TelvoLix.Core.DependencyServices
     /// <summary>
     /// Enum of every datbase usually needed
     /// </summary>
-    public enum Database { Data, Map, MapDirectory }
+    public enum Database { Data, Map, MapDirectory, None, Backup }
 }

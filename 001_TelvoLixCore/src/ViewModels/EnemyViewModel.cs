@@ -14,11 +14,6 @@ using MvvmCross.ViewModels;
 namespace TelvoLix.Core.ViewModels
 {
     /// <summary>
-    /// Raised so the view can scroll its list to the given enemy.
-    /// </summary>
-    public delegate void ScrollToEnemyHandler(EnemyViewModel viewModel, Enemy enemy);
-
-    /// <summary>
     /// One tab holding a single EnemyKind. Its enemies come in through Prepare, already sorted by
     /// name.
     /// </summary>

@@ -10,6 +10,7 @@ namespace TelvoLix.Core.Model.Data
     public class Equipment : SearchableDefaultBaseModel
     {
         [JsonProperty("type")]
+        [Ignore]
         public string TypeKey { get; set; }
         /// <summary>
         /// The database column holds the raw key while the getter returns localized text, so
@@ -25,6 +26,7 @@ namespace TelvoLix.Core.Model.Data
         [Column("image"), JsonProperty("img")]
         public string Image { get; set; }
         [JsonProperty("note")]
+        [Ignore]
         public string NoteKey { get; set; }
         [Column("note"), JsonIgnore]
         public string Note
@@ -34,6 +36,7 @@ namespace TelvoLix.Core.Model.Data
         }
 
         [JsonProperty("dmgType")]
+        [Ignore]
         public string DamageTypeKey { get; set; }
         [Column("damage_type"), JsonIgnore]
         public string DamageType

@@ -4,14 +4,6 @@ using Newtonsoft.Json;
 namespace TelvoLix.Core.Model.Data
 {
     /// <summary>
-    /// Supplies the key a group filter entry uses to match a list group.
-    /// </summary>
-    public interface IGroupHeader
-    {
-        string HeaderKey { get; }
-    }
-
-    /// <summary>
     /// A group filter toggle; setters raise change notifications only when the value actually
     /// changes.
     /// </summary>

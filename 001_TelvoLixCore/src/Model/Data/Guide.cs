@@ -60,6 +60,7 @@ namespace TelvoLix.Core.Model.Data
         [Column("content_file")]
         public string ContentFile { get; set; }
 
+        [Ignore]
         public bool IsLocked { get; set; }
 
         public string Content

@@ -138,9 +138,9 @@ namespace TelvoLix.Core.Model.Data
         }
 
         /// <summary>
-        /// No Column attribute, but SQLite-net maps public read-write properties by name, so this
-        /// is still mapped unless marked Ignore.
+        /// Not a column: set from map_line_colors by IMapLineDatabaseRepository.SetCurrentMap.
         /// </summary>
+        [Ignore]
         public string Color
         {
             get => color;

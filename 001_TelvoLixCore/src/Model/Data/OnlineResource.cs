@@ -81,6 +81,7 @@ namespace TelvoLix.Core.Model.Data
         /// </summary>
         public string UpperLanguage => Language.ToUpper();
 
+        [Ignore]
         public bool IsActiveLanguage
         {
             get => isActiveLanguage;

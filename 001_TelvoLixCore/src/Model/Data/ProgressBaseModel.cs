@@ -9,6 +9,7 @@ namespace TelvoLix.Core.Model.Data
     {
         bool isDone;
            
+        [SQLite.Ignore]
         public bool IsDone
         {
             get => isDone;

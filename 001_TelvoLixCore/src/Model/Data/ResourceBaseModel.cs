@@ -27,16 +27,16 @@ namespace TelvoLix.Core.Model.Data
 				{
 					// In search mode the text of every supported language is joined with "|", so a
 					// filter matches in any language.
-					return string.Join("|", Resources.Metadata.SupportedLanguages.Select(supportedLanguage => GetResourceText(identifier, new CultureInfo(supportedLanguage))));
+					return string.Join("|", global::TelvoLix.Resources.Metadata.SupportedLanguages.Select(supportedLanguage => GetResourceText(identifier, new CultureInfo(supportedLanguage))));
 				}
 
 				if (identifier.Contains(";"))
 				{
 					// A value like "A;B" becomes "text A, text B"; empty segments are dropped.
-					return string.Join(", ", identifier.Split(new[] {';'}, StringSplitOptions.RemoveEmptyEntries).Select(Core.AppResources.ResourceManager.GetString));
+					return string.Join(", ", identifier.Split(new[] {';'}, StringSplitOptions.RemoveEmptyEntries).Select(global::TelvoLix.Core.Resources.AppResources.ResourceManager.GetString));
 				}
 
-				return Core.AppResources.ResourceManager.GetString(identifier);
+				return global::TelvoLix.Core.Resources.AppResources.ResourceManager.GetString(identifier);
 			}
 			catch
 			{
@@ -55,10 +55,10 @@ namespace TelvoLix.Core.Model.Data
 
 				if (identifier.Contains(";"))
 				{
-					return string.Join(", ", identifier.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(s => Core.AppResources.ResourceManager.GetString(s, culture)));
+					return string.Join(", ", identifier.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(s => global::TelvoLix.Core.Resources.AppResources.ResourceManager.GetString(s, culture)));
 				}
 
-				return Core.AppResources.ResourceManager.GetString(identifier, culture);
+				return global::TelvoLix.Core.Resources.AppResources.ResourceManager.GetString(identifier, culture);
 			}
 			catch
 			{

@@ -15,6 +15,7 @@ namespace TelvoLix.Core.Model.Data
         public string Key { get; set; }
 
         [JsonProperty("name")]
+        [Ignore]
         public string NameKey { get; set; }
 
         [Column("name")]

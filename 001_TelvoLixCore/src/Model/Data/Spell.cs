@@ -29,6 +29,7 @@ namespace TelvoLix.Core.Model.Data
         public string Image { get; set; }
 
         [JsonProperty("skill")]
+        [Ignore]
         public string SkillKey { get; set; }
         /// <summary>
         /// JsonIgnore keeps resolved text out of JSON; the setter writes the same key that SkillKey
@@ -43,6 +44,7 @@ namespace TelvoLix.Core.Model.Data
         }
         
         [JsonProperty("skillEff")]
+        [Ignore]
         public string SkillEffectKey { get; set; }
         [Column("skill_effect")]
         [JsonIgnore]
@@ -53,6 +55,7 @@ namespace TelvoLix.Core.Model.Data
         }
 
         [JsonProperty("affi")]
+        [Ignore]
         public string AffinityKey { get; set; }
         [Column("affinity")]
         [JsonIgnore]
@@ -63,6 +66,7 @@ namespace TelvoLix.Core.Model.Data
         }
 
         [JsonProperty("avail")]
+        [Ignore]
         public string AvailabilityKey { get; set; }
         [Column("availability")]
         [JsonIgnore]

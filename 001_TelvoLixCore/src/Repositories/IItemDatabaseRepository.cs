@@ -1,0 +1,11 @@
+using TelvoLix.Core.Model.Data;
+
+namespace TelvoLix.Core.Repositories
+{
+    /// <summary>
+    /// Repository for Item Dataset
+    /// </summary>
+    public interface IItemDatabaseRepository : IDatabaseRepository<Item>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using TelvoLix.Core.Model.Data;
+
+namespace TelvoLix.Core.Repositories
+{
+    /// <summary>
+    /// Repository for Talisman Dataset
+    /// </summary>
+    public interface ITalismanDatabaseRepository : IDatabaseRepository<Talisman>
+    {
+    }
+}
