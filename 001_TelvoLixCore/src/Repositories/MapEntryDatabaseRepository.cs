@@ -92,8 +92,9 @@ namespace TelvoLix.Core.Repositories
 
         private void SaveUserEntries(List<MapEntry> entries)
         {
-            // The settings notify this repository through UserMarkersChanged.
             _settings.SetProgress(nameof(IAppSettings.UserMarkers), JsonConvert.SerializeObject(entries));
+            // Read back from the settings, which keep a newer stored list over this one.
+            UserMarkersChanged();
         }
 
         private List<MapEntry> SetProgress(IEnumerable<MapEntry> entries)
