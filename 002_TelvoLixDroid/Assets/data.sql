@@ -149,22 +149,22 @@ INSERT INTO talisman_modifiers (skill_category, skill, calc, value, talisman_key
 -- Great runes --------------------------------------------------------------------------------
 CREATE TABLE great_runes (id integer primary key autoincrement not null, key varchar, name varchar, image varchar, effect varchar);
 INSERT INTO great_runes (key, name, image, effect) VALUES
-  ('godricks_great_rune', 'DB_GREAT_RUNE_GODRICKS_GREAT_RUNE_NAME', 'item_default.png', 'DB_GREAT_RUNE_GODRICKS_GREAT_RUNE_EFFECT'),
-  ('radahns_great_rune', 'DB_GREAT_RUNE_RADAHNS_GREAT_RUNE_NAME', 'item_default.png', 'DB_GREAT_RUNE_RADAHNS_GREAT_RUNE_EFFECT');
+  ('rune_of_vigor', 'DB_GREAT_RUNE_RUNE_OF_VIGOR_NAME', 'item_default.png', 'DB_GREAT_RUNE_RUNE_OF_VIGOR_EFFECT'),
+  ('rune_of_might', 'DB_GREAT_RUNE_RUNE_OF_MIGHT_NAME', 'item_default.png', 'DB_GREAT_RUNE_RUNE_OF_MIGHT_EFFECT');
 
 CREATE TABLE great_rune_modifiers (id integer primary key autoincrement not null, skill_category integer, skill varchar, calc integer, value float, great_rune_key varchar);
 INSERT INTO great_rune_modifiers (skill_category, skill, calc, value, great_rune_key) VALUES
-  (4, 'vigor', 2, 5, 'godricks_great_rune'),
-  (4, 'mind', 2, 5, 'godricks_great_rune'),
-  (4, 'endurance', 2, 5, 'godricks_great_rune'),
-  (4, 'strength', 2, 5, 'godricks_great_rune'),
-  (4, 'dexterity', 2, 5, 'godricks_great_rune'),
-  (4, 'intelligence', 2, 5, 'godricks_great_rune'),
-  (4, 'faith', 2, 5, 'godricks_great_rune'),
-  (4, 'arcane', 2, 5, 'godricks_great_rune'),
-  (1, 'hp', 1, 1.15, 'radahns_great_rune'),
-  (1, 'fp', 1, 1.15, 'radahns_great_rune'),
-  (1, 'stamina', 1, 1.15, 'radahns_great_rune');
+  (4, 'vigor', 2, 5, 'rune_of_vigor'),
+  (4, 'mind', 2, 5, 'rune_of_vigor'),
+  (4, 'endurance', 2, 5, 'rune_of_vigor'),
+  (4, 'strength', 2, 5, 'rune_of_vigor'),
+  (4, 'dexterity', 2, 5, 'rune_of_vigor'),
+  (4, 'intelligence', 2, 5, 'rune_of_vigor'),
+  (4, 'faith', 2, 5, 'rune_of_vigor'),
+  (4, 'arcane', 2, 5, 'rune_of_vigor'),
+  (1, 'hp', 1, 1.15, 'rune_of_might'),
+  (1, 'fp', 1, 1.15, 'rune_of_might'),
+  (1, 'stamina', 1, 1.15, 'rune_of_might');
 
 -- Spells, spirit ashes, projectiles -----------------------------------------------------------
 CREATE TABLE spells (id integer primary key autoincrement not null, key varchar, name varchar, type varchar, image varchar, effect varchar, fp varchar, slot integer, intelligent integer, faith integer, arcane integer, stamina_cost integer, bonus varchar, location varchar);
@@ -214,8 +214,8 @@ CREATE TABLE enemies (id integer primary key autoincrement not null, key varchar
 INSERT INTO enemies (key, name, type, kind, category, description, image, hp, locations, drops, mode) VALUES
   ('ruins_soldier', 'DB_ENEMIES_RUINS_SOLDIER_NAME', 'DB_ENEMIES_HUMANOID_TYPE', 0, 'DB_ENEMIES_SOLDIER_CATEGORY', 'DB_ENEMIES_RUINS_SOLDIER_DESC', 'enemy_default.png', 310, 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_EQUIPMENT_LONGSWORD_NAME;DB_ITEM_SMITHING_STONE_1_NAME', 'standard;coop'),
   ('wild_deer', 'DB_ENEMIES_WILD_DEER_NAME', 'DB_ENEMIES_BEAST_TYPE', 0, 'DB_ENEMIES_OTHER_CATEGORY', NULL, 'enemy_default.png', 90, 'DB_DROP_CHAPEL_RUINS_LOCATION;DB_DROP_DEEP_CAVERN_LOCATION', 'DB_ITEM_THIN_BEAST_BONES_NAME', 'standard'),
-  ('castle_warden', 'DB_ENEMIES_CASTLE_WARDEN_NAME', 'DB_ENEMIES_HUMANOID_TYPE', 1, 'DB_ENEMIES_SOLDIER_CATEGORY', 'DB_ENEMIES_CASTLE_WARDEN_DESC', 'enemy_default.png', 4174, 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_GREAT_RUNE_GODRICKS_GREAT_RUNE_NAME', 'standard;coop'),
-  ('cavern_wyrm', 'DB_ENEMIES_CAVERN_WYRM_NAME', 'DB_ENEMIES_DRAGON_TYPE', 1, 'DB_ENEMIES_OTHER_CATEGORY', 'DB_ENEMIES_CAVERN_WYRM_DESC', 'enemy_default.png', 9130, 'DB_DROP_DEEP_CAVERN_LOCATION', 'DB_GREAT_RUNE_RADAHNS_GREAT_RUNE_NAME', 'standard');
+  ('castle_warden', 'DB_ENEMIES_CASTLE_WARDEN_NAME', 'DB_ENEMIES_HUMANOID_TYPE', 1, 'DB_ENEMIES_SOLDIER_CATEGORY', 'DB_ENEMIES_CASTLE_WARDEN_DESC', 'enemy_default.png', 4174, 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_GREAT_RUNE_RUNE_OF_VIGOR_NAME', 'standard;coop'),
+  ('cavern_wyrm', 'DB_ENEMIES_CAVERN_WYRM_NAME', 'DB_ENEMIES_DRAGON_TYPE', 1, 'DB_ENEMIES_OTHER_CATEGORY', 'DB_ENEMIES_CAVERN_WYRM_DESC', 'enemy_default.png', 9130, 'DB_DROP_DEEP_CAVERN_LOCATION', 'DB_GREAT_RUNE_RUNE_OF_MIGHT_NAME', 'standard');
 
 CREATE TABLE strategies (id integer primary key autoincrement not null, key varchar, name varchar, image varchar, note varchar);
 INSERT INTO strategies (key, name, image, note) VALUES
@@ -294,8 +294,8 @@ INSERT INTO speedrun_steps (category_key, "order", name, icon) VALUES
 -- home_* / rotation give the start view (map units, EPSG:3857-like).
 CREATE TABLE maps (id integer primary key autoincrement not null, key varchar, name varchar, type varchar, tag varchar, color varchar, home_long float, home_lat float, home_res float, rotation float);
 INSERT INTO maps (key, name, type, tag, color, home_long, home_lat, home_res, rotation) VALUES
-  ('overworld', 'MapName_overworld', 'Overworld', 'THELANDSBETWEEN', '#1E2B33', 0, 0, 20000, 0),
-  ('underworld', 'MapName_underworld', 'Underworld', 'THELANDSBETWEENUNDERWORLD', '#101418', 150000, -150000, 30000, 0);
+  ('overworld', 'MapName_overworld', 'Overworld', 'base_overworld', '#1E2B33', 0, 0, 20000, 0),
+  ('underworld', 'MapName_underworld', 'Underworld', 'base_underworld', '#101418', 150000, -150000, 30000, 0);
 
 CREATE TABLE map_theme_colors (id integer primary key autoincrement not null, theme varchar, map varchar, color varchar);
 INSERT INTO map_theme_colors (theme, map, color) VALUES
@@ -309,18 +309,18 @@ INSERT INTO maps_outdated (file, md5) VALUES
   ('underworld.mbtiles', '5d41402abc4b2a76b9719d911017c592');
 
 -- map_entries (model MapEntry): key unique; name/description are resource keys; map = maps.key;
--- map_group groups maps for titles; extra_data = region title; guide = URL or MvvmCross path.
+-- map_group groups maps for titles; extra_data = region title; guide = http(s) URL (opened in the browser) or an MvvmCross navigation path.
 CREATE TABLE map_entries (id integer primary key autoincrement not null, key varchar, name varchar, description varchar, type varchar, map varchar, map_group varchar, mode varchar, extra_data varchar, guide varchar, longitude float, latitude float);
 INSERT INTO map_entries (key, name, description, type, map, map_group, mode, extra_data, guide, longitude, latitude) VALUES
   ('longsword_1', 'DB_MAP_ENTRIES_LONGSWORD_NAME', 'DB_MAP_ENTRIES_LONGSWORD_1_DESC', 'weapon', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 120000, 80000),
   ('buckler_1', 'DB_MAP_ENTRIES_BUCKLER_NAME', 'DB_MAP_ENTRIES_BUCKLER_1_DESC', 'shield', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', NULL, 260000, 300000),
   ('knight_armor_1', 'DB_MAP_ENTRIES_KNIGHT_ARMOR_NAME', 'DB_MAP_ENTRIES_KNIGHT_ARMOR_1_DESC', 'armor', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', NULL, 265000, 305000),
   ('square_off_1', 'DB_MAP_ENTRIES_SQUARE_OFF_NAME', 'DB_MAP_ENTRIES_SQUARE_OFF_1_DESC', 'ash-of-war', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 90000, 40000),
-  ('castle_warden_1', 'DB_MAP_ENTRIES_CASTLE_WARDEN_NAME', 'DB_MAP_ENTRIES_CASTLE_WARDEN_1_DESC', 'boss', 'overworld', 'overworld', 'standard;coop', 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', 'GuideViewModel?castle_warden', 270000, 320000),
+  ('castle_warden_1', 'DB_MAP_ENTRIES_CASTLE_WARDEN_NAME', 'DB_MAP_ENTRIES_CASTLE_WARDEN_1_DESC', 'boss', 'overworld', 'overworld', 'standard;coop', 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', 'https://guides.example/telvolix/castle-warden', 270000, 320000),
   ('golden_seed_1', 'DB_MAP_ENTRIES_GOLDEN_SEED_NAME', 'DB_MAP_ENTRIES_GOLDEN_SEED_1_DESC', 'golden_seed', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 60000, 120000),
   ('golden_seed_2', 'DB_MAP_ENTRIES_GOLDEN_SEED_NAME', 'DB_MAP_ENTRIES_GOLDEN_SEED_2_DESC', 'golden_seed', 'underworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 140000, -160000),
   ('cavern_wyrm_1', 'DB_MAP_ENTRIES_CAVERN_WYRM_NAME', 'DB_MAP_ENTRIES_CAVERN_WYRM_1_DESC', 'boss', 'underworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', 'https://guides.example/telvolix/cavern-wyrm', 160000, -140000),
-  ('radahns_great_rune_1', 'DB_MAP_ENTRIES_RADAHNS_GREAT_RUNE_NAME', 'DB_MAP_ENTRIES_RADAHNS_GREAT_RUNE_1_DESC', 'great_rune', 'underworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 165000, -135000),
+  ('rune_of_might_1', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_NAME', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_1_DESC', 'great_rune', 'underworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 165000, -135000),
   ('region_western_plains', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 'region_name', 'overworld', 'overworld', 'standard;coop', NULL, NULL, 100000, 100000),
   ('region_deep_cavern', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 'region_name', 'underworld', 'overworld', 'standard;coop', NULL, NULL, 150000, -150000);
 
