@@ -266,10 +266,11 @@ WITH RECURSIVE lv(n) AS (SELECT 1 UNION ALL SELECT n + 1 FROM lv WHERE n < 99)
 INSERT INTO stat_progression (level, hp, fp, stamina, load)
 SELECT n, 300 + 20 * n, 40 + 5 * n, 80 + n, 45.0 + n * 0.5 FROM lv;
 
+-- Statistic groups: also the map filter groups (title MapFilterGrouping_<name>); unnamed types go to "other".
 CREATE TABLE statistics (id integer primary key autoincrement not null, icon varchar, name varchar, assigned_types varchar, sort_order integer);
 INSERT INTO statistics (icon, name, assigned_types, sort_order) VALUES
-  ('weapon', 'MapFilterEntry_weapon', 'weapon,shield', 1),
-  ('boss', 'MapFilterEntry_boss', 'boss;great_rune', 2);
+  ('weapon', 'equipment', 'weapon,shield,armor,ash-of-war', 1),
+  ('boss', 'bosses', 'boss;great_rune', 2);
 
 CREATE TABLE online_resources (id integer primary key autoincrement not null, name varchar, icon varchar, url varchar, language varchar);
 INSERT INTO online_resources (name, icon, url, language) VALUES
@@ -291,9 +292,9 @@ INSERT INTO speedrun_steps (category_key, "order", name, icon) VALUES
 
 -- Maps ------------------------------------------------------------------------------------------
 -- maps (model Map): type is one of Overworld/Underworld/Dungeon; tag names the download package;
--- home_* / rotation give the start view (map units, EPSG:3857-like).
-CREATE TABLE maps (id integer primary key autoincrement not null, key varchar, name varchar, type varchar, tag varchar, color varchar, home_long float, home_lat float, home_res float, rotation float);
-INSERT INTO maps (key, name, type, tag, color, home_long, home_lat, home_res, rotation) VALUES
+-- home_* / rotation give the start view (map units, EPSG:3857-like); name doubles as MapName_<key>.
+CREATE TABLE maps (id integer primary key autoincrement not null, key varchar, name varchar, type varchar, tag varchar, color varchar, home_long float, home_lat float, home_resolution float, rotation float);
+INSERT INTO maps (key, name, type, tag, color, home_long, home_lat, home_resolution, rotation) VALUES
   ('overworld', 'MapName_overworld', 'Overworld', 'base_overworld', '#1E2B33', 0, 0, 20000, 0),
   ('underworld', 'MapName_underworld', 'Underworld', 'base_underworld', '#101418', 150000, -150000, 30000, 0);
 
@@ -308,21 +309,21 @@ INSERT INTO maps_outdated (file, md5) VALUES
   ('overworld.mbtiles', '0f343b0931126a20f133d67c2b018a3b'),
   ('underworld.mbtiles', '5d41402abc4b2a76b9719d911017c592');
 
--- map_entries (model MapEntry): key unique; name/description are resource keys; map = maps.key;
--- map_group groups maps for titles; extra_data = region title; guide = http(s) URL (opened in the browser) or an MvvmCross navigation path.
-CREATE TABLE map_entries (id integer primary key autoincrement not null, key varchar, name varchar, description varchar, type varchar, map varchar, map_group varchar, mode varchar, extra_data varchar, guide varchar, longitude float, latitude float);
-INSERT INTO map_entries (key, name, description, type, map, map_group, mode, extra_data, guide, longitude, latitude) VALUES
-  ('longsword_1', 'DB_MAP_ENTRIES_LONGSWORD_NAME', 'DB_MAP_ENTRIES_LONGSWORD_1_DESC', 'weapon', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 120000, 80000),
-  ('buckler_1', 'DB_MAP_ENTRIES_BUCKLER_NAME', 'DB_MAP_ENTRIES_BUCKLER_1_DESC', 'shield', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', NULL, 260000, 300000),
-  ('knight_armor_1', 'DB_MAP_ENTRIES_KNIGHT_ARMOR_NAME', 'DB_MAP_ENTRIES_KNIGHT_ARMOR_1_DESC', 'armor', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', NULL, 265000, 305000),
-  ('square_off_1', 'DB_MAP_ENTRIES_SQUARE_OFF_NAME', 'DB_MAP_ENTRIES_SQUARE_OFF_1_DESC', 'ash-of-war', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 90000, 40000),
-  ('castle_warden_1', 'DB_MAP_ENTRIES_CASTLE_WARDEN_NAME', 'DB_MAP_ENTRIES_CASTLE_WARDEN_1_DESC', 'boss', 'overworld', 'overworld', 'standard;coop', 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', 'https://guides.example/telvolix/castle-warden', 270000, 320000),
-  ('golden_seed_1', 'DB_MAP_ENTRIES_GOLDEN_SEED_NAME', 'DB_MAP_ENTRIES_GOLDEN_SEED_1_DESC', 'golden_seed', 'overworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 60000, 120000),
-  ('golden_seed_2', 'DB_MAP_ENTRIES_GOLDEN_SEED_NAME', 'DB_MAP_ENTRIES_GOLDEN_SEED_2_DESC', 'golden_seed', 'underworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 140000, -160000),
-  ('cavern_wyrm_1', 'DB_MAP_ENTRIES_CAVERN_WYRM_NAME', 'DB_MAP_ENTRIES_CAVERN_WYRM_1_DESC', 'boss', 'underworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', 'https://guides.example/telvolix/cavern-wyrm', 160000, -140000),
-  ('rune_of_might_1', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_NAME', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_1_DESC', 'great_rune', 'underworld', 'overworld', 'standard', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 165000, -135000),
-  ('region_western_plains', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 'region_name', 'overworld', 'overworld', 'standard;coop', NULL, NULL, 100000, 100000),
-  ('region_deep_cavern', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 'region_name', 'underworld', 'overworld', 'standard;coop', NULL, NULL, 150000, -150000);
+-- map_entries (model MapEntry): key unique; name/description/additional_data/extra_data are resource keys;
+-- map = maps.key; map_group = the map the entry is grouped under; extra_data = region title; guide = http(s) URL (opened in the browser) or an MvvmCross navigation path.
+CREATE TABLE map_entries (id integer primary key autoincrement not null, key varchar, name varchar, description varchar, type varchar, map varchar, map_group varchar, mode varchar, additional_data varchar, extra_data varchar, guide varchar, longitude float, latitude float);
+INSERT INTO map_entries (key, name, description, type, map, map_group, mode, additional_data, extra_data, guide, longitude, latitude) VALUES
+  ('longsword_1', 'DB_MAP_ENTRIES_LONGSWORD_NAME', 'DB_MAP_ENTRIES_LONGSWORD_1_DESC', 'weapon', 'overworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 120000, 80000),
+  ('buckler_1', 'DB_MAP_ENTRIES_BUCKLER_NAME', 'DB_MAP_ENTRIES_BUCKLER_1_DESC', 'shield', 'overworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', NULL, 260000, 300000),
+  ('knight_armor_1', 'DB_MAP_ENTRIES_KNIGHT_ARMOR_NAME', 'DB_MAP_ENTRIES_KNIGHT_ARMOR_1_DESC', 'armor', 'overworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', NULL, 265000, 305000),
+  ('square_off_1', 'DB_MAP_ENTRIES_SQUARE_OFF_NAME', 'DB_MAP_ENTRIES_SQUARE_OFF_1_DESC', 'ash-of-war', 'overworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 90000, 40000),
+  ('castle_warden_1', 'DB_MAP_ENTRIES_CASTLE_WARDEN_NAME', 'DB_MAP_ENTRIES_CASTLE_WARDEN_1_DESC', 'boss', 'overworld', 'overworld', 'standard;coop', 'DB_MAP_ENTRIES_CASTLE_WARDEN_1_ADDITIONAL', 'DB_MAP_ENTRIES_REGION_STORMY_KEEP', 'https://guides.example/telvolix/castle-warden', 270000, 320000),
+  ('golden_seed_1', 'DB_MAP_ENTRIES_GOLDEN_SEED_NAME', 'DB_MAP_ENTRIES_GOLDEN_SEED_1_DESC', 'golden_seed', 'overworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 60000, 120000),
+  ('golden_seed_2', 'DB_MAP_ENTRIES_GOLDEN_SEED_NAME', 'DB_MAP_ENTRIES_GOLDEN_SEED_2_DESC', 'golden_seed', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 140000, -160000),
+  ('cavern_wyrm_1', 'DB_MAP_ENTRIES_CAVERN_WYRM_NAME', 'DB_MAP_ENTRIES_CAVERN_WYRM_1_DESC', 'boss', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', 'https://guides.example/telvolix/cavern-wyrm', 160000, -140000),
+  ('rune_of_might_1', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_NAME', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_1_DESC', 'great_rune', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 165000, -135000),
+  ('region_western_plains', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 'region_name', 'overworld', 'overworld', 'standard;coop', NULL, NULL, NULL, 100000, 100000),
+  ('region_deep_cavern', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 'region_name', 'underworld', 'overworld', 'standard;coop', NULL, NULL, NULL, 150000, -150000);
 
 -- One icon layer per entry type; map_labels draws entries of its type as text.
 CREATE TABLE map_marker (id integer primary key autoincrement not null, drawing_order integer, type varchar, collectable integer, popup integer, navigation integer, min_visible float, max_visible float);
@@ -340,8 +341,8 @@ INSERT INTO map_labels (type, fontsize, forecolor, halocolor, min_visible, max_v
   ('region_name', 16, '#F2E6C8', '#202020', 10000, 80000),
   ('region_name_small', 12, '#F2E6C8', '#202020', 0, 10000);
 
--- map_lines (model MapLine): Color is filled from map_line_colors (map, type) by the repository.
-CREATE TABLE map_lines (id integer primary key autoincrement not null, key varchar, name varchar, map varchar, type varchar, start_long float, start_lat float, end_long float, end_lat float, mode varchar, bound_to_entry integer, Color varchar);
+-- map_lines (model MapLine): its Color comes from map_line_colors (map, type) in SetCurrentMap.
+CREATE TABLE map_lines (id integer primary key autoincrement not null, key varchar, name varchar, map varchar, type varchar, start_long float, start_lat float, end_long float, end_lat float, mode varchar, bound_to_entry integer);
 INSERT INTO map_lines (key, name, map, type, start_long, start_lat, end_long, end_lat, mode, bound_to_entry) VALUES
   ('road_1', 'DB_MAP_LINES_ROAD_NAME', 'overworld', 'road', 60000, 120000, 120000, 80000, 'standard;coop', 0),
   ('road_2', 'DB_MAP_LINES_ROAD_NAME', 'overworld', 'road', 120000, 80000, 265000, 305000, 'standard;coop', 0),
@@ -358,25 +359,18 @@ INSERT INTO region_filter (key, map, polygon) VALUES
   ('stormy_keep', 'overworld', '[[200000.0,200000.0],[350000.0,200000.0],[350000.0,350000.0],[200000.0,350000.0]]'),
   ('deep_cavern', 'underworld', '[[100000.0,-200000.0],[200000.0,-200000.0],[200000.0,-100000.0],[100000.0,-100000.0]]');
 
--- map_filter_grouping (model MapFilterGrouping): one filter group of a map ('' = every map);
--- types lists the entry types (';') whose MapFilterEntry rows the group shows.
-CREATE TABLE map_filter_grouping (id integer primary key autoincrement not null, key varchar, map varchar, title varchar, sort_order integer, show_title integer, types varchar);
-INSERT INTO map_filter_grouping (key, map, title, sort_order, show_title, types) VALUES
-  ('equipment', '', 'MapFilterGrouping_equipment', 1, 1, 'weapon;shield;armor;ash-of-war'),
-  ('bosses', '', 'MapFilterGrouping_bosses', 2, 1, 'boss;great_rune'),
-  ('collectables', 'overworld', 'MapFilterGrouping_collectables', 3, 1, 'golden_seed');
-
 CREATE TABLE map_filter_special (id integer primary key autoincrement not null, type varchar, key varchar, default_value varchar);
 INSERT INTO map_filter_special (type, key, default_value) VALUES
-  ('done', 'show_done', 'show'),
-  ('labels', 'show_labels', 'show');
+  ('done', 'show_done', 'all'),
+  ('labels', 'show_labels', 'True');
 
 CREATE TABLE map_filter_special_values (id integer primary key autoincrement not null, type varchar, value varchar);
 INSERT INTO map_filter_special_values (type, value) VALUES
-  ('done', 'show'),
-  ('done', 'hide'),
-  ('labels', 'show'),
-  ('labels', 'hide');
+  ('done', 'all'),
+  ('done', 'open'),
+  ('done', 'done'),
+  ('labels', 'True'),
+  ('labels', 'False');
 
 -- Checklist: collectable groups and how they are shown.
 CREATE TABLE collectable_groups (id integer primary key autoincrement not null, group_key varchar, type varchar, type_order integer, combine_keys integer);
