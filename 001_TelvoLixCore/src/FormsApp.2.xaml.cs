@@ -353,42 +353,42 @@ namespace TelvoLix.Core {
 			});
 
 			var nameColumnTemplate = new DataTemplate();
-			((IDataTemplate)nameColumnTemplate).LoadTemplate = new NameColumnTemplate {
+			((IDataTemplate)nameColumnTemplate).LoadTemplate = new StartAlignedTextTemplate {
 				parentValues = new object[] { nameColumnTemplate, resources, this },
 				root = this,
 			}.LoadDataTemplate;
 			resources.Add("DataGridColumnTemplateNameColumn", nameColumnTemplate);
 
 			var intColumnTemplate = new DataTemplate();
-			((IDataTemplate)intColumnTemplate).LoadTemplate = new IntColumnTemplate {
+			((IDataTemplate)intColumnTemplate).LoadTemplate = new IntValueTemplate {
 				parentValues = new object[] { intColumnTemplate, resources, this },
 				root = this,
 			}.LoadDataTemplate;
 			resources.Add("DataGridColumnTemplateIntColumn", intColumnTemplate);
 
 			var floatColumnTemplate = new DataTemplate();
-			((IDataTemplate)floatColumnTemplate).LoadTemplate = new FloatColumnTemplate {
+			((IDataTemplate)floatColumnTemplate).LoadTemplate = new FloatValueTemplate {
 				parentValues = new object[] { floatColumnTemplate, resources, this },
 				root = this,
 			}.LoadDataTemplate;
 			resources.Add("DataGridColumnTemplateFloatColumn", floatColumnTemplate);
 
 			var stringColumnTemplate = new DataTemplate();
-			((IDataTemplate)stringColumnTemplate).LoadTemplate = new StringColumnTemplate {
+			((IDataTemplate)stringColumnTemplate).LoadTemplate = new StringValueTemplate {
 				parentValues = new object[] { stringColumnTemplate, resources, this },
 				root = this,
 			}.LoadDataTemplate;
 			resources.Add("DataGridColumnTemplateStringColumn", stringColumnTemplate);
 
 			var floatZeroColumnTemplate = new DataTemplate();
-			((IDataTemplate)floatZeroColumnTemplate).LoadTemplate = new FloatZeroColumnTemplate {
+			((IDataTemplate)floatZeroColumnTemplate).LoadTemplate = new RoundedFloatTemplate {
 				parentValues = new object[] { floatZeroColumnTemplate, resources, this },
 				root = this,
 			}.LoadDataTemplate;
 			resources.Add("DataGridColumnTemplateFloatZeroColumn", floatZeroColumnTemplate);
 
 			var scalingColumnTemplate = new DataTemplate();
-			((IDataTemplate)scalingColumnTemplate).LoadTemplate = new ScalingColumnTemplate {
+			((IDataTemplate)scalingColumnTemplate).LoadTemplate = new ScaledFloatTemplate {
 				parentValues = new object[] { scalingColumnTemplate, resources, this },
 				root = this,
 			}.LoadDataTemplate;

@@ -30,7 +30,7 @@ namespace TelvoLix.Core
             // stored "5" becomes "6" and triggers deactivation.
             if (Convert.ToInt32(context.data["failedValidations"]?.ToString() ?? "0") <= 5)
                 return;
-            FormsApp.DeactivatePurchases(context.appSettings, context.key);
+            DeactivatePurchases(context.appSettings, context.key);
         }
 
         private struct VerifyDataContext

@@ -1,4 +1,5 @@
-using TelvoLix.Core.Constants;
+using TelvoLix.Core.Services;
+using MvvmCross;
 using TelvoLix.Core.Controls;
 using TelvoLix.Core.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;
@@ -24,7 +25,7 @@ namespace TelvoLix.Core.Pages
 			SettingsPopupFrame.SetBinding(VisualElement.IsVisibleProperty, nameof(AchievementsViewModel.ShowSettingsPopup));
 			SettingsPopupCloseButton.SetBinding(CommandGrid.CommandProperty, nameof(AchievementsViewModel.HideSettingsCommand));
 
-			Xamarin.Forms.Thickness deviceMargins = DeviceMarginConstant.GetDeviceMargins;
+			Xamarin.Forms.Thickness deviceMargins = Mvx.IoCProvider.Resolve<IDeviceInfoService>().GetDeviceMargins();
 			// The transparent footer, as tall as the bottom device margin, keeps the last rows of
 			// the list clear of the bottom safe area.
 			DataListView.FooterTemplate = new DataTemplate(() => new Grid
@@ -43,7 +44,7 @@ namespace TelvoLix.Core.Pages
 				if (SettingsPopupFrame.IsVisible)
 				{
 					//Adjust scroll view height
-					Xamarin.Forms.Thickness deviceMargins = DeviceMarginConstant.GetDeviceMargins;
+					Xamarin.Forms.Thickness deviceMargins = Mvx.IoCProvider.Resolve<IDeviceInfoService>().GetDeviceMargins();
 					// Example: page height 800, top margin 44, bottom margin 34 gives 800 - 78 -
 					// 100 = 622.
 					FilterPopupScrollView.HeightRequest = this.Bounds.Height - (deviceMargins.Top + deviceMargins.Bottom) - 100;

@@ -20,7 +20,7 @@ namespace TelvoLix.Core.Pages
             InitializeComponent();
             // Pins the banner to the bottom of its container.
             AdMobView.VerticalOptions = LayoutOptions.End;
-            var deviceMargins = MvxIoCProvider.Instance.Resolve<IDeviceHandler>().GetDeviceMargins();
+            var deviceMargins = MvxIoCProvider.Instance.Resolve<Services.IDeviceInfoService>().GetDeviceMargins();
             // Sizes the ad container to the bottom safe margin; a margin of zero gives the grid
             // zero height.
             AdMobGrid.HeightRequest = deviceMargins.Bottom;

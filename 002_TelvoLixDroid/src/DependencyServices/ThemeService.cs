@@ -65,7 +65,7 @@ namespace TelvoLix.Droid.DependencyServices
                 else
                 {
                     Xamarin.Forms.Application.Current.Resources.MergedDictionaries.Clear();
-                    Xamarin.Forms.Application.Current.Resources.MergedDictionaries.Add(new DefaultThemeResources());
+                    Xamarin.Forms.Application.Current.Resources.MergedDictionaries.Add(theme == TelvoLix.Resources.Theme.Light ? (ResourceDictionary)new LightThemeResources() : new DefaultThemeResources());
 
                     currentActivity.Theme?.ApplyStyle(LightThemeStyleId, true);
                     if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Lollipop)
