@@ -8,7 +8,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using BruTile.MbTiles;
-using TelvoLix.Core.Annotations;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.Model.Settings.MapSettings;

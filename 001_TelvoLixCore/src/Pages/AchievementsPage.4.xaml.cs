@@ -1,6 +1,5 @@
 using DLToolkit.Forms.Controls;
 using TelvoLix.Core.ViewModels;
-using TelvoLix.Core.ViewModels.Entry;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms.Xaml;

@@ -1,7 +1,6 @@
 using DLToolkit.Forms.Controls;
 using TelvoLix.Core.Controls;
 using TelvoLix.Core.Extensions;
-using TelvoLix.Core.Models;
 using TelvoLix.Core.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;

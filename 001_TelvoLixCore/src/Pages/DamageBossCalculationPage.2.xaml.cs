@@ -2,13 +2,10 @@ using MvvmCross.Commands;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 using MvvmCross.Plugin.Messenger;
-using TelvoLix.Core.Messages;
 using TelvoLix.Core.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using TelvoLix.Core.Utils;
 using NLog;
-using TelvoLix.Core.Enums;
 
 namespace TelvoLix.Core.Pages
 {

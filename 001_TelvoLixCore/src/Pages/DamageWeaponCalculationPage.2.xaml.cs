@@ -1,5 +1,4 @@
 using TelvoLix.Core.Helpers;
-using TelvoLix.Core.Logging;
 using TelvoLix.Core.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;

@@ -1,5 +1,4 @@
 using System;
-using TelvoLix.Core.Models;
 using TelvoLix.Core.Services;
 using TelvoLix.Core.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;

@@ -1,6 +1,5 @@
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Services;
-using TelvoLix.Core.Utils;
 using TelvoLix.Core.ViewModels;
 using TelvoLix.Resources;
 using MvvmCross.Binding.BindingContext;

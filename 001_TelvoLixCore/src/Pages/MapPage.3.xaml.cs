@@ -1,6 +1,5 @@
 using System;
 using TelvoLix.Core.Controls;
-using TelvoLix.Core.Enums;
 using TelvoLix.Core.Extensions;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.ViewModels;

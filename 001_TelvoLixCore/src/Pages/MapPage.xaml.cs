@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Timers;
 using TelvoLix.Core.Controls;
-using TelvoLix.Core.Model.Main;
 using TelvoLix.Core.Model.Messages;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.Services;

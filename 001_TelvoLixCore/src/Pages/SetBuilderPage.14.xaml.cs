@@ -1,7 +1,6 @@
 using System;
 using TelvoLix.Core.Extensions;
 using TelvoLix.Core.Model.Data;
-using TelvoLix.Core.TemplateSelector;
 using TelvoLix.Core.ViewModels;
 using FFImageLoading.Transformations;
 using MvvmCross.Binding.BindingContext;

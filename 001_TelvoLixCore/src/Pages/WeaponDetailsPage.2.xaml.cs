@@ -6,7 +6,6 @@ using MvvmCross.Forms.Presenters.Attributes;
 using FFImageLoading.Forms;
 using TelvoLix.Core.ViewModels;
 using Xamarin.Forms;
-using TelvoLix.Core.Model.Dialogs;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Converters;
 

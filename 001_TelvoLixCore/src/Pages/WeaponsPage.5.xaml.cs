@@ -3,7 +3,6 @@ using MvvmCross.Forms.Views;
 using TelvoLix.Core.ViewModels;
 using TelvoLix.Core.Model.Data;
 using Xamarin.Forms;
-using TelvoLix.Core.Model.Dictionary.Game;
 
 namespace TelvoLix.Core.Pages
 {

@@ -1,4 +1,3 @@
-using TelvoLix.Core.Commands;
 using TelvoLix.Core.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -1,7 +1,6 @@
 using TelvoLix.Core.DependencyServices;
 using TelvoLix.Core.Helpers;
 using TelvoLix.Core.Model.Data;
-using TelvoLix.Core.Model.Enums;
 using Newtonsoft.Json;
 using NLog;
 using System;

@@ -1,6 +1,5 @@
 using TelvoLix.Core.DependencyServices;
 using TelvoLix.Core.Model.Data;
-using TelvoLix.Core.Model.Enumerations;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,7 +1,5 @@
 using System.Linq;
 using System.Threading.Tasks;
-using TelvoLix.Core.Messages;
-using TelvoLix.Core.Messages.Commands;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Repositories;
 using MvvmCross.Forms.Views;

@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
-using TelvoLix.Core.Messages;
-using TelvoLix.Core.Messages.Commands;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Repositories;
 using TelvoLix.Core.Resources;

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
-using TelvoLix.Core.Messages;
-using TelvoLix.Core.Messages.Commands;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Resources;
 using MvvmCross.Commands;

@@ -4,12 +4,10 @@ using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Resources;
 using TelvoLix.Core.Services;
 using TelvoLix.Core.ViewModels.Container;
-using TelvoLix.Core.ViewModels.Tutorial;
 using MvvmCross.ViewModels;
 using Newtonsoft.Json;
 using NLog;
 using Xamarin.Forms;
-using AppDataService = TelvoLix.Core.Services.AppDataService;
 
 namespace TelvoLix.Core.ViewModels
 {

@@ -22,7 +22,6 @@ using MvvmCross.Navigation.EventArguments;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
 using NLog;
-using TelvoLix.Core.Helper;
 using CheckBox = Xamarin.Forms.CheckBox;
 using MvvmCross;
 

@@ -1,12 +1,8 @@
 using Acr.UserDialogs;
-using TelvoLix.Core.Contents;
 using TelvoLix.Core.Extensions;
 using TelvoLix.Core.Helpers.Json.Converter;
-using TelvoLix.Core.Helpers.Renderers;
-using TelvoLix.Core.Helpers.Services.Platform;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Resources;
-using TelvoLix.Core.Services.Db;
 using TelvoLix.Core.ViewModels.Container;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;

@@ -1,14 +1,8 @@
 using System.Linq;
 using TelvoLix.Core.Extensions;
-using TelvoLix.Core.Messenger;
 using TelvoLix.Core.Model.Data;
-using TelvoLix.Core.Model.Game;
-using TelvoLix.Core.Model.ZK;
 using TelvoLix.Core.Resources;
 using TelvoLix.Core.ViewModels.Container;
-using TelvoLix.Core.ViewModels.Deploy;
-using TelvoLix.Core.ViewModels.DlcMenu;
-using TelvoLix.Core.ViewModels.Info;
 using MvvmCross;
 using MvvmCross.Base;
 using MvvmCross.Commands;

@@ -1,13 +1,7 @@
-using TelvoLix.Core.Contracts.Repository;
 using TelvoLix.Core.Helpers;
-using TelvoLix.Core.Messages;
-using TelvoLix.Core.Messages.Base;
 using TelvoLix.Core.Model;
 using TelvoLix.Core.Model.Data;
-using TelvoLix.Core.Model.Search.Elements;
-using TelvoLix.Core.Model.State;
 using TelvoLix.Core.Resources;
-using TelvoLix.Core.Services.Base;
 using TelvoLix.Core.ViewModels.Base;
 using TelvoLix.Core.ViewModels.Container;
 using MvvmCross.Commands;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Acr.UserDialogs;
-using TelvoLix.Core.Messages;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.Repositories;
