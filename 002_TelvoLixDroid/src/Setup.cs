@@ -2,7 +2,7 @@ using TelvoLix.Core;
 using TelvoLix.Core.DependencyServices;
 using TelvoLix.Droid.DependencyServices;
 using MvvmCross.Forms.Platforms.Android.Core;
-using MvvmCross.IoC;
+using MvvmCross;
 using Xamarin.Forms;
 
 namespace TelvoLix.Droid
@@ -13,10 +13,11 @@ namespace TelvoLix.Droid
     /// </summary>
     public class Setup : MvxFormsAndroidSetup<App, FormsApp>
     {
-        protected override void InitializeFirstChance(IMvxIoCProvider iocProvider)
+        protected override void InitializeFirstChance()
         {
-            base.InitializeFirstChance(iocProvider);
+            base.InitializeFirstChance();
 
+            var iocProvider = Mvx.IoCProvider;
             iocProvider.LazyConstructAndRegisterSingleton<ICoreService, CoreService>();
             iocProvider.LazyConstructAndRegisterSingleton<ISQLiteService, SQLiteService>();
             iocProvider.LazyConstructAndRegisterSingleton<IMigrationService, MigrationService>();

@@ -8,6 +8,7 @@ namespace MvvmCross.IoC
         void RegisterSingleton<TInterface>(TInterface instance) where TInterface : class;
         void RegisterSingleton<TInterface>(Func<TInterface> constructor) where TInterface : class;
         void RegisterSingleton(Type type, object instance);
+        void RegisterSingleton(Type type, Func<object> constructor);
         void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface;
         void LazyConstructAndRegisterSingleton<TInterface>(Func<TInterface> constructor) where TInterface : class;
         void RegisterType<TFrom, TTo>() where TFrom : class where TTo : class, TFrom;

@@ -53,6 +53,11 @@ namespace MvvmCross.IoC
             SetResolver(type, () => instance);
         }
 
+        public void RegisterSingleton(Type type, Func<object> constructor)
+        {
+            LazySingleton(type, constructor);
+        }
+
         public void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface
         {
             LazySingleton(typeof(TInterface), () => IoCConstruct(typeof(TType)));

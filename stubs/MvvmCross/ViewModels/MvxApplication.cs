@@ -1,6 +1,9 @@
 // Stand-in for MvvmCross (MvvmCross.ViewModels.MvxApplication, IMvxAppStart, MvxAppStart<TViewModel>):
 // the core app that registers services and names the first view model.
+using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
+using MvvmCross.IoC;
 using MvvmCross.Navigation;
 
 namespace MvvmCross.ViewModels
@@ -14,6 +17,12 @@ namespace MvvmCross.ViewModels
     {
         public virtual void Initialize()
         {
+        }
+
+        /// <summary>The classes of the app's assembly that the container can construct.</summary>
+        protected IEnumerable<Type> CreatableTypes()
+        {
+            return GetType().Assembly.CreatableTypes();
         }
 
         protected void RegisterAppStart<TViewModel>() where TViewModel : IMvxViewModel
