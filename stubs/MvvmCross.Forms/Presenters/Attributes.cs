@@ -25,8 +25,6 @@ namespace MvvmCross.Forms.Presenters.Attributes
         public bool NoHistory { get; set; }
 
         public bool Animated { get; set; } = true;
-
-        public string Title { get; set; }
     }
 
     /// <summary>Root: the page is the FlyoutPage; Master: its flyout; Detail: its detail.</summary>

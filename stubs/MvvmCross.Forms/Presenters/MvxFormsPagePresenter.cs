@@ -96,11 +96,6 @@ namespace MvvmCross.Forms.Presenters
                 mvxPage.ViewModel = viewModel;
             }
 
-            if (attribute is MvxPagePresentationAttribute pageAttribute && pageAttribute.Title != null)
-            {
-                page.Title = pageAttribute.Title;
-            }
-
             return page;
         }
 
@@ -251,7 +246,7 @@ namespace MvvmCross.Forms.Presenters
                 return await CloseInNavigationPage(navigationPage, viewModel);
             }
 
-            if (!IsPageOf(top, viewModel))
+            if (!IsPageOf(top, viewModel) && !(top is NavigationPage modalNavigationPage && IsPageOf(modalNavigationPage.RootPage, viewModel)))
             {
                 return false;
             }
