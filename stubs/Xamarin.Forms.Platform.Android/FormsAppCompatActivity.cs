@@ -1,8 +1,9 @@
 // Stands in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity: the activity that hosts a
 // Forms application. It passes the activity lifecycle on to the application (start, sleep,
-// resume), shows its page, sends Appearing and Disappearing as pages come and go, and hands the
-// back button to the pages.
-using System.ComponentModel;
+// resume), shows its pages (after each run of the main loop, pages that came into view get
+// Appearing and those that left get Disappearing), finishes scrolls at once (nothing is drawn),
+// and hands the back button to the pages.
+using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.OS;
@@ -14,7 +15,7 @@ namespace Xamarin.Forms.Platform.Android
         private Xamarin.Forms.Application _application;
         private LifecycleState _previousState;
         private LifecycleState _currentState;
-        private Page _shownPage;
+        private List<Page> _shownPages = new List<Page>();
 
         private enum LifecycleState
         {
@@ -41,9 +42,9 @@ namespace Xamarin.Forms.Platform.Android
         {
             _application = application;
             Xamarin.Forms.Application.SetCurrentApplication(application);
-            application.PropertyChanged += OnApplicationPropertyChanged;
-            application.ModalPushed += (sender, e) => ShowCurrentPage();
-            application.ModalPopped += (sender, e) => ShowCurrentPage();
+            application.ModalPushing += (sender, e) => FinishScrolls(e.Modal);
+            FinishScrolls(application);
+            MainLooper.AfterRun += ShowPages;
         }
 
         /// <summary>
@@ -100,7 +101,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             base.OnResume();
             SetState(LifecycleState.OnResume);
-            ShowCurrentPage();
+            ShowPages();
         }
 
         protected override void OnPause()
@@ -117,10 +118,7 @@ namespace Xamarin.Forms.Platform.Android
 
         protected override void OnDestroy()
         {
-            if (_application != null)
-            {
-                _application.PropertyChanged -= OnApplicationPropertyChanged;
-            }
+            MainLooper.AfterRun -= ShowPages;
             base.OnDestroy();
             SetState(LifecycleState.OnDestroy);
         }
@@ -148,27 +146,79 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
-        private void OnApplicationPropertyChanged(object sender, PropertyChangedEventArgs e)
+        /// <summary>
+        /// Nothing is drawn, so a scroll that a ScrollView of this element (now or later) is asked
+        /// for is done at once: the position is set and the scroll reported finished.
+        /// </summary>
+        private static void FinishScrolls(Element root)
         {
-            if (e.PropertyName == nameof(Xamarin.Forms.Application.MainPage))
+            root.DescendantAdded += (sender, e) => FinishScrollsOf(e.Element);
+            FinishScrollsOf(root);
+        }
+
+        private static void FinishScrollsOf(Element element)
+        {
+            if (element is ScrollView scrollView)
             {
-                ShowCurrentPage();
+                scrollView.ScrollToRequested -= OnScrollToRequested;
+                scrollView.ScrollToRequested += OnScrollToRequested;
+            }
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                FinishScrollsOf(child);
             }
         }
 
-        /// <summary>
-        /// Once the activity has been resumed, the page in front appears and the one it replaces
-        /// disappears.
-        /// </summary>
-        private void ShowCurrentPage()
+        private static void OnScrollToRequested(object sender, ScrollToRequestedEventArgs e)
         {
-            if (_currentState != LifecycleState.OnResume || CurrentPage == _shownPage)
+            var scrollView = (ScrollView)sender;
+            if (e.Mode == ScrollToMode.Position)
+            {
+                scrollView.SetScrolledPosition(e.ScrollX, e.ScrollY);
+            }
+            scrollView.SendScrollFinished();
+        }
+
+        /// <summary>
+        /// While the activity is resumed, the pages in view are the page in front and, within it,
+        /// a flyout's menu and detail, a navigation page's current page and a tabbed page's
+        /// current tab.
+        /// </summary>
+        private void ShowPages()
+        {
+            if (_currentState != LifecycleState.OnResume)
             {
                 return;
             }
-            _shownPage?.SendDisappearing();
-            _shownPage = CurrentPage;
-            _shownPage?.SendAppearing();
+            var shown = new List<Page>();
+            AddShown(CurrentPage, shown);
+            foreach (var page in _shownPages.Except(shown).Reverse())
+            {
+                page.SendDisappearing();
+            }
+            foreach (var page in shown.Except(_shownPages))
+            {
+                page.SendAppearing();
+            }
+            _shownPages = shown;
+        }
+
+        private static void AddShown(Page page, List<Page> shown)
+        {
+            if (page == null)
+            {
+                return;
+            }
+            shown.Add(page);
+            if (page is FlyoutPage flyout)
+            {
+                AddShown(flyout.Flyout, shown);
+                AddShown(flyout.Detail, shown);
+            }
+            else if (page is IPageContainer<Page> container)
+            {
+                AddShown(container.CurrentPage, shown);
+            }
         }
     }
 }

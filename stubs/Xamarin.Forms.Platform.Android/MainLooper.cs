@@ -32,6 +32,11 @@ namespace Xamarin.Forms.Platform.Android
             SynchronizationContext.SetSynchronizationContext(_context);
         }
 
+        /// <summary>
+        /// Raised on the main thread after each run of the loop that did some work.
+        /// </summary>
+        public static event Action AfterRun;
+
         public static void Post(Action action)
         {
             lock (_lock)
@@ -88,6 +93,11 @@ namespace Xamarin.Forms.Platform.Android
                         _timers.Add(timer);
                     }
                 }
+            }
+
+            if (count > 0)
+            {
+                AfterRun?.Invoke();
             }
             return count;
         }
