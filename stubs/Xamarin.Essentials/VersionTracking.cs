@@ -1,5 +1,6 @@
 // Stands in for Xamarin.Essentials VersionTracking: the trail of versions and builds this app has
-// run, kept in the preferences store "xamarin.essentials.versiontracking" and extended on first use.
+// run, kept in the preferences store "xamarin.essentials.versiontracking" of the data folder and
+// extended on first use there.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -11,7 +12,7 @@ namespace Xamarin.Essentials
         private const string VersionsKey = "VersionTracking.Versions";
         private const string BuildsKey = "VersionTracking.Builds";
 
-        private static bool _tracked;
+        private static string _trackedFolder;
         private static bool _firstLaunchForCurrentVersion;
         private static bool _firstLaunchForCurrentBuild;
         private static List<string> _versions;
@@ -72,11 +73,11 @@ namespace Xamarin.Essentials
 
         public static void Track()
         {
-            if (_tracked)
+            if (_trackedFolder == FileSystem.AppDataDirectory)
             {
                 return;
             }
-            _tracked = true;
+            _trackedFolder = FileSystem.AppDataDirectory;
 
             _versions = Read(VersionsKey);
             _builds = Read(BuildsKey);
