@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
-using TelvoLix.Core.Messages;
-using TelvoLix.Core.Messages.Commands;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Resources;
 using MvvmCross.Commands;
@@ -13,11 +11,6 @@ using MvvmCross.ViewModels;
 
 namespace TelvoLix.Core.ViewModels
 {
-    /// <summary>
-    /// Raised so the view can scroll its list to the given enemy.
-    /// </summary>
-    public delegate void ScrollToEnemyHandler(EnemyViewModel viewModel, Enemy enemy);
-
     /// <summary>
     /// One tab holding a single EnemyKind. Its enemies come in through Prepare, already sorted by
     /// name.
