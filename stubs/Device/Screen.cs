@@ -1,18 +1,15 @@
 // Part of the device (the stand-in for the phone): reads the screen the app shows as text. The
 // page in front is walked in tree order: its title, tabs and toolbar items, the visible texts, and
 // numbered things to act on (buttons, tap gestures, list items, switches, check boxes, entries,
-// search bars, pickers, the flyout menu when open), then any open dialog.
-//
-// Dialogs: the Acr.UserDialogs stand-in shows the dialog it has open through a public instance
-// property OpenDialog of UserDialogs.Instance (null when none), an object with Title and Message
-// (strings), Buttons (a list of strings) and a method Answer(int index, string text) that presses
-// the button at index (from 0), text being the input of a prompt.
+// search bars, pickers, the flyout menu when open), then the loading dialogs showing and the
+// dialog waiting for an answer (from the Acr.UserDialogs stand-in).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using Acr.UserDialogs;
 using Xamarin.Forms;
 
 namespace TelvoLix.DeviceHost
@@ -64,7 +61,7 @@ namespace TelvoLix.DeviceHost
         private readonly List<string> _lines = new List<string>();
         private readonly List<ScreenAction> _actions = new List<ScreenAction>();
         private FlyoutPage _flyout;
-        private object _dialog;
+        private PendingDialog _dialog;
         private int _quiet;
 
         private Screen()
@@ -85,6 +82,10 @@ namespace TelvoLix.DeviceHost
 
         public ScreenAction Action(int number)
         {
+            if (_dialog != null)
+            {
+                throw new CommandException("A dialog is open: answer it first.");
+            }
             return _actions.FirstOrDefault(a => a.Number == number)
                 ?? throw new CommandException("Nothing numbered " + number + " on the screen.");
         }
@@ -111,16 +112,11 @@ namespace TelvoLix.DeviceHost
                 throw new CommandException(_dialog == null ? "No dialog is open." : "The dialog has no answer " + button + ".");
             }
             var dialog = _dialog;
-            var answer = dialog.GetType().GetMethod("Answer", new[] { typeof(int), typeof(string) });
             return () =>
             {
-                try
+                if (!dialog.Answer(button - 1, text))
                 {
-                    answer.Invoke(dialog, new object[] { button - 1, text });
-                }
-                catch (TargetInvocationException ex)
-                {
-                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                    throw new CommandException("The dialog did not take answer " + button + ".");
                 }
             };
         }
@@ -513,22 +509,28 @@ namespace TelvoLix.DeviceHost
 
         private void ReadDialog()
         {
-            var userDialogs = System.Type.GetType("Acr.UserDialogs.UserDialogs, Acr.UserDialogs");
-            var instance = userDialogs?.GetProperty("Instance", BindingFlags.Public | BindingFlags.Static)?.GetValue(null);
-            _dialog = instance?.GetType().GetProperty("OpenDialog")?.GetValue(instance);
+            foreach (var progress in UserDialogs.ShowingProgress)
+            {
+                _lines.Add("(" + (string.IsNullOrEmpty(progress.Title) ? "loading" : progress.Title) + " ...)");
+            }
+
+            _dialog = UserDialogs.Pending;
             if (_dialog == null)
             {
                 return;
             }
-
-            DialogTitle = _dialog.GetType().GetProperty("Title")?.GetValue(_dialog) as string;
-            DialogMessage = _dialog.GetType().GetProperty("Message")?.GetValue(_dialog) as string;
-            DialogButtons = ((_dialog.GetType().GetProperty("Buttons")?.GetValue(_dialog) as IEnumerable) ?? new object[0]).Cast<object>().Select(b => b?.ToString()).ToList();
+            DialogTitle = _dialog.Title;
+            DialogMessage = _dialog.Message;
+            DialogButtons = _dialog.Buttons;
 
             _lines.Add("-- Dialog: " + DialogTitle + " --");
             if (!string.IsNullOrEmpty(DialogMessage))
             {
                 _lines.Add(DialogMessage);
+            }
+            if (_dialog.HasInput)
+            {
+                _lines.Add("(input: " + _dialog.Text + ")");
             }
             for (int i = 0; i < DialogButtons.Count; i++)
             {

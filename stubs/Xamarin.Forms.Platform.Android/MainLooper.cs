@@ -149,7 +149,8 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>
-        /// Drops all queued work and timers (for a fresh start in the same process).
+        /// Drops all queued work, timers and AfterRun handlers (for a fresh start in the same
+        /// process).
         /// </summary>
         public static void Clear()
         {
@@ -157,6 +158,7 @@ namespace Xamarin.Forms.Platform.Android
             {
                 _queue.Clear();
                 _timers.Clear();
+                AfterRun = null;
             }
         }
 
