@@ -32,6 +32,11 @@ namespace Xamarin.Forms.Platform.Android
             SynchronizationContext.SetSynchronizationContext(_context);
         }
 
+        /// <summary>
+        /// Raised on the main thread after each run of the loop that did some work.
+        /// </summary>
+        public static event Action AfterRun;
+
         public static void Post(Action action)
         {
             lock (_lock)
@@ -89,6 +94,11 @@ namespace Xamarin.Forms.Platform.Android
                     }
                 }
             }
+
+            if (count > 0)
+            {
+                AfterRun?.Invoke();
+            }
             return count;
         }
 
@@ -139,7 +149,8 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>
-        /// Drops all queued work and timers (for a fresh start in the same process).
+        /// Drops all queued work, timers and AfterRun handlers (for a fresh start in the same
+        /// process).
         /// </summary>
         public static void Clear()
         {
@@ -147,6 +158,7 @@ namespace Xamarin.Forms.Platform.Android
             {
                 _queue.Clear();
                 _timers.Clear();
+                AfterRun = null;
             }
         }
 
