@@ -46,16 +46,6 @@ namespace TelvoLix.Core.ViewModels
             // The first entry is the first detail page.
             Menu = new[]
             {
-                new MenuItem { Title = AppResources.GearSelectionPage_Title, Icon = "Menu_gear.png", ViewModelType = typeof(GearSelectionViewModel) },
-                new MenuItem { Title = AppResources.SetBuilderPage_Title, Icon = "Menu_setbuilder.png", ViewModelType = typeof(SetBuilderViewModel) },
-                new MenuItem { Title = AppResources.DamageCalculationsRootPage_Title, Icon = "Menu_damage.png", ViewModelType = typeof(DamageCalculationsRootViewModel) },
-                new MenuItem { Title = AppResources.ItemsRecipesRootPage_Title, Icon = "Menu_items.png", ViewModelType = typeof(ItemsRecipesRootViewModel) },
-                new MenuItem { Title = AppResources.EnemyRootPage_Title, Icon = "Menu_enemies.png", ViewModelType = typeof(EnemyRootViewModel) },
-                new MenuItem { Title = AppResources.DropLocationPage_Title, Icon = "Menu_drops.png", ViewModelType = typeof(DropLocationViewModel) },
-                new MenuItem { Title = AppResources.AchievementsPage_Title, Icon = "Menu_achievements.png", ViewModelType = typeof(AchievementsViewModel) },
-                new MenuItem { Title = AppResources.GuideSelectionPage_Title, Icon = "Menu_guides.png", ViewModelType = typeof(GuideSelectionViewModel) },
-                new MenuItem { Title = AppResources.TipsAndTricksPage_Title, Icon = "Menu_tips.png", ViewModelType = typeof(TipsAndTricksViewModel) },
-                new MenuItem { Title = AppResources.SpeedrunLeaderboardRootPage_Title, Icon = "Menu_leaderboard.png", ViewModelType = typeof(SpeedrunLeaderboardRootViewModel) },
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
             };
             UpdateLockedEntries();
