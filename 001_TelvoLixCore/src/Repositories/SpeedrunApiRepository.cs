@@ -18,6 +18,8 @@ namespace TelvoLix.Core.Repositories
     /// </summary>
     public class SpeedrunApiRepository : ISpeedrunApiRepository
     {
+        private readonly string _apiUrl = Environment.GetEnvironmentVariable("TELVOLIX_SPEEDRUN_API_URL") ?? "https://www.speedrun.com/api/v1";
+
         public SpeedrunEntry[] GetEntries(SpeedrunCategory category)
         {
             // Throws if no leaderboard comes back, because FirstOrDefault yields null.
@@ -46,7 +48,7 @@ namespace TelvoLix.Core.Repositories
             {
                 foreach (var category in categories)
                 {
-                    var leaderboardRaw = client.DownloadString($"https://www.speedrun.com/api/v1/leaderboards/{category.GameID}/category/{category.Key}");
+                    var leaderboardRaw = client.DownloadString($"{_apiUrl}/leaderboards/{category.GameID}/category/{category.Key}");
                     // A response without a "data" node deserializes from an empty object instead
                     // of failing on a null string.
                     var leaderboard = JsonConvert.DeserializeObject<SpeedrunLeaderboardStub>(JObject.Parse(leaderboardRaw)["data"]?.ToString() ?? "{}");
@@ -62,7 +64,7 @@ namespace TelvoLix.Core.Repositories
                         leaderboard.Runs = placements.Take(placements.IndexOf(firstAfter25)).ToArray();
                     }
 
-                    var variablesRaw = client.DownloadString($"https://www.speedrun.com/api/v1/categories/{category.Key}/variables");
+                    var variablesRaw = client.DownloadString($"{_apiUrl}/categories/{category.Key}/variables");
                     // Variables are per category, so they are fetched once per category rather
                     // than once per run.
                     var variables = JsonConvert.DeserializeObject<SpeedrunVariableStub[]>(JObject.Parse(variablesRaw)["data"]?.ToString() ?? "[]");
@@ -81,7 +83,7 @@ namespace TelvoLix.Core.Repositories
 
                             if (!playerCache.ContainsKey(player.ID))
                             {
-                                var playerRaw = client.DownloadString($"https://www.speedrun.com/api/v1/users/{player.ID}");
+                                var playerRaw = client.DownloadString($"{_apiUrl}/users/{player.ID}");
                                 var p = JsonConvert.DeserializeObject<SpeedrunPlayerStub>(JObject.Parse(playerRaw)["data"]?.ToString() ?? "{}");
                                 playerCache.Add(player.ID, p);
                             }
@@ -96,7 +98,7 @@ namespace TelvoLix.Core.Repositories
                         {
                             if (!platformCache.ContainsKey(run.Run.System.PlatformID))
                             {
-                                var platformRaw = client.DownloadString($"https://www.speedrun.com/api/v1/platforms/{run.Run.System.PlatformID}");
+                                var platformRaw = client.DownloadString($"{_apiUrl}/platforms/{run.Run.System.PlatformID}");
                                 platformCache.Add(run.Run.System.PlatformID, JsonConvert.DeserializeObject<SpeedrunPlatformStub>(JObject.Parse(platformRaw)["data"]?.ToString() ?? "{}"));
                             }
 
@@ -107,7 +109,7 @@ namespace TelvoLix.Core.Repositories
                         {
                             if (!regionCache.ContainsKey(run.Run.System.RegionID))
                             {
-                                var regionRaw = client.DownloadString($"https://www.speedrun.com/api/v1/regions/{run.Run.System.RegionID}");
+                                var regionRaw = client.DownloadString($"{_apiUrl}/regions/{run.Run.System.RegionID}");
                                 regionCache.Add(run.Run.System.RegionID, JsonConvert.DeserializeObject<SpeedrunRegionStub>(JObject.Parse(regionRaw)["data"]?.ToString() ?? "{}"));
                             }
 
@@ -167,7 +169,7 @@ namespace TelvoLix.Core.Repositories
             {
                 foreach (var category in categories)
                 {
-                    var leaderboardRaw = await client.DownloadStringTaskAsync($"https://www.speedrun.com/api/v1/leaderboards/{category.GameID}/category/{category.Key}").ConfigureAwait(false);
+                    var leaderboardRaw = await client.DownloadStringTaskAsync($"{_apiUrl}/leaderboards/{category.GameID}/category/{category.Key}").ConfigureAwait(false);
                     var leaderboard = JsonConvert.DeserializeObject<SpeedrunLeaderboardStub>(JObject.Parse(leaderboardRaw)["data"]?.ToString() ?? "{}");
                     leaderboard.Name = category.Name;
                     leaderboards.Add(leaderboard);
@@ -179,7 +181,7 @@ namespace TelvoLix.Core.Repositories
                         leaderboard.Runs = placements.Take(placements.IndexOf(firstAfter25)).ToArray();
                     }
 
-                    var variablesRaw = await client.DownloadStringTaskAsync($"https://www.speedrun.com/api/v1/categories/{category.Key}/variables").ConfigureAwait(false);
+                    var variablesRaw = await client.DownloadStringTaskAsync($"{_apiUrl}/categories/{category.Key}/variables").ConfigureAwait(false);
                     var variables = JsonConvert.DeserializeObject<SpeedrunVariableStub[]>(JObject.Parse(variablesRaw)["data"]?.ToString() ?? "[]");
 
                     foreach (var run in leaderboard.Runs)
@@ -194,7 +196,7 @@ namespace TelvoLix.Core.Repositories
 
                             if (!playerCache.ContainsKey(player.ID))
                             {
-                                var playerRaw = await client.DownloadStringTaskAsync($"https://www.speedrun.com/api/v1/users/{player.ID}").ConfigureAwait(false);
+                                var playerRaw = await client.DownloadStringTaskAsync($"{_apiUrl}/users/{player.ID}").ConfigureAwait(false);
                                 var p = JsonConvert.DeserializeObject<SpeedrunPlayerStub>(JObject.Parse(playerRaw)["data"]?.ToString() ?? "{}");
                                 playerCache.Add(player.ID, p);
                             }
@@ -207,7 +209,7 @@ namespace TelvoLix.Core.Repositories
                         {
                             if (!platformCache.ContainsKey(run.Run.System.PlatformID))
                             {
-                                var platformRaw = await client.DownloadStringTaskAsync($"https://www.speedrun.com/api/v1/platforms/{run.Run.System.PlatformID}").ConfigureAwait(false);
+                                var platformRaw = await client.DownloadStringTaskAsync($"{_apiUrl}/platforms/{run.Run.System.PlatformID}").ConfigureAwait(false);
                                 platformCache.Add(run.Run.System.PlatformID, JsonConvert.DeserializeObject<SpeedrunPlatformStub>(JObject.Parse(platformRaw)["data"]?.ToString() ?? "{}"));
                             }
 
@@ -218,7 +220,7 @@ namespace TelvoLix.Core.Repositories
                         {
                             if (!regionCache.ContainsKey(run.Run.System.RegionID))
                             {
-                                var regionRaw = await client.DownloadStringTaskAsync($"https://www.speedrun.com/api/v1/regions/{run.Run.System.RegionID}").ConfigureAwait(false);
+                                var regionRaw = await client.DownloadStringTaskAsync($"{_apiUrl}/regions/{run.Run.System.RegionID}").ConfigureAwait(false);
                                 regionCache.Add(run.Run.System.RegionID, JsonConvert.DeserializeObject<SpeedrunRegionStub>(JObject.Parse(regionRaw)["data"]?.ToString() ?? "{}"));
                             }
 
