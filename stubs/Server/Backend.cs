@@ -41,14 +41,14 @@ namespace TelvoLix.Server
 
         public static void Map(WebApplication app, Backend backend)
         {
-            app.MapGet("/telvolix/", (HttpContext context, string id) => backend.OpenShareLink(context.Connection.RemoteIpAddress?.ToString(), id));
-            app.MapPost("/ids", async (HttpContext context) =>
-                Results.Json(backend.VerifyUniqueID(context.Connection.RemoteIpAddress?.ToString(), (string)(await ReadJson(context))["id"])));
+            app.MapGet("/telvolix/", (HttpRequest request, string id) => backend.OpenShareLink(request.HttpContext.Connection.RemoteIpAddress?.ToString(), id));
+            app.MapPost("/ids", async (HttpRequest request) =>
+                Results.Json(backend.VerifyUniqueID(request.HttpContext.Connection.RemoteIpAddress?.ToString(), (string)(await ReadJson(request))["id"])));
             app.MapGet("/affiliates/{id}", (string id) => Results.Json(backend.GetAffiliateCount(id)));
 
-            app.MapPost("/progress", async (HttpContext context) =>
+            app.MapPost("/progress", async (HttpRequest request) =>
             {
-                var body = await ReadJson(context);
+                var body = await ReadJson(request);
                 return Results.Json(backend.UploadProgress((string)body["data"], (string)body["code"]));
             });
             app.MapGet("/progress/{code}", (string code) =>
@@ -57,10 +57,10 @@ namespace TelvoLix.Server
                 return data == null ? Results.NotFound() : Results.Json(data);
             });
 
-            app.MapPost("/builds", async (HttpContext context) =>
+            app.MapPost("/builds", async (HttpRequest request) =>
             {
-                var id = backend.StoreBuild((await ReadJson(context)).ToJsonString());
-                return Results.Json($"{context.Request.Scheme}://{context.Request.Host}/builds/{id}");
+                var id = backend.StoreBuild((await ReadJson(request)).ToJsonString());
+                return Results.Json($"{request.Scheme}://{request.Host}/builds/{id}");
             });
             app.MapGet("/builds/{id}", (string id) =>
             {
@@ -69,32 +69,32 @@ namespace TelvoLix.Server
             });
 
             app.MapGet("/sponsors", () => Results.Json(backend.GetSponsors()));
-            app.MapPost("/sponsors", async (HttpContext context) =>
+            app.MapPost("/sponsors", async (HttpRequest request) =>
             {
-                var body = await ReadJson(context);
+                var body = await ReadJson(request);
                 backend.ReportSponsoringPurchase((string)body["name"], (string)body["mail"], (string)body["purchaseID"],
                     (double)body["price"], (string)body["currencyCode"]);
                 return Results.NoContent();
             });
             app.MapGet("/subscription-tab-info", () => Results.Json(backend.AllowShowSubscriptionTabInfo()));
 
-            app.MapPost("/support/{id}", async (HttpContext context, string id) =>
+            app.MapPost("/support/{id}", async (HttpRequest request, string id) =>
             {
-                backend.RecordSupportRequest(id, "data", (await ReadJson(context)).ToJsonString());
+                backend.RecordSupportRequest(id, "data", (await ReadJson(request)).ToJsonString());
                 return Results.NoContent();
             });
-            app.MapPost("/support/{id}/logs", async (HttpContext context, string id) =>
+            app.MapPost("/support/{id}/logs", async (HttpRequest request, string id) =>
             {
                 var logs = new MemoryStream();
-                await context.Request.Body.CopyToAsync(logs);
+                await request.Body.CopyToAsync(logs);
                 backend.RecordSupportRequest(id, "logs", Convert.ToBase64String(logs.ToArray()));
                 return Results.NoContent();
             });
         }
 
-        private static async Task<JsonNode> ReadJson(HttpContext context)
+        private static async Task<JsonNode> ReadJson(HttpRequest request)
         {
-            return await JsonNode.ParseAsync(context.Request.Body) ?? new JsonObject();
+            return await JsonNode.ParseAsync(request.Body) ?? new JsonObject();
         }
 
         private string OpenShareLink(string address, string referrerID)
