@@ -25,7 +25,7 @@ namespace TelvoLix.Core.Model.Data
                 // their second byte, which gives ordering by leading bytes only.
                 return this.Category == AppResources.DB_ENEMIES_OTHER_CATEGORY ?
                     uint.MaxValue :
-                    BitConverter.ToUInt32(Encoding.UTF8.GetBytes(this.Category).SubArray(0, 4, ArrayExtension.FillPosition.End).Reverse().ToArray(), 0);
+                    BitConverter.ToUInt32(Encoding.UTF8.GetBytes(this.Category).SubArray(0, 4, ArrayExtension.FillPosition.End).AsEnumerable().Reverse().ToArray(), 0);
             }
         }
 
