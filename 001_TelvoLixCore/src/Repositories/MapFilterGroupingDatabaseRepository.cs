@@ -10,125 +10,135 @@ using TelvoLix.Core.Resources;
 namespace TelvoLix.Core.Repositories
 {
     /// <summary>
-    /// Filter groups of the map: GetAll(map) gives first a group without title holding the special
-    /// filters (map_filter_special with their values) and the region filter of the map, then the
-    /// groups of map_filter_grouping for that map or for every map, by sort order, each with a
-    /// show/hide row per entry type. Current values come from MapSettings.Filter, else the
-    /// filter's default. The cache is static and shared by all instances until ResetCache is
-    /// called.
+    /// Builds the filter groups of a map from the data database: first the special filters
+    /// (map_filter_special with their values) and the region filter of the map, then one group per
+    /// statistic mapping holding a show/hide row for each of its marker types, and a last group
+    /// for marker types no mapping names. Current values come from MapSettings.Filter, else the
+    /// filter's default. The groups are not a table, so no table is created for them. The cache is
+    /// static and shared by all instances until ResetCache is called.
     /// </summary>
-    public class MapFilterGroupingDatabaseRepository : BaseDataDatabaseRepository<MapFilterGrouping>, IMapFilterGroupingDatabaseRepository
+    public class MapFilterGroupingDatabaseRepository : BaseDatabaseRepository<MapFilterGrouping>, IMapFilterGroupingDatabaseRepository
     {
         public const string SpecialGroupKey = "special";
+        public const string OtherGroupKey = "other";
         public const string RegionFilterKey = "region_filter";
         public const string AllRegionsValue = "All";
 
-        private static List<MapFilterGrouping> _groupingsCache;
-        private static readonly Dictionary<string, List<MapFilterGrouping>> _mapGroupingsCache = new Dictionary<string, List<MapFilterGrouping>>();
+        private static readonly Dictionary<string, List<MapFilterGrouping>> _groupingsCache = new Dictionary<string, List<MapFilterGrouping>>();
 
         private readonly IAppSettings _settings;
+        private readonly ISQLiteService _sqliteService;
+        private readonly IMapDatabaseRepository _mapRepository;
+        private readonly IMapMarkerDatabaseRepository _mapMarkerRepository;
         private readonly IRegionFilterDatabaseRepository _regionFilterRepository;
+        private readonly IStatisticMappingDatabaseRepository _statisticMappingRepository;
 
         public MapFilterGroupingDatabaseRepository(IAppSettings settings, ISQLiteService sqliteService,
-            IRegionFilterDatabaseRepository regionFilterRepository) : base(sqliteService)
+            IMapDatabaseRepository mapRepository, IMapMarkerDatabaseRepository mapMarkerRepository,
+            IRegionFilterDatabaseRepository regionFilterRepository, IStatisticMappingDatabaseRepository statisticMappingRepository)
+            : base(sqliteService, Database.None)
         {
             _settings = settings;
+            _sqliteService = sqliteService;
+            _mapRepository = mapRepository;
+            _mapMarkerRepository = mapMarkerRepository;
             _regionFilterRepository = regionFilterRepository;
+            _statisticMappingRepository = statisticMappingRepository;
         }
 
         /// <summary>
-        /// The groups of map_filter_grouping with their rows
+        /// The groups of every map
         /// </summary>
         public override IEnumerable<MapFilterGrouping> GetAll()
         {
-            if (_groupingsCache == null) _groupingsCache = SetEntries(base.GetAll());
-            return _groupingsCache;
+            return _mapRepository.GetAll().SelectMany(m => GetAll(m.Key)).ToList();
         }
 
         public override async Task<IEnumerable<MapFilterGrouping>> GetAllAsync()
         {
-            if (_groupingsCache == null) _groupingsCache = SetEntries(await base.GetAllAsync().ConfigureAwait(false));
-            return _groupingsCache;
+            var maps = await _mapRepository.GetAllAsync().ConfigureAwait(false);
+            return maps.SelectMany(m => GetAll(m.Key)).ToList();
         }
 
         public IEnumerable<MapFilterGrouping> GetAll(string map)
         {
-            lock (_mapGroupingsCache)
+            lock (_groupingsCache)
             {
-                if (!_mapGroupingsCache.TryGetValue(map ?? string.Empty, out var groupings))
+                if (!_groupingsCache.TryGetValue(map ?? string.Empty, out var groupings))
                 {
-                    groupings = CreateMapGroupings(map, GetAll());
-                    _mapGroupingsCache[map ?? string.Empty] = groupings;
+                    groupings = CreateGroupings(map);
+                    _groupingsCache[map ?? string.Empty] = groupings;
                 }
 
                 return groupings;
             }
         }
 
-        public async Task<IEnumerable<MapFilterGrouping>> GetAllAsync(string map)
+        public Task<IEnumerable<MapFilterGrouping>> GetAllAsync(string map)
         {
-            var all = await GetAllAsync().ConfigureAwait(false);
-            lock (_mapGroupingsCache)
-            {
-                if (!_mapGroupingsCache.TryGetValue(map ?? string.Empty, out var groupings))
-                {
-                    groupings = CreateMapGroupings(map, all);
-                    _mapGroupingsCache[map ?? string.Empty] = groupings;
-                }
-
-                return groupings;
-            }
+            return Task.Run(() => GetAll(map));
         }
 
         public void ResetCache()
         {
-            _groupingsCache = null;
-            lock (_mapGroupingsCache)
-                _mapGroupingsCache.Clear();
+            lock (_groupingsCache)
+                _groupingsCache.Clear();
         }
 
-        private List<MapFilterGrouping> SetEntries(IEnumerable<MapFilterGrouping> groupings)
+        private List<MapFilterGrouping> CreateGroupings(string map)
         {
-            var filter = _settings.MapSettings.Filter;
-            var list = groupings.OrderBy(g => g.SortOrder).ToList();
-            foreach (var grouping in list)
-            {
-                grouping.Entries = grouping.TypesArray.Select(t => CreateEntry(MapFilterEntryType.Default, t, t + ".png",
-                    new[] { bool.TrueString, bool.FalseString }, bool.TrueString, filter)).ToArray();
-                grouping.AllBooleanValues = grouping.Entries.All(e => e.IsBoolean);
-            }
-
-            return list;
-        }
-
-        private List<MapFilterGrouping> CreateMapGroupings(string map, IEnumerable<MapFilterGrouping> all)
-        {
-            var filter = _settings.MapSettings.Filter;
-            var specialValues = GetAlternativeType<MapFilterSpecialValues>().ToList();
-            var entries = GetAlternativeType<MapFilterSpecial>().Select(s => CreateEntry(MapFilterEntryType.Special, s.Key, null,
-                specialValues.Where(v => v.Type == s.Type).Select(v => v.Value), s.DefaultValue, filter)).ToList();
-
+            var connection = _sqliteService.GetConnection(Database.Data);
+            var specials = connection.Table<MapFilterSpecial>().ToList();
+            var specialValues = connection.Table<MapFilterSpecialValues>().ToList();
             var regions = _regionFilterRepository.GetAll().Where(r => r.Map == map).ToList();
+            var markerTypes = _mapMarkerRepository.GetAll().Select(m => m.Type).Distinct().ToList();
+            var filter = _settings.MapSettings.Filter;
+
+            var groupings = new List<MapFilterGrouping>();
+
+            var specialEntries = specials.Select(s => CreateEntry(MapFilterEntryType.Special, s.Key, s.Key,
+                specialValues.Where(v => v.Type == s.Type).Select(v => v.Value), s.DefaultValue, filter)).ToList();
             if (regions.Any())
             {
-                entries.Add(CreateEntry(MapFilterEntryType.Region, RegionFilterKey, null,
+                specialEntries.Add(CreateEntry(MapFilterEntryType.Region, RegionFilterKey, null,
                     new[] { AllRegionsValue }.Concat(regions.Select(r => r.Key)), AllRegionsValue, filter));
             }
+            if (specialEntries.Any())
+                groupings.Add(CreateGrouping(SpecialGroupKey, map, false, specialEntries));
 
-            var groupings = all.Where(g => string.IsNullOrEmpty(g.Map) || g.Map == map).ToList();
-            if (entries.Any())
+            var assignedTypes = new HashSet<string>();
+            foreach (var mapping in _statisticMappingRepository.GetAll().OrderBy(s => s.SortOrder))
             {
-                groupings.Insert(0, new MapFilterGrouping
-                {
-                    Key = SpecialGroupKey,
-                    Map = map,
-                    ShowTitle = false,
-                    Entries = entries.ToArray(),
-                    AllBooleanValues = entries.All(e => e.IsBoolean)
-                });
+                var types = mapping.AssignedTypesArray.Where(markerTypes.Contains).ToList();
+                types.ForEach(t => assignedTypes.Add(t));
+                if (types.Any())
+                    groupings.Add(CreateGrouping(mapping.Name, map, true, types.Select(t => CreateTypeEntry(t, filter))));
             }
 
+            var otherTypes = markerTypes.Where(t => !assignedTypes.Contains(t)).ToList();
+            if (otherTypes.Any())
+                groupings.Add(CreateGrouping(OtherGroupKey, map, true, otherTypes.Select(t => CreateTypeEntry(t, filter))));
+
             return groupings;
+        }
+
+        private static MapFilterGrouping CreateGrouping(string key, string map, bool showTitle, IEnumerable<MapFilterEntry> entries)
+        {
+            var entryArray = entries.ToArray();
+            return new MapFilterGrouping
+            {
+                Key = key,
+                Map = map,
+                Title = GetText("MapFilterGrouping_" + key) ?? key,
+                ShowTitle = showTitle,
+                Entries = entryArray,
+                AllBooleanValues = entryArray.All(e => e.IsBoolean)
+            };
+        }
+
+        private static MapFilterEntry CreateTypeEntry(string type, IDictionary<string, object> filter)
+        {
+            return CreateEntry(MapFilterEntryType.Default, type, type + ".png", new[] { bool.TrueString, bool.FalseString }, bool.TrueString, filter);
         }
 
         private static MapFilterEntry CreateEntry(MapFilterEntryType filterType, string key, string icon, IEnumerable<string> values,
@@ -145,7 +155,7 @@ namespace TelvoLix.Core.Repositories
                 Icon = icon,
                 Name = GetText("MapFilterEntry_" + key) ?? key,
                 Values = valueArray,
-                TranslatedValues = valueArray.Select(v => GetText($"MapFilterEntry_{key}_{v}") ?? v).ToArray(),
+                TranslatedValues = valueArray.Select(v => GetText($"MapFilterEntry_{key}_{v}") ?? GetText(v) ?? v).ToArray(),
                 CurrentValue = valueArray.Contains(current) ? current : defaultValue
             };
         }

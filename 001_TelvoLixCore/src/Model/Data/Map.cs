@@ -34,7 +34,7 @@ namespace TelvoLix.Core.Model.Data
         [Column("home_lat")]
         public double HomeLatitude { get; set; }
 
-        [Column("home_res")]
+        [Column("home_resolution")]
         public double HomeResolution { get; set; }
 
         [Column("rotation")]
