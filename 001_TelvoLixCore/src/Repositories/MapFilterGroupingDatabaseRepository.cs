@@ -96,7 +96,7 @@ namespace TelvoLix.Core.Repositories
 
             var groupings = new List<MapFilterGrouping>();
 
-            var specialEntries = specials.Select(s => CreateEntry(MapFilterEntryType.Special, s.Key, s.Key,
+            var specialEntries = specials.Select(s => CreateEntry(MapFilterEntryType.Special, s.Key, null,
                 specialValues.Where(v => v.Type == s.Type).Select(v => v.Value), s.DefaultValue, filter)).ToList();
             if (regions.Any())
             {
