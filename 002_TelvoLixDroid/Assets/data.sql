@@ -9,12 +9,18 @@ INSERT INTO modes (key, name) VALUES
   ('standard', 'DB_MODES_STANDARD_NAME'),
   ('coop', 'DB_MODES_COOP_NAME');
 
--- Images (DatabaseImage / guide "database-image:" references) --------------------------------
+-- Images: every image/icon name the rows below use (DatabaseImage, guide "database-image:") ------
 CREATE TABLE images (id integer primary key autoincrement not null, name varchar, width integer, height integer, data blob);
 INSERT INTO images (name, width, height, data) VALUES
   ('Icon_Fallback.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082'),
   ('item_default.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082'),
-  ('enemy_default.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082');
+  ('enemy_default.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082'),
+  ('achievement.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082'),
+  ('guide.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082'),
+  ('tip.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082'),
+  ('speedrun.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082'),
+  ('wiki.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082'),
+  ('forum.png', 1, 1, X'89504E470D0A1A0A0000000D49484452000000010000000108060000001F15C4890000000D49444154789C63686868F80F00058402808CCD66260000000049454E44AE426082');
 
 -- Equipment: weapons and shields -------------------------------------------------------------
 CREATE TABLE equipment (id integer primary key autoincrement not null, key varchar, name varchar, type varchar, image varchar, note varchar, damage_type varchar, weight float, two_hand_str_bonus integer);
@@ -238,9 +244,9 @@ INSERT INTO boss_data (key, name, sp_effect_id, hp, standard, slash, strike, pie
 -- Progress, guides and misc lists ---------------------------------------------------------------
 CREATE TABLE achievements (id integer primary key autoincrement not null, key varchar, name varchar, icon varchar, description varchar, unlock varchar);
 INSERT INTO achievements (key, name, icon, description, unlock) VALUES
-  ('achievement001', 'DB_ACHIEVEMENTS001_NAME', 'achievement_gold.png', 'DB_ACHIEVEMENTS001_DESC', 'DB_ACHIEVEMENTS001_UNLOCK'),
-  ('achievement002', 'DB_ACHIEVEMENTS002_NAME', 'achievement_silver.png', 'DB_ACHIEVEMENTS002_DESC', 'DB_ACHIEVEMENTS002_UNLOCK'),
-  ('achievement003', 'DB_ACHIEVEMENTS003_NAME', 'achievement_bronze.png', 'DB_ACHIEVEMENTS003_DESC', 'DB_ACHIEVEMENTS003_UNLOCK');
+  ('achievement001', 'DB_ACHIEVEMENTS001_NAME', 'achievement.png', 'DB_ACHIEVEMENTS001_DESC', 'DB_ACHIEVEMENTS001_UNLOCK'),
+  ('achievement002', 'DB_ACHIEVEMENTS002_NAME', 'achievement.png', 'DB_ACHIEVEMENTS002_DESC', 'DB_ACHIEVEMENTS002_UNLOCK'),
+  ('achievement003', 'DB_ACHIEVEMENTS003_NAME', 'achievement.png', 'DB_ACHIEVEMENTS003_DESC', 'DB_ACHIEVEMENTS003_UNLOCK');
 
 -- content_file: name of an embedded TelvoLix.Resources.Guides.<name>.htm, or an http(s) URL.
 CREATE TABLE guides (id integer primary key autoincrement not null, key varchar, name varchar, icon varchar, title varchar, description varchar, "group" varchar, content_file varchar, mode varchar);
@@ -285,10 +291,10 @@ INSERT INTO speedrun_categories (key, game_id, name, icon, mode) VALUES
 
 CREATE TABLE speedrun_steps (id integer primary key autoincrement not null, category_key varchar, "order" integer, name varchar, icon varchar);
 INSERT INTO speedrun_steps (category_key, "order", name, icon) VALUES
-  ('any_percent', 1, 'DB_SPEEDRUN_STEP_ANY_1_NAME', 'boss'),
-  ('any_percent', 2, 'DB_SPEEDRUN_STEP_ANY_2_NAME', 'boss'),
-  ('all_remembrances', 1, 'DB_SPEEDRUN_STEP_ALL_REMEMBRANCES_1_NAME', 'boss'),
-  ('all_remembrances', 2, 'DB_SPEEDRUN_STEP_ALL_REMEMBRANCES_2_NAME', 'great_rune');
+  ('any_percent', 1, 'DB_SPEEDRUN_STEP_ANY_1_NAME', 'enemy_default.png'),
+  ('any_percent', 2, 'DB_SPEEDRUN_STEP_ANY_2_NAME', 'enemy_default.png'),
+  ('all_remembrances', 1, 'DB_SPEEDRUN_STEP_ALL_REMEMBRANCES_1_NAME', 'enemy_default.png'),
+  ('all_remembrances', 2, 'DB_SPEEDRUN_STEP_ALL_REMEMBRANCES_2_NAME', 'item_default.png');
 
 -- Maps ------------------------------------------------------------------------------------------
 -- maps (model Map): type is one of Overworld/Underworld/Dungeon; tag names the download package;
