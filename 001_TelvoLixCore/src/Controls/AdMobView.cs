@@ -3,7 +3,6 @@ using TelvoLix.Core.Model.Messages;
 using TelvoLix.Core.Model.Settings;
 using MvvmCross;
 using MvvmCross.Plugin.Messenger;
-using Xamarin.Essentials;
 using Xamarin.Forms;
 
 namespace TelvoLix.Core.Controls
@@ -48,7 +47,7 @@ namespace TelvoLix.Core.Controls
         {
             if (appEvent.Event == AppEvent.OccuredEvent.RemoveAds)
             {
-                MainThread.BeginInvokeOnMainThread(UpdateVisibility);
+                Device.BeginInvokeOnMainThread(UpdateVisibility);
             }
         }
 

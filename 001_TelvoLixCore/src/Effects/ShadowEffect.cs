@@ -31,10 +31,5 @@ namespace TelvoLix.Core.Effects
         {
             _defaultColor = color;
         }
-
-        /// <summary>
-        /// Colour of shadows made from now on
-        /// </summary>
-        public static Color DefaultColor => _defaultColor;
     }
 }

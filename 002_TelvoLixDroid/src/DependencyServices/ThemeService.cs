@@ -87,9 +87,9 @@ namespace TelvoLix.Droid.DependencyServices
             // runs even if the native part failed.
             if (!onlyResx)
             {
-                if (Xamarin.Forms.Application.Current?.Resources != null && Xamarin.Forms.Application.Current.Resources.ContainsKey("InvertedTextColor"))
+                if (Xamarin.Forms.Application.Current?.Resources != null && Xamarin.Forms.Application.Current.Resources.TryGetValue("InvertedTextColor", out var invertedTextColor))
                 {
-                    ShadowEffect.SetDefaultColor((Color)Xamarin.Forms.Application.Current.Resources["InvertedTextColor"]);
+                    ShadowEffect.SetDefaultColor((Color)invertedTextColor);
                 }
             }
         }
