@@ -81,6 +81,18 @@ namespace Android.App
         {
             StatusBarColor = color;
         }
+
+        public Android.Views.WindowManagerFlags Flags { get; private set; }
+
+        public void AddFlags(Android.Views.WindowManagerFlags flags)
+        {
+            Flags |= flags;
+        }
+
+        public void ClearFlags(Android.Views.WindowManagerFlags flags)
+        {
+            Flags &= ~flags;
+        }
     }
 
     public class Activity : Context

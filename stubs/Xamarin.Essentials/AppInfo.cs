@@ -16,6 +16,12 @@ namespace Xamarin.Essentials
 
         public static string BuildString => (string)Manifest.Attribute(Android + "versionCode");
 
+        /// <summary>The app's system settings page opens; the device records it as a launched URI.</summary>
+        public static void ShowSettingsUI()
+        {
+            Launcher.OpenedUris.Add(new Uri("package:" + PackageName));
+        }
+
         private static XNamespace Android => "http://schemas.android.com/apk/res/android";
 
         private static XElement Manifest => _manifest ?? (_manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root);

@@ -4,7 +4,9 @@ using System.IO;
 using System.Threading.Tasks;
 using TelvoLix.Core.DependencyServices;
 using TelvoLix.Core.Model.Data;
+using Android.Views;
 using Newtonsoft.Json;
+using Plugin.CurrentActivity;
 using Xamarin.Essentials;
 
 namespace TelvoLix.Droid.DependencyServices
@@ -44,17 +46,25 @@ namespace TelvoLix.Droid.DependencyServices
 
         public void DisableSleepmode(bool disabled)
         {
-            DeviceDisplay.KeepScreenOn = disabled;
+            var window = CrossCurrentActivity.Current.Activity?.Window;
+            if (disabled)
+            {
+                window?.AddFlags(WindowManagerFlags.KeepScreenOn);
+            }
+            else
+            {
+                window?.ClearFlags(WindowManagerFlags.KeepScreenOn);
+            }
         }
 
         public void LaunchDeveloperSiteUrl()
         {
-            _ = Browser.OpenAsync(DEVELOPER_SITE_URL, BrowserLaunchMode.SystemPreferred);
+            _ = Browser.OpenAsync(DEVELOPER_SITE_URL, new BrowserLaunchOptions { LaunchMode = BrowserLaunchMode.SystemPreferred });
         }
 
         public void LaunchManageAppSubscriptions()
         {
-            _ = Browser.OpenAsync(MANAGE_SUBSCRIPTIONS_URL, BrowserLaunchMode.External);
+            _ = Browser.OpenAsync(MANAGE_SUBSCRIPTIONS_URL, new BrowserLaunchOptions { LaunchMode = BrowserLaunchMode.External });
         }
 
         public void OpenAppSettings()
