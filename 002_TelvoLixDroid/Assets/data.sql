@@ -127,7 +127,11 @@ INSERT INTO armors (key, name, "set", description, image, slot, physical, vsStri
   ('knight_helm', 'DB_ARMOR_KNIGHT_HELM_NAME', 'DB_ARMORSET_KNIGHT_SET_NAME', 'DB_ARMOR_KNIGHT_HELM_DESC', 'item_default.png', 1, 5.1, 4.6, 5.1, 5.3, 3.6, 4.0, 3.4, 3.8, 21, 32, 14, 16, 6, 5.2),
   ('knight_armor', 'DB_ARMOR_KNIGHT_ARMOR_NAME', 'DB_ARMORSET_KNIGHT_SET_NAME', 'DB_ARMOR_KNIGHT_ARMOR_DESC', 'item_default.png', 2, 14.2, 12.8, 14.2, 14.6, 10.2, 11.2, 9.6, 10.6, 52, 80, 36, 40, 21, 13.9),
   ('scholar_hood', 'DB_ARMOR_SCHOLAR_HOOD_NAME', 'DB_ARMORSET_SCHOLAR_SET_NAME', 'DB_ARMOR_SCHOLAR_HOOD_DESC', 'item_default.png', 1, 2.1, 1.8, 2.1, 2.1, 4.8, 3.1, 3.4, 4.0, 18, 10, 26, 24, 1, 1.8),
-  ('scholar_gloves', 'DB_ARMOR_SCHOLAR_GLOVES_NAME', 'DB_ARMORSET_SCHOLAR_SET_NAME', 'DB_ARMOR_SCHOLAR_GLOVES_DESC', 'item_default.png', 3, 1.2, 1.0, 1.2, 1.2, 2.9, 1.9, 2.0, 2.4, 10, 6, 15, 14, 0, 1.1);
+  ('knight_gauntlets', 'DB_ARMOR_KNIGHT_GAUNTLETS_NAME', 'DB_ARMORSET_KNIGHT_SET_NAME', 'DB_ARMOR_KNIGHT_GAUNTLETS_DESC', 'item_default.png', 3, 3.6, 3.2, 3.6, 3.7, 2.5, 2.8, 2.4, 2.6, 14, 21, 9, 10, 4, 3.5),
+  ('knight_greaves', 'DB_ARMOR_KNIGHT_GREAVES_NAME', 'DB_ARMORSET_KNIGHT_SET_NAME', 'DB_ARMOR_KNIGHT_GREAVES_DESC', 'item_default.png', 4, 8.1, 7.3, 8.1, 8.3, 5.8, 6.4, 5.5, 6.0, 29, 44, 20, 22, 12, 7.9),
+  ('scholar_robe', 'DB_ARMOR_SCHOLAR_ROBE_NAME', 'DB_ARMORSET_SCHOLAR_SET_NAME', 'DB_ARMOR_SCHOLAR_ROBE_DESC', 'item_default.png', 2, 5.6, 4.9, 5.6, 5.6, 12.6, 8.2, 8.8, 10.4, 41, 24, 62, 58, 3, 4.6),
+  ('scholar_gloves', 'DB_ARMOR_SCHOLAR_GLOVES_NAME', 'DB_ARMORSET_SCHOLAR_SET_NAME', 'DB_ARMOR_SCHOLAR_GLOVES_DESC', 'item_default.png', 3, 1.2, 1.0, 1.2, 1.2, 2.9, 1.9, 2.0, 2.4, 10, 6, 15, 14, 0, 1.1),
+  ('scholar_trousers', 'DB_ARMOR_SCHOLAR_TROUSERS_NAME', 'DB_ARMORSET_SCHOLAR_SET_NAME', 'DB_ARMOR_SCHOLAR_TROUSERS_DESC', 'item_default.png', 4, 3.2, 2.8, 3.2, 3.2, 7.2, 4.7, 5.0, 5.9, 24, 14, 36, 34, 1, 2.6);
 
 CREATE TABLE armor_modifiers (id integer primary key autoincrement not null, skill_category integer, skill varchar, calc integer, value float, armor_key varchar);
 INSERT INTO armor_modifiers (skill_category, skill, calc, value, armor_key) VALUES
@@ -177,6 +181,7 @@ CREATE TABLE spells (id integer primary key autoincrement not null, key varchar,
 INSERT INTO spells (key, name, type, image, effect, fp, slot, intelligent, faith, arcane, stamina_cost, bonus, location) VALUES
   ('glintstone_pebble', 'DB_SPELL_GLINTSTONE_PEBBLE_NAME', 'DB_SPELL_SORCERY_TYPE', 'item_default.png', 'DB_SPELL_GLINTSTONE_PEBBLE_EFFECT', '7', 1, 10, 0, 0, 11, 'DB_SPELL_GLINTSTONE_PEBBLE_BONUS', 'DB_SPELL_GLINTSTONE_PEBBLE_LOCATION'),
   ('heal', 'DB_SPELL_HEAL_NAME', 'DB_SPELL_INCANTATION_TYPE', 'item_default.png', 'DB_SPELL_HEAL_EFFECT', '32', 1, 0, 12, 0, 0, 'DB_SPELL_HEAL_BONUS', 'DB_SPELL_HEAL_LOCATION'),
+  ('glintstone_arc', 'DB_SPELL_GLINTSTONE_ARC_NAME', 'DB_SPELL_SORCERY_TYPE', 'item_default.png', 'DB_SPELL_GLINTSTONE_ARC_EFFECT', '9', 1, 13, 0, 0, 14, 'DB_SPELL_GLINTSTONE_ARC_BONUS', 'DB_SPELL_GLINTSTONE_ARC_LOCATION'),
   ('flame_sling', 'DB_SPELL_FLAME_SLING_NAME', 'DB_SPELL_INCANTATION_TYPE', 'item_default.png', 'DB_SPELL_FLAME_SLING_EFFECT', '10 (5)', 1, 0, 10, 0, 12, 'DB_SPELL_FLAME_SLING_BONUS', 'DB_SPELL_FLAME_SLING_LOCATION');
 
 CREATE TABLE spirit_ashes (id integer primary key autoincrement not null, key varchar, name varchar, image varchar, effect varchar, cost integer, cost_type varchar);
@@ -188,7 +193,8 @@ CREATE TABLE projectiles (id integer primary key autoincrement not null, key var
 INSERT INTO projectiles (key, name, type, image, description, physical, magical, fire, lightning, holy, crit_range, passive_effect) VALUES
   ('arrow', 'DB_PROJECTILE_ARROW_NAME', 'DB_PROJECTILE_ARROW_TYPE', 'item_default.png', 'DB_PROJECTILE_ARROW_DESCRIPTION', 20, 0, 0, 0, 0, 0, 'DB_COMMON_NONE'),
   ('fire_arrow', 'DB_PROJECTILE_FIRE_ARROW_NAME', 'DB_PROJECTILE_ARROW_TYPE', 'item_default.png', 'DB_PROJECTILE_FIRE_ARROW_DESCRIPTION', 10, 0, 25, 0, 0, 0, 'DB_COMMON_NONE'),
-  ('bolt', 'DB_PROJECTILE_BOLT_NAME', 'DB_PROJECTILE_BOLT_TYPE', 'item_default.png', 'DB_PROJECTILE_BOLT_DESCRIPTION', 30, 0, 0, 0, 0, 0, 'DB_COMMON_NONE');
+  ('bolt', 'DB_PROJECTILE_BOLT_NAME', 'DB_PROJECTILE_BOLT_TYPE', 'item_default.png', 'DB_PROJECTILE_BOLT_DESCRIPTION', 30, 0, 0, 0, 0, 0, 'DB_COMMON_NONE'),
+  ('lightning_bolt', 'DB_PROJECTILE_LIGHTNING_BOLT_NAME', 'DB_PROJECTILE_BOLT_TYPE', 'item_default.png', 'DB_PROJECTILE_LIGHTNING_BOLT_DESCRIPTION', 15, 0, 0, 30, 0, 0, 'DB_COMMON_NONE');
 
 -- Items and recipes --------------------------------------------------------------------------
 CREATE TABLE items (id integer primary key autoincrement not null, key varchar, name varchar, description varchar, image varchar);
