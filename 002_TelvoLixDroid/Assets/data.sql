@@ -221,13 +221,13 @@ INSERT INTO recipe_ingredients (recipe_key, ingredient_key, amount) VALUES
   ('soft_cotton', 'flowering_ivy', 2),
   ('soft_cotton', 'rowa_fruit', 1);
 
--- Enemies, bosses and strategies ---------------------------------------------------------------
+-- Enemies, bosses and strategies (enemies.type names the embedded icon) ----------------------------
 CREATE TABLE enemies (id integer primary key autoincrement not null, key varchar, name varchar, type varchar, kind integer, category varchar, description varchar, image varchar, hp integer, locations varchar, drops varchar, mode varchar);
 INSERT INTO enemies (key, name, type, kind, category, description, image, hp, locations, drops, mode) VALUES
-  ('ruins_soldier', 'DB_ENEMIES_RUINS_SOLDIER_NAME', 'DB_ENEMIES_HUMANOID_TYPE', 0, 'DB_ENEMIES_SOLDIER_CATEGORY', 'DB_ENEMIES_RUINS_SOLDIER_DESC', 'enemy_default.png', 310, 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_EQUIPMENT_LONGSWORD_NAME;DB_ITEM_SMITHING_STONE_1_NAME', 'standard;coop'),
-  ('wild_deer', 'DB_ENEMIES_WILD_DEER_NAME', 'DB_ENEMIES_BEAST_TYPE', 0, 'DB_ENEMIES_OTHER_CATEGORY', NULL, 'enemy_default.png', 90, 'DB_DROP_CHAPEL_RUINS_LOCATION;DB_DROP_DEEP_CAVERN_LOCATION', 'DB_ITEM_THIN_BEAST_BONES_NAME', 'standard'),
-  ('castle_warden', 'DB_ENEMIES_CASTLE_WARDEN_NAME', 'DB_ENEMIES_HUMANOID_TYPE', 1, 'DB_ENEMIES_SOLDIER_CATEGORY', 'DB_ENEMIES_CASTLE_WARDEN_DESC', 'enemy_default.png', 4174, 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_GREAT_RUNE_RUNE_OF_VIGOR_NAME', 'standard;coop'),
-  ('cavern_wyrm', 'DB_ENEMIES_CAVERN_WYRM_NAME', 'DB_ENEMIES_DRAGON_TYPE', 1, 'DB_ENEMIES_OTHER_CATEGORY', 'DB_ENEMIES_CAVERN_WYRM_DESC', 'enemy_default.png', 9130, 'DB_DROP_DEEP_CAVERN_LOCATION', 'DB_GREAT_RUNE_RUNE_OF_MIGHT_NAME', 'standard');
+  ('ruins_soldier', 'DB_ENEMIES_RUINS_SOLDIER_NAME', 'enemy', 0, 'DB_ENEMIES_SOLDIER_CATEGORY', 'DB_ENEMIES_RUINS_SOLDIER_DESC', 'enemy_default.png', 310, 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_EQUIPMENT_LONGSWORD_NAME;DB_ITEM_SMITHING_STONE_1_NAME', 'standard;coop'),
+  ('wild_deer', 'DB_ENEMIES_WILD_DEER_NAME', 'creature', 0, 'DB_ENEMIES_OTHER_CATEGORY', NULL, 'enemy_default.png', 90, 'DB_DROP_CHAPEL_RUINS_LOCATION;DB_DROP_DEEP_CAVERN_LOCATION', 'DB_ITEM_THIN_BEAST_BONES_NAME', 'standard'),
+  ('castle_warden', 'DB_ENEMIES_CASTLE_WARDEN_NAME', 'boss', 1, 'DB_ENEMIES_SOLDIER_CATEGORY', 'DB_ENEMIES_CASTLE_WARDEN_DESC', 'enemy_default.png', 4174, 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_GREAT_RUNE_RUNE_OF_VIGOR_NAME', 'standard;coop'),
+  ('cavern_wyrm', 'DB_ENEMIES_CAVERN_WYRM_NAME', 'boss', 1, 'DB_ENEMIES_OTHER_CATEGORY', 'DB_ENEMIES_CAVERN_WYRM_DESC', 'enemy_default.png', 9130, 'DB_DROP_DEEP_CAVERN_LOCATION', 'DB_GREAT_RUNE_RUNE_OF_MIGHT_NAME', 'standard');
 
 CREATE TABLE strategies (id integer primary key autoincrement not null, key varchar, name varchar, image varchar, note varchar);
 INSERT INTO strategies (key, name, image, note) VALUES
