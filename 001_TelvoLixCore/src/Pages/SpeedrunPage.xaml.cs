@@ -13,7 +13,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlFilePath("Pages\\SpeedrunPage.xaml")]
     [MvxMasterDetailPagePresentation(
       Position = MasterDetailPosition.Detail,
       WrapInNavigationPage = true)]

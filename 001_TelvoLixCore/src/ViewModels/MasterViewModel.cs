@@ -47,6 +47,8 @@ namespace TelvoLix.Core.ViewModels
             Menu = new[]
             {
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
+                new MenuItem { Title = AppResources.SpeedrunPage_Title, Icon = "Menu_speedrun.png", ViewModelType = typeof(SpeedrunViewModel) },
+                new MenuItem { Title = AppResources.SpeedrunLeaderboardRootPage_Title, Icon = "Menu_speedrunleaderboard.png", ViewModelType = typeof(SpeedrunLeaderboardRootViewModel) },
             };
             UpdateLockedEntries();
 
