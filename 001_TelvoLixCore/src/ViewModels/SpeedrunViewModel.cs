@@ -105,7 +105,10 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public bool IsFinished => _isStarted && Steps.All(s => s.IsDone);
 
-        public TimeSpan Elapsed => _stopwatch.Elapsed;
+        /// <summary>
+        /// The run time; a finished run's total is the finish of its last step.
+        /// </summary>
+        public TimeSpan Elapsed => IsFinished ? Steps.Max(s => s.FinishedAt.Value) : _stopwatch.Elapsed;
 
         public string TotalTime => Elapsed.ToString(TimeFormat);
 
