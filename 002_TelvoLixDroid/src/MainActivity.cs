@@ -1,8 +1,11 @@
 using Android.App;
 using Android.OS;
 using TelvoLix.Core;
+using TelvoLix.Core.Services;
+using MvvmCross;
 using MvvmCross.Forms.Platforms.Android.Views;
 using Plugin.CurrentActivity;
+using Xamarin.Forms;
 
 namespace TelvoLix.Droid
 {
@@ -17,6 +20,11 @@ namespace TelvoLix.Droid
             CrossCurrentActivity.Current.Init(this, bundle);
 
             base.OnCreate(bundle);
+
+            // The pages lay out from the screen size in device-independent units; a full-screen
+            // window without cut-outs has no extra margins.
+            var screenSize = Xamarin.Forms.Device.Info.ScaledScreenSize;
+            Mvx.IoCProvider.Resolve<IDeviceInfoService>().SetDeviceValues(new Thickness(0), (float)screenSize.Width, (float)screenSize.Height);
         }
     }
 }
