@@ -9,20 +9,8 @@ using NLog;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxTabbedPagePresentation(WrapInNavigationPage = false, Position = TabbedPosition.Tab)]
     public partial class DamageBossCalculationPage : MvxContentPage<DamageBossCalculationViewModel>
     {
-        #region Constructors
-
-        public DamageBossCalculationPage()
-        {
-            InitializeComponent();
-            BuildCalculationLayout();
-        }
-
-        #endregion
-
         #region Layout
 
         /// <summary>

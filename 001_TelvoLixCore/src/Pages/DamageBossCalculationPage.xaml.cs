@@ -32,6 +32,7 @@ namespace TelvoLix.Core.Pages
             _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
             _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
             InitializeComponent();
+            BuildCalculationLayout();
         }
 
         protected override void OnAppearing()

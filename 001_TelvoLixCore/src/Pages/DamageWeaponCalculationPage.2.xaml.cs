@@ -10,8 +10,6 @@ using TelvoLix.Core.Controls;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxTabbedPagePresentation(TabbedPosition.Tab, WrapInNavigationPage = false)]
     public partial class DamageWeaponCalculationPage : MvxContentPage<DamageWeaponCalculationViewModel>
     {
         private void BuildWeaponCalculationLayout()

@@ -47,6 +47,7 @@ namespace TelvoLix.Core.ViewModels
             Menu = new[]
             {
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
+                new MenuItem { Title = AppResources.DamageCalculationsRootPage_Title, Icon = "Menu_damage.png", ViewModelType = typeof(DamageCalculationsRootViewModel) },
             };
             UpdateLockedEntries();
 
