@@ -9,17 +9,20 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class ChooseProjectilePage : MvxContentPage<ChooseProjectileViewModel>
     {
+        private ChooseProjectilePage Page;
+        private ExtendedFlowListView DataListView;
+        private Grid AdMobGrid;
+        private AdMobView AdMobView;
+
         /// <summary>
         /// Builds the page in code: a two-row grid with the star row holding the list and the auto
         /// row the ad area. The loading label sits under the ad view.
         /// </summary>
         private void InitializeComponent()
         {
-            var entryTemplate = new DataTemplate(LoadEntryTemplate);
+            var entryTemplate = CreateProjectileTemplate();
 
             var titleView = new CustomTitleView();
             var rootGrid = new Grid();
@@ -63,7 +66,7 @@ namespace TelvoLix.Core.Pages
             adMobGrid.HorizontalOptions = LayoutOptions.FillAndExpand;
 
             loadingLabel.SetBinding(Label.TextProperty, new Binding("LoadingMessage", source: adMobView));
-            loadingLabel.SetBinding(MarginProperty, new Binding("Margin", source: adMobView));
+            loadingLabel.SetBinding(View.MarginProperty, new Binding("Margin", source: adMobView));
             loadingLabel.SetBinding(HeightRequestProperty, new Binding("HeightRequest", source: adMobView));
             loadingLabel.VerticalTextAlignment = TextAlignment.Center;
             loadingLabel.HorizontalTextAlignment = TextAlignment.Center;

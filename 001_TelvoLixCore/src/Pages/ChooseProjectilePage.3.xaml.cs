@@ -1,6 +1,7 @@
 using System;
 using TelvoLix.Core.ViewModels;
 using TelvoLix.Resources;
+using MvvmCross;
 using MvvmCross.Base;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
@@ -11,12 +12,13 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ChooseProjectilePage : MvxContentPage<ChooseProjectileViewModel>
     {
         public ChooseProjectilePage()
         {
+            _deviceInfo = Mvx.IoCProvider.Resolve<Services.IDeviceInfoService>();
+            _messenger = Mvx.IoCProvider.Resolve<MvvmCross.Plugin.Messenger.IMvxMessenger>();
+
             InitializeComponent();
             // Pins the banner to the bottom of its container.
             AdMobView.VerticalOptions = LayoutOptions.End;

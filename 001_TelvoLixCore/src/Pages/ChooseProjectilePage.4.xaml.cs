@@ -8,8 +8,6 @@ using TelvoLix.Core.ViewModels;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class ChooseProjectilePage : MvxContentPage<ChooseProjectileViewModel>
     {
         private DataTemplate CreateProjectileTemplate()

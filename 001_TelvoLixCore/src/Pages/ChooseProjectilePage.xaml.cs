@@ -25,18 +25,6 @@ namespace TelvoLix.Core.Pages
 
         #endregion
 
-        #region Constructors
-
-        public ChooseProjectilePage()
-        {
-            _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
-            _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
-
-            InitializeComponent();
-        }
-
-        #endregion
-
         #region Overrides
 
         protected override void OnAppearing()
