@@ -21,15 +21,15 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public ArmorContainer HeadArmor
         {
-            get { return cbw;}
+            get { return _headArmorContainer;}
             set
             {
                 // Equals treats two nulls as equal, so clearing an already empty slot raises
                 // nothing and skips the recalculations.
-                if(Equals(cbw, value))
+                if(Equals(_headArmorContainer, value))
                     return;
 
-                cbw = value;
+                _headArmorContainer = value;
                 // ArmorAll is announced first because the derived getters below read it through
                 // EquipLoadCurrent and Poise.
                 RaisePropertyChanged(() => ArmorAll);
@@ -67,13 +67,13 @@ namespace TelvoLix.Core.ViewModels
 
         public ArmorContainer ChestArmor
         {
-            get { return cbx;}
+            get { return _chestArmorContainer;}
             set
             {
-                if(Equals(cbx, value))
+                if(Equals(_chestArmorContainer, value))
                     return;
 
-                cbx = value;
+                _chestArmorContainer = value;
                 RaisePropertyChanged(() => ArmorAll);
                 CalculateStats();
                 RaisePropertyChanged(() => VigorTotal);
@@ -107,13 +107,13 @@ namespace TelvoLix.Core.ViewModels
 
         public ArmorContainer HandsArmor
         {
-            get { return cby;}
+            get { return _handArmorContainer;}
             set
             {
-                if(Equals(cby, value))
+                if(Equals(_handArmorContainer, value))
                     return;
 
-                cby = value;
+                _handArmorContainer = value;
                 RaisePropertyChanged(() => ArmorAll);
                 CalculateStats();
                 RaisePropertyChanged(() => VigorTotal);
@@ -147,13 +147,13 @@ namespace TelvoLix.Core.ViewModels
 
         public ArmorContainer LegsArmor
         {
-            get { return cbz;}
+            get { return _legArmorContainer;}
             set
             {
-                if(Equals(cbz, value))
+                if(Equals(_legArmorContainer, value))
                     return;
 
-                cbz = value;
+                _legArmorContainer = value;
                 RaisePropertyChanged(() => ArmorAll);
                 CalculateStats();
                 RaisePropertyChanged(() => VigorTotal);
@@ -197,13 +197,13 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public TalismanContainer TalismanFirst
         {
-            get { return cca;}
+            get { return _talisman0Container;}
             set
             {
-                if(Equals(cca, value))
+                if(Equals(_talisman0Container, value))
                     return;
 
-                cca = value;
+                _talisman0Container = value;
                 RaisePropertyChanged(() => TalismanAll);
                 CalculateStats();
                 RaisePropertyChanged(() => VigorTotal);
@@ -237,13 +237,13 @@ namespace TelvoLix.Core.ViewModels
 
         public TalismanContainer TalismanSecond
         {
-            get { return ccb;}
+            get { return _talisman1Container;}
             set
             {
-                if(Equals(ccb, value))
+                if(Equals(_talisman1Container, value))
                     return;
 
-                ccb = value;
+                _talisman1Container = value;
                 RaisePropertyChanged(() => TalismanAll);
                 CalculateStats();
                 RaisePropertyChanged(() => VigorTotal);
@@ -277,13 +277,13 @@ namespace TelvoLix.Core.ViewModels
 
         public TalismanContainer TalismanThird
         {
-            get { return ccc;}
+            get { return _talisman2Container;}
             set
             {
-                if(Equals(ccc, value))
+                if(Equals(_talisman2Container, value))
                     return;
 
-                ccc = value;
+                _talisman2Container = value;
                 RaisePropertyChanged(() => TalismanAll);
                 CalculateStats();
                 RaisePropertyChanged(() => VigorTotal);
@@ -317,13 +317,13 @@ namespace TelvoLix.Core.ViewModels
 
         public TalismanContainer TalismanFourth
         {
-            get { return ccd;}
+            get { return _talisman3Container;}
             set
             {
-                if(Equals(ccd, value))
+                if(Equals(_talisman3Container, value))
                     return;
 
-                ccd = value;
+                _talisman3Container = value;
                 RaisePropertyChanged(() => TalismanAll);
                 CalculateStats();
                 RaisePropertyChanged(() => VigorTotal);
@@ -371,13 +371,13 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public ProjectileContainer ProjectileArrowFirst
         {
-            get { return cce;}
+            get { return _arrows1Container;}
             set
             {
-                if(Equals(cce, value))
+                if(Equals(_arrows1Container, value))
                     return;
 
-                cce = value;
+                _arrows1Container = value;
                 RaisePropertyChanged(() => ProjectileAll);
                 RaisePropertyChanged(() => ProjectileArrowFirst);
             }
@@ -385,13 +385,13 @@ namespace TelvoLix.Core.ViewModels
 
         public ProjectileContainer ProjectileArrowSecond
         {
-            get { return ccf;}
+            get { return _arrows2Container;}
             set
             {
-                if(Equals(ccf, value))
+                if(Equals(_arrows2Container, value))
                     return;
 
-                ccf = value;
+                _arrows2Container = value;
                 RaisePropertyChanged(() => ProjectileAll);
                 RaisePropertyChanged(() => ProjectileArrowSecond);
             }
@@ -399,13 +399,13 @@ namespace TelvoLix.Core.ViewModels
 
         public ProjectileContainer ProjectileBoltFirst
         {
-            get { return ccg;}
+            get { return _bolts1Container;}
             set
             {
-                if(Equals(ccg, value))
+                if(Equals(_bolts1Container, value))
                     return;
 
-                ccg = value;
+                _bolts1Container = value;
                 RaisePropertyChanged(() => ProjectileAll);
                 RaisePropertyChanged(() => ProjectileBoltFirst);
             }
@@ -413,13 +413,13 @@ namespace TelvoLix.Core.ViewModels
 
         public ProjectileContainer ProjectileBoltSecond
         {
-            get { return cch;}
+            get { return _bolts2Container;}
             set
             {
-                if(Equals(cch, value))
+                if(Equals(_bolts2Container, value))
                     return;
 
-                cch = value;
+                _bolts2Container = value;
                 RaisePropertyChanged(() => ProjectileAll);
                 RaisePropertyChanged(() => ProjectileBoltSecond);
             }

@@ -248,7 +248,7 @@ namespace TelvoLix.Core.ViewModels
             // Projectiles already equipped in other containers are filtered out, so the same
             // ammunition cannot be picked twice. Arrow slots list arrows and great arrows, and
             // bolt slots list bolts and great bolts.
-            var toNavArr = toNav.Where(p => usedProjectiles.All(x => x.Key != p.Key)).ToArray();
+            var toNavArr = toNav.Where(p => usedProjectiles.All(x => x.Key != p.Item.Key)).ToArray();
 
             _navigationService.Navigate<ChooseProjectileViewModel, NavigationContainer<ProjectileContainer[], ProjectileContainer>>(new NavigationContainer<ProjectileContainer[], ProjectileContainer>(toNavArr, (result) =>
             {

@@ -245,6 +245,11 @@ namespace TelvoLix.Core.ViewModels
         }
 
         /// <summary>
+        /// The build as it is shared: a snapshot without a name, like the server share.
+        /// </summary>
+        private SetBuild GetSetBuild() => GenerateBuild(null);
+
+        /// <summary>
         /// Builds a snapshot of the current selections. Item keys lose their category prefix to
         /// keep the data short; for example "equipment.x" becomes "x".
         /// </summary>

@@ -91,6 +91,15 @@ namespace TelvoLix.Core.ViewModels
         private string[] _attributeNames;
         private string _attributeName;
 
+        private string cav;
+        private WarningState cbi = new WarningState(), cbj = new WarningState(), cbk = new WarningState(), cbl = new WarningState();
+        private WarningState cbm = new WarningState(), cbn = new WarningState(), cbo = new WarningState(), cbp = new WarningState();
+        private int cci, cck, ccm, cco, ccq, ccs, ccu, ccw;
+        private float ccj, ccl, ccn, ccp, ccr, cct, ccv, ccx;
+        private int ccy, ccz, cda, cdb, cdc, cdd, cde, cdf;
+        private string[] cdg;
+        private string cdh;
+
         #endregion
 
         #region Properties
@@ -639,11 +648,11 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public EquipmentContainer LeftHandFirst
         {
-            get => cbq;
+            get => _leftWeapon1Container;
             set
             {
-                if (Equals(cbq, value)) return;
-                cbq = value;
+                if (Equals(_leftWeapon1Container, value)) return;
+                _leftWeapon1Container = value;
 
                 RaisePropertyChanged(() => LeftHandAll);
                 RaisePropertyChanged(() => EquipLoadCurrent);
@@ -658,11 +667,11 @@ namespace TelvoLix.Core.ViewModels
 
         public EquipmentContainer LeftHandSecond
         {
-            get => cbr;
+            get => _leftWeapon2Container;
             set
             {
-                if (Equals(cbr, value)) return;
-                cbr = value;
+                if (Equals(_leftWeapon2Container, value)) return;
+                _leftWeapon2Container = value;
 
                 RaisePropertyChanged(() => LeftHandAll);
                 RaisePropertyChanged(() => EquipLoadCurrent);
@@ -675,11 +684,11 @@ namespace TelvoLix.Core.ViewModels
 
         public EquipmentContainer LeftHandThird
         {
-            get => cbs;
+            get => _leftWeapon3Container;
             set
             {
-                if (Equals(cbs, value)) return;
-                cbs = value;
+                if (Equals(_leftWeapon3Container, value)) return;
+                _leftWeapon3Container = value;
 
                 RaisePropertyChanged(() => LeftHandAll);
                 RaisePropertyChanged(() => EquipLoadCurrent);
@@ -716,11 +725,11 @@ namespace TelvoLix.Core.ViewModels
 
         public EquipmentContainer RightHandFirst
         {
-            get => cbt;
+            get => _rightWeapon1Container;
             set
             {
-                if (Equals(cbt, value)) return;
-                cbt = value;
+                if (Equals(_rightWeapon1Container, value)) return;
+                _rightWeapon1Container = value;
 
                 RaisePropertyChanged(() => RightHandAll);
                 RaisePropertyChanged(() => EquipLoadCurrent);
@@ -733,11 +742,11 @@ namespace TelvoLix.Core.ViewModels
 
         public EquipmentContainer RightHandSecond
         {
-            get => cbu;
+            get => _rightWeapon2Container;
             set
             {
-                if (Equals(cbu, value)) return;
-                cbu = value;
+                if (Equals(_rightWeapon2Container, value)) return;
+                _rightWeapon2Container = value;
 
                 RaisePropertyChanged(() => RightHandAll);
                 RaisePropertyChanged(() => EquipLoadCurrent);
@@ -750,11 +759,11 @@ namespace TelvoLix.Core.ViewModels
 
         public EquipmentContainer RightHandThird
         {
-            get => cbv;
+            get => _rightWeapon3Container;
             set
             {
-                if (Equals(cbv, value)) return;
-                cbv = value;
+                if (Equals(_rightWeapon3Container, value)) return;
+                _rightWeapon3Container = value;
 
                 RaisePropertyChanged(() => RightHandAll);
                 RaisePropertyChanged(() => EquipLoadCurrent);
