@@ -241,11 +241,12 @@ INSERT INTO sp_effect_param (id, name, hp, physical_defense, magic_defense, fire
   (1, 'DB_SPEFFECTPARAM_STORMY_KEEP_NAME', 1.2, 1.1, 1.1, 1.1, 1.1, 1.1, 1, 1, 1, 1, 1, 1, 1, 1, 1.15, 1.15, 1.15, 1.15, 1.15, 1, 1),
   (2, 'DB_SPEFFECTPARAM_DEEP_CAVERN_NAME', 2.5, 1.4, 1.4, 1.4, 1.4, 1.4, 1.2, 1.2, 1.2, 1.2, 1.2, 1.2, 1.2, 1, 1.6, 1.6, 1.6, 1.6, 1.6, 1.2, 1.5);
 
+-- standard..holy are damage multipliers (0.9 = 10 % resistance), as DamageBossCalculationViewModel reads them.
 CREATE TABLE boss_data (id integer primary key autoincrement not null, key varchar, name varchar, sp_effect_id integer, hp float, standard float, slash float, strike float, pierce float, magic float, fire float, lightning float, holy float, poison float, rot float, blood float, frost float, sleep float, madness float, death_blight float, poise integer);
 INSERT INTO boss_data (key, name, sp_effect_id, hp, standard, slash, strike, pierce, magic, fire, lightning, holy, poison, rot, blood, frost, sleep, madness, death_blight, poise) VALUES
-  ('castle_warden', 'DB_BOSSDATA_CASTLE_WARDEN_NAME', 1, 4174, 10, 10, 0, 10, 20, 20, 20, 40, 154, 154, 154, 154, 154, -1, -1, 80),
-  ('cavern_wyrm', 'DB_BOSSDATA_CAVERN_WYRM_NAME', 2, 9130, 0, 10, -10, 10, 20, 40, -20, 20, 252, 252, 252, 252, -1, -1, -1, 120),
-  ('stray_knight', 'DB_BOSSDATA_STRAY_KNIGHT_NAME', 99, 1200, 10, 10, 10, 10, 0, 0, 0, 0, 100, 100, 100, 100, 100, -1, -1, 40);
+  ('castle_warden', 'DB_BOSSDATA_CASTLE_WARDEN_NAME', 1, 4174, 0.9, 0.9, 1, 0.9, 0.8, 0.8, 0.8, 0.6, 154, 154, 154, 154, 154, -1, -1, 80),
+  ('cavern_wyrm', 'DB_BOSSDATA_CAVERN_WYRM_NAME', 2, 9130, 1, 0.9, 1.1, 0.9, 0.8, 0.6, 1.2, 0.8, 252, 252, 252, 252, -1, -1, -1, 120),
+  ('stray_knight', 'DB_BOSSDATA_STRAY_KNIGHT_NAME', 99, 1200, 0.9, 0.9, 0.9, 0.9, 1, 1, 1, 1, 100, 100, 100, 100, 100, -1, -1, 40);
 
 -- Progress, guides and misc lists ---------------------------------------------------------------
 CREATE TABLE achievements (id integer primary key autoincrement not null, key varchar, name varchar, icon varchar, description varchar, unlock varchar);
