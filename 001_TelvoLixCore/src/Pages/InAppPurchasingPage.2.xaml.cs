@@ -11,9 +11,6 @@ using MvvmCross.Presenters.Hints;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-	[MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
-    [XamlFilePath("Pages\\InAppPurchasingPage.xaml")]
     public partial class InAppPurchasingPage : MvxContentPage<InAppPurchasingViewModel>
 	{
         /// <summary>
@@ -62,7 +59,7 @@ namespace TelvoLix.Core.Pages
             unlockProductsStack.SetBinding(ItemsStack.ItemsSourceProperty, "UnlockProducts");
             unlockProductsStack.SetBinding(IsVisibleProperty, "ContainsUnlockProducts");
             unlockProductsStack.SetValue(StackLayout.OrientationProperty, StackOrientation.Vertical);
-            unlockProductsStack.SetValue(MarginProperty, new Thickness(0, -15, 0, 5));
+            unlockProductsStack.SetValue(View.MarginProperty, new Thickness(0, -15, 0, 5));
             var unlockProductTemplate = new DataTemplate();
             ((IDataTemplate)unlockProductTemplate).LoadTemplate = new wm
             {
@@ -160,7 +157,7 @@ namespace TelvoLix.Core.Pages
             tipProductsStack.SetBinding(ItemsStack.ItemsSourceProperty, "TipProducts");
             tipProductsStack.SetBinding(IsVisibleProperty, "ContainsTipProducts");
             tipProductsStack.SetValue(StackLayout.OrientationProperty, StackOrientation.Vertical);
-            tipProductsStack.SetValue(MarginProperty, new Thickness(0, -15, 0, 20));
+            tipProductsStack.SetValue(View.MarginProperty, new Thickness(0, -15, 0, 20));
             var tipProductTemplate = new DataTemplate();
             ((IDataTemplate)tipProductTemplate).LoadTemplate = new wn
             {
@@ -214,11 +211,5 @@ namespace TelvoLix.Core.Pages
 
             Content = rootGrid;
         }
-
-        /// <summary>
-        /// ProvideValue gets a null service provider, so TranslateExtension must resolve keys
-        /// without one.
-        /// </summary>
-        private static string Translate(string key) => (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
     }
 }

@@ -9,15 +9,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InAppPurchasingPage : MvxContentPage<InAppPurchasingViewModel>
     {
-        public InAppPurchasingPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds one product row; every binding is relative, so the view's BindingContext must be
         /// a product exposing ShortIdentifier, Name, Description, Price, Identifier, Purchased and

@@ -9,19 +9,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class InAppPurchasingPage : MvxContentPage<InAppPurchasingViewModel>
     {
-        #region Constructors
-
-        public InAppPurchasingPage()
-        {
-            InitializeComponent();
-        }
-
-        #endregion
-
         #region Product template
 
         /// <summary>
@@ -124,13 +113,6 @@ namespace TelvoLix.Core.Pages
             grid.Children.Add(purchasedLabel);
 
             return grid;
-        }
-
-        private static string Translate(string key)
-        {
-            // ProvideValue is called with a null service provider, so the lookup has to work
-            // without one.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
         }
 
         /// <summary>

@@ -6,7 +6,9 @@ using MvvmCross.Forms.Views;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using VisualElement = Xamarin.Forms.VisualElement;
 using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
@@ -20,7 +22,7 @@ namespace TelvoLix.Core.Pages
         public ShareAppPage()
         {
             _deviceInfo = MvvmCross.Mvx.IoCProvider.Resolve<IDeviceInfoService>();
-            Page.SetModalPresentationStyle(On<iOS>(), UIModalPresentationStyle.FormSheet);
+            Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SetModalPresentationStyle(On<iOS>(), UIModalPresentationStyle.FormSheet);
 
             InitializeComponent();
 

@@ -6,6 +6,7 @@ using MvvmCross;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using VisualElement = Xamarin.Forms.VisualElement;
 using Xamarin.Forms.Xaml;
 using TelvoLix.Core.Services;
 using System;

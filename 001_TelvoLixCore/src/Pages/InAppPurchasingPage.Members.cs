@@ -1,0 +1,36 @@
+using Xamarin.Forms;
+
+namespace TelvoLix.Core.Pages
+{
+    /// <summary>
+    /// Named elements and the row template loaders the hand-written InitializeComponent uses.
+    /// </summary>
+    public partial class InAppPurchasingPage
+    {
+        private Grid ContentGrid;
+
+        private CheckBox SponsorCheckbox;
+
+        /// <summary>
+        /// Loads a row of the unlock products.
+        /// </summary>
+        private sealed class wm
+        {
+            internal object[] parentValues;
+            internal InAppPurchasingPage root;
+
+            internal object LoadDataTemplate() => root.CreateProductView();
+        }
+
+        /// <summary>
+        /// Loads a row of the tip products.
+        /// </summary>
+        private sealed class wn
+        {
+            internal object[] parentValues;
+            internal InAppPurchasingPage root;
+
+            internal object LoadDataTemplate() => root.LoadProductTemplate();
+        }
+    }
+}
