@@ -48,6 +48,7 @@ namespace TelvoLix.Core.ViewModels
             {
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
                 new MenuItem { Title = AppResources.DamageCalculationsRootPage_Title, Icon = "Menu_damage.png", ViewModelType = typeof(DamageCalculationsRootViewModel) },
+                new MenuItem { Title = AppResources.SponsorRootPage_Title, Icon = "Menu_sponsor.png", ViewModelType = typeof(SponsorRootViewModel) },
             };
             UpdateLockedEntries();
 
