@@ -26,6 +26,7 @@ namespace TelvoLix.Core.Pages
             _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
             
             InitializeComponent();
+            BuildWeaponCalculationLayout();
         }
         
         protected override void OnAppearing()

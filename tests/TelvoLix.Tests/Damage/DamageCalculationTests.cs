@@ -28,13 +28,15 @@ namespace TelvoLix.Tests.Damage
             var phone = Phone.Start(Path.Combine(Path.GetTempPath(), "telvolix-damage-" + Guid.NewGuid().ToString("N")));
             phone.Menu();
             phone.Tap(phone.Screen.Find("Damage calculations"));
-            phone.Tap(phone.Screen.Find("Choose weapon"));
+            // The weapon tab builds its inputs in code: five stat entries (strength first), then the
+            // weapon image and button, the upgrade level and the affinity.
+            phone.Tap(phone.Screen.Find("Button:"));
             phone.Tap(phone.Screen.Actions.Last(a => a.Label.Contains("Longsword")).Number);
             phone.Tap(phone.Screen.Find("Standard"));
             phone.Answer(Array.IndexOf(phone.Screen.DialogButtons.ToArray(), "Heavy") + 1);
-            phone.Tap(phone.Screen.Find("+0"));
+            phone.Tap(phone.Screen.Actions.First(a => a.Label == "0").Number);
             phone.Answer(Array.IndexOf(phone.Screen.DialogButtons.ToArray(), "+5") + 1);
-            phone.Type(phone.Screen.Find("Entry Strength"), "30");
+            phone.Type(phone.Screen.Find("Entry"), "30");
 
             // Heavy +5: 130 physical, strength scaling 0.85, curve 14 (strength 30 -> 50 %):
             // 130 + 130 * 0.85 * 0.5 = 185.25. Dexterity 9 is below the requirement of 10, but
