@@ -205,6 +205,9 @@ namespace TelvoLix.DeviceHost
                 }
             }
 
+            // The title view of the page in front (search bars of the title) shows above its content.
+            Walk(chain.LastOrDefault(p => NavigationPage.GetTitleView(p) != null) is Page titled ? NavigationPage.GetTitleView(titled) : null);
+
             if (chain.Last() is ContentPage contentPage)
             {
                 Walk(contentPage.Content);

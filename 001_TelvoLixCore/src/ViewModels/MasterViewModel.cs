@@ -47,6 +47,8 @@ namespace TelvoLix.Core.ViewModels
             Menu = new[]
             {
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
+                new MenuItem { Title = AppResources.EnemyRootPage_Title, Icon = "Menu_enemies.png", ViewModelType = typeof(EnemyRootViewModel) },
+                new MenuItem { Title = AppResources.DropLocationPage_Title, Icon = "Menu_drops.png", ViewModelType = typeof(DropLocationViewModel) },
             };
             UpdateLockedEntries();
 

@@ -1,0 +1,27 @@
+using System;
+using TelvoLix.Core.ViewModels;
+using MvvmCross.Forms.Presenters.Attributes;
+using MvvmCross.Forms.Views;
+using Xamarin.Forms.Xaml;
+
+namespace TelvoLix.Core.Pages
+{
+    /// <summary>
+    /// Tab host of the enemy lists; the view model opens the tabs.
+    /// </summary>
+    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true)]
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class EnemyRootPage : MvxTabbedPage<EnemyRootViewModel>
+    {
+        public EnemyRootPage()
+        {
+            InitializeComponent();
+            CurrentPageChanged += OnCurrentPageChanged;
+        }
+
+        private void OnCurrentPageChanged(object sender, EventArgs e)
+        {
+            ViewModel?.SetCurrentTabViewModel((CurrentPage as IMvxPage)?.ViewModel);
+        }
+    }
+}
