@@ -47,6 +47,7 @@ namespace TelvoLix.Core.ViewModels
             Menu = new[]
             {
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
+                new MenuItem { Title = AppResources.GearSelectionPage_Title, Icon = "Menu_gear.png", ViewModelType = typeof(GearSelectionViewModel) },
             };
             UpdateLockedEntries();
 

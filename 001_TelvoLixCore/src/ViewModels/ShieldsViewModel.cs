@@ -96,7 +96,7 @@ namespace TelvoLix.Core.ViewModels
 				var mapViewModel = FormsApp.GetCurrentActiveViewModel<MapViewModel>();
 				if (mapViewModel != null)
 				{
-					await mapViewModel.ShowEntryAsync(matchingEntry, showUserMessage: true, unknowEntryType: true);
+					await mapViewModel.ShowEntryAsync(matchingEntry, true, true);
 				}
 			}
 			else

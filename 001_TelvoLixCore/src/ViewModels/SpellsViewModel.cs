@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Acr.UserDialogs;
+using TelvoLix.Core.Model.Data;
+using TelvoLix.Core.Model.Settings;
+using TelvoLix.Core.Repositories;
+using TelvoLix.Core.Resources;
+using TelvoLix.Core.ViewModels.Base;
+using MvvmCross.Commands;
+using MvvmCross.Navigation;
+
+namespace TelvoLix.Core.ViewModels
+{
+    /// <summary>
+    /// Spell list grouped by spell type, with a jump to the spell's spot on the map.
+    /// </summary>
+    public class SpellsViewModel : GroupingSearchableRepositoryDataViewModel<SpellType, Spell>
+    {
+        private readonly IUserDialogs _userDialogs;
+        private readonly IMapEntryDatabaseRepository _mapEntryDatabaseRepository;
+        private readonly IMvxNavigationService _navigationService;
+
+        private MapEntry[] _mapEntries;
+
+        public MvxCommand<Spell> NavigateToMapCommand { get; }
+
+        public SpellsViewModel(IUserDialogs userDialogs,
+                  IAppSettings settings,
+                  ISpellDatabaseRepository databaseRepository,
+                  IMapEntryDatabaseRepository mapEntryDatabaseRepository,
+                  IMvxNavigationService navigationService)
+            : base(settings, databaseRepository)
+        {
+            _userDialogs = userDialogs;
+            _mapEntryDatabaseRepository = mapEntryDatabaseRepository;
+            _navigationService = navigationService;
+
+            NavigateToMapCommand = new MvxCommand<Spell>(OnNavigateToMapCommandExecute);
+        }
+
+        protected override IEnumerable<SpellType> GroupData(IEnumerable<Spell> data)
+        {
+            foreach (var group in data.GroupBy(d => d.Type))
+            {
+                var spellType = new SpellType();
+                foreach (var spell in group)
+                {
+                    spellType.Add(spell);
+                }
+                yield return spellType;
+            }
+        }
+
+        protected override IOrderedEnumerable<Spell> OrderUngroupData(IEnumerable<Spell> data)
+        {
+            return data.OrderBy(d => d.Name);
+        }
+
+        protected override IOrderedEnumerable<SpellType> OrderGroupData(IEnumerable<SpellType> group)
+        {
+            return group.OrderBy(g => g.Type);
+        }
+
+        private async void OnNavigateToMapCommandExecute(Spell entry)
+        {
+            if (_mapEntries == null)
+            {
+                var entries = await _mapEntryDatabaseRepository.GetAllAsync().ConfigureAwait(false);
+                _mapEntries = entries.ToArray();
+            }
+
+            var matchingEntry = _mapEntries.Where(e => e.Type == "spell")
+                                           .FirstOrDefault(e => e.DoesMatch(entry.Name.Split(new[] { ':' }, System.StringSplitOptions.RemoveEmptyEntries)
+                                                                                      .LastOrDefault()
+                                                                                      ?.Trim()));
+
+            if (matchingEntry != null)
+            {
+                await _navigationService.Navigate<MapViewModel, string>(matchingEntry.Map);
+
+                do
+                {
+                    await Task.Delay(250); // We have to wait until the navigation is completed
+                } while (MapViewModel.IsLoaded == false);
+
+                await Task.Delay(250);
+
+                var currentMapViewModel = FormsApp.GetCurrentActiveViewModel<MapViewModel>();
+                if (currentMapViewModel != null)
+                {
+                    await currentMapViewModel.ShowEntryAsync(matchingEntry, true, true);
+                }
+            }
+            else
+            {
+                _userDialogs.Alert(AppResources.GearViewModel_OnNavigateToMapCommandExecute_CannotFindEntry,
+                                   AppResources.AlertDialog_Title_Error,
+                                   AppResources.AlertDialog_Action_OK);
+            }
+        }
+    }
+}
