@@ -49,6 +49,7 @@ namespace TelvoLix.Core.ViewModels
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
                 new MenuItem { Title = AppResources.EnemyRootPage_Title, Icon = "Menu_enemies.png", ViewModelType = typeof(EnemyRootViewModel) },
                 new MenuItem { Title = AppResources.DropLocationPage_Title, Icon = "Menu_drops.png", ViewModelType = typeof(DropLocationViewModel) },
+                new MenuItem { Title = AppResources.GearSelectionPage_Title, Icon = "Menu_gear.png", ViewModelType = typeof(GearSelectionViewModel) },
             };
             UpdateLockedEntries();
 
