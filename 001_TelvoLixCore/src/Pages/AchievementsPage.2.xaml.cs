@@ -12,10 +12,18 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
-	[MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
 	public partial class AchievementsPage : MvxContentPage<AchievementsViewModel>
 	{
+		private ContentPage ContentPage;
+		private ExtendedFlowListView DataListView;
+		private Grid ChecklistSummaryGrid;
+		private StackLayout ProgressTextStack;
+		private Frame SettingsPopupFrame;
+		private ScrollView FilterPopupScrollView;
+		private CommandGrid SettingsPopupCloseButton;
+		private Grid AdMobGrid;
+		private AdMobView AdMobView;
+
 		/// <summary>
 		/// Builds the page in code. The settings overlay spans rows 0–1 so it dims the list and the
 		/// summary but leaves the ad row uncovered.
@@ -57,7 +65,7 @@ namespace TelvoLix.Core.Pages
 			DataListView.SetBinding(FlowListView.FlowItemsSourceProperty, "Data");
 			DataListView.IsGroupingEnabled = false;
 			DataListView.SetDynamicResource(BackgroundColorProperty, "DarkBackgroundColor");
-			DataListView.SetValue(FlowListView.FlowColumnTemplateProperty, new DataTemplate(LoadItemTemplate));
+			DataListView.SetValue(FlowListView.FlowColumnTemplateProperty, new DataTemplate(CreateAchievementView));
 			rootGrid.Children.Add(DataListView);
 
 			// Progress summary
@@ -124,35 +132,35 @@ namespace TelvoLix.Core.Pages
 			var cachedImageStyle = new Style(typeof(CachedImage));
 			cachedImageStyle.Setters.Add(new Setter { Property = WidthRequestProperty, Value = 20d });
 			cachedImageStyle.Setters.Add(new Setter { Property = HeightRequestProperty, Value = 20d });
-			cachedImageStyle.Setters.Add(new Setter { Property = MarginProperty, Value = new Thickness(0d, -2d) });
-			cachedImageStyle.Setters.Add(new Setter { Property = VerticalOptionsProperty, Value = LayoutOptions.Center });
+			cachedImageStyle.Setters.Add(new Setter { Property = View.MarginProperty, Value = new Thickness(0d, -2d) });
+			cachedImageStyle.Setters.Add(new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center });
 			settingsStack.Resources.Add(cachedImageStyle);
 
 			var databaseImageStyle = new Style(typeof(DatabaseImage));
 			databaseImageStyle.Setters.Add(new Setter { Property = WidthRequestProperty, Value = 20d });
 			databaseImageStyle.Setters.Add(new Setter { Property = HeightRequestProperty, Value = 20d });
 			databaseImageStyle.Setters.Add(new Setter { Property = DatabaseImage.ForcedImageHeightProperty, Value = 20d });
-			databaseImageStyle.Setters.Add(new Setter { Property = MarginProperty, Value = new Thickness(0d, -2d) });
-			databaseImageStyle.Setters.Add(new Setter { Property = VerticalOptionsProperty, Value = LayoutOptions.Center });
+			databaseImageStyle.Setters.Add(new Setter { Property = View.MarginProperty, Value = new Thickness(0d, -2d) });
+			databaseImageStyle.Setters.Add(new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center });
 			settingsStack.Resources.Add(databaseImageStyle);
 
 			var labelStyle = new Style(typeof(Label));
 			labelStyle.Setters.Add(new Setter { Property = Label.FontSizeProperty, Value = 12d });
-			labelStyle.Setters.Add(new Setter { Property = VerticalOptionsProperty, Value = LayoutOptions.Center });
+			labelStyle.Setters.Add(new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center });
 			settingsStack.Resources.Add(labelStyle);
 
 			var segmentedStyle = new Style(typeof(SegmentedControl));
 			segmentedStyle.Setters.Add(new Setter { Property = SegmentedControl.FontSizeProperty, Value = 14d });
-			segmentedStyle.Setters.Add(new Setter { Property = VerticalOptionsProperty, Value = LayoutOptions.Center });
+			segmentedStyle.Setters.Add(new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center });
 			settingsStack.Resources.Add(segmentedStyle);
 
 			var pickerStyle = new Style(typeof(Picker));
 			pickerStyle.Setters.Add(new Setter { Property = Picker.FontSizeProperty, Value = 14d });
-			pickerStyle.Setters.Add(new Setter { Property = VerticalOptionsProperty, Value = LayoutOptions.Center });
+			pickerStyle.Setters.Add(new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center });
 			settingsStack.Resources.Add(pickerStyle);
 
 			var switchStyle = new Style(typeof(Switch));
-			switchStyle.Setters.Add(new Setter { Property = VerticalOptionsProperty, Value = LayoutOptions.Center });
+			switchStyle.Setters.Add(new Setter { Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center });
 			settingsStack.Resources.Add(switchStyle);
 
 			var settingsTitleLabel = new Label
@@ -286,7 +294,7 @@ namespace TelvoLix.Core.Pages
 				Padding = new Thickness(10d)
 			};
 			loadingLabel.SetBinding(Label.TextProperty, new Binding("LoadingMessage", source: AdMobView));
-			loadingLabel.SetBinding(MarginProperty, new Binding("Margin", source: AdMobView));
+			loadingLabel.SetBinding(View.MarginProperty, new Binding("Margin", source: AdMobView));
 			loadingLabel.SetBinding(HeightRequestProperty, new Binding("HeightRequest", source: AdMobView));
 			AdMobGrid.Children.Add(loadingLabel);
 

@@ -1,5 +1,6 @@
 using TelvoLix.Core.Services;
 using MvvmCross;
+using MvvmCross.Plugin.Messenger;
 using TelvoLix.Core.Controls;
 using TelvoLix.Core.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;
@@ -9,8 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-	[MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class AchievementsPage : MvxContentPage<AchievementsViewModel>
 	{
 		/// <summary>
@@ -20,6 +19,8 @@ namespace TelvoLix.Core.Pages
 		/// </summary>
 		public AchievementsPage()
 		{
+			_deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
+			_messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
 			InitializeComponent();
 
 			SettingsPopupFrame.SetBinding(VisualElement.IsVisibleProperty, nameof(AchievementsViewModel.ShowSettingsPopup));
@@ -33,6 +34,7 @@ namespace TelvoLix.Core.Pages
 				HeightRequest = deviceMargins.Bottom,
 				BackgroundColor = Color.Transparent
 			});
+			AppearingLogic();
 		}
 
 		private void SettingsPopupFrame_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -56,14 +58,6 @@ namespace TelvoLix.Core.Pages
 					FilterPopupScrollView.HeightRequest = 0;
 				}
 			}
-		}
-
-		protected override void OnDisappearing()
-		{	
-			// Detaching here removes the PropertyChanged handler, so it no longer updates the view
-			// model once the page is hidden.
-			SettingsPopupFrame.PropertyChanged -= SettingsPopupFrame_PropertyChanged;
-			base.OnDisappearing();
 		}
 	}
 }

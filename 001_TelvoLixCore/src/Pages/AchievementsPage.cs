@@ -8,8 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class AchievementsPage : MvxContentPage<AchievementsViewModel>
     {
         /// <summary>

@@ -21,14 +21,6 @@ namespace TelvoLix.Core.Pages
         private readonly IMvxMessenger _messenger;
         private MvxSubscriptionToken _subscriptionToken;
 
-        public AchievementsPage()
-        {
-            _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
-            _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
-            InitializeComponent();
-            AppearingLogic();
-        }
-
         protected override void OnAppearing()
         {
             base.OnAppearing();
@@ -38,6 +30,8 @@ namespace TelvoLix.Core.Pages
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
+
+            SettingsPopupFrame.PropertyChanged -= SettingsPopupFrame_PropertyChanged;
 
             // These unhook while the page is hidden; clearing the token lets AppearingLogic
             // subscribe again on the next appearance.
@@ -68,6 +62,7 @@ namespace TelvoLix.Core.Pages
                 }, MvxReference.Strong);
 
                 _deviceInfo.DeviceMarginsChanged += OnDeviceMarginsChanged;
+                SettingsPopupFrame.PropertyChanged += SettingsPopupFrame_PropertyChanged;
             }
 
             UpdateSafeAreaMargins();

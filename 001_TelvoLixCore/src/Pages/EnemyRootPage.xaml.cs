@@ -7,7 +7,7 @@ using Xamarin.Forms.Xaml;
 namespace TelvoLix.Core.Pages
 {
     /// <summary>
-    /// Tab host of the enemy lists; the view model opens the tabs.
+    /// Tab host of the enemy lists; the view model opens the tabs. The title searches the shown tab.
     /// </summary>
     [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     [XamlCompilation(XamlCompilationOptions.Compile)]

@@ -13,9 +13,11 @@ namespace TelvoLix.Core.Pages
         {
             InitializeComponent();
 
-            // Although assigned to FlowColumnTemplate, this template builds one category header
-            // bar per group; each ViewCell is a dark bar holding the category name.
-            DataListView.FlowColumnTemplate = new DataTemplate(() => {
+            DataListView.FlowColumnTemplate = CreateRecipeTemplate();
+
+            // One category header bar per group; each ViewCell is a dark bar holding the category
+            // name.
+            DataListView.GroupHeaderTemplate = new DataTemplate(() => {
                 var itemGrid = new Grid {
                     Padding = new Thickness(10, 0),
                     Margin = 0,
@@ -37,6 +39,14 @@ namespace TelvoLix.Core.Pages
                 itemGrid.Children.Add(titleLabel);
                 return new ViewCell { View = itemGrid };
             });
+        }
+
+        private void OnSettingsPopupScrollViewScrolled(object sender, ScrolledEventArgs e)
+        {
+            // The close button fades out over the first 100 units of scrolling.
+            var opacity = 1.0 - (e.ScrollY / 100.0);
+            SettingsPopupCloseButton.Opacity = System.Math.Max(opacity, 0.0);
+            SettingsPopupCloseButton.InputTransparent = opacity < 0.2;
         }
     }
 }

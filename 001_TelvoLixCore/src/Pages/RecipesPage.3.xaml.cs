@@ -7,15 +7,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxTabbedPagePresentation(TabbedPosition.Tab, WrapInNavigationPage = false)]
     public partial class RecipesPage : MvxContentPage<RecipesViewModel>
     {
-        public RecipesPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the card shown for each recipe. The factory lambda runs once per card, so each
         /// recipe gets its own Frame, Grid and labels.

@@ -6,24 +6,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxTabbedPagePresentation(Position = TabbedPosition.Tab, WrapInNavigationPage = false)]
     public partial class RecipesPage : MvxContentPage<ViewModels.RecipesViewModel>
     {
-        public RecipesPage ()
-		{
-			InitializeComponent ();
-            // ItemDetailed is assigned after InitializeComponent, so the view model must already
-            // exist here; taps before this runs have no handler.
-            ViewModel.ItemDetailed = async(item) =>
-                                     {
-                                         // Pushing onto Navigation needs a navigation stack, yet
-                                         // this tab is presented without a wrapping
-                                         // NavigationPage.
-                                         await Navigation.PushAsync(new Detail.ItemDetailPage(item, item.Id, item.Recipes, Detail.DetailPageViewModel.DetailMode.Recipes));
-                                     };
-		}
-
         /// <summary>
         /// Builds one ingredient row for a recipe's ingredient list; the factory runs once per
         /// displayed row, so each row gets its own controls.

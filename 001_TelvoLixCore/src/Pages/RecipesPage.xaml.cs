@@ -12,9 +12,5 @@ namespace TelvoLix.Core.Pages
 	[MvxTabbedPagePresentation(Position = TabbedPosition.Tab, WrapInNavigationPage = false)]
 	public partial class RecipesPage
 	{
-		public RecipesPage()
-		{
-			global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(RecipesPage));
-		}
 	}
 }

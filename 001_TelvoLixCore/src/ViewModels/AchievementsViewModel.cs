@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 using Acr.UserDialogs;
 using TelvoLix.Core.Model;
 using TelvoLix.Core.Model.Data;
@@ -185,6 +186,23 @@ namespace TelvoLix.Core.ViewModels
         #endregion
 
         #region Private methods
+
+        /// <summary>
+        /// The view can appear before the rows are read; the progress and the row handlers then
+        /// follow once the rows are there.
+        /// </summary>
+        protected override async Task DataLoaded()
+        {
+            await base.DataLoaded();
+
+            if (_propertyChangedRegistered)
+            {
+                _propertyChangedRegistered = false;
+                RegisterDataPropertyChanged();
+            }
+
+            LoadProgress();
+        }
 
         protected override IOrderedEnumerable<Achievement> OrderData(IEnumerable<Achievement> data)
         {

@@ -49,6 +49,10 @@ namespace TelvoLix.Core.ViewModels
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
                 new MenuItem { Title = AppResources.EnemyRootPage_Title, Icon = "Menu_enemies.png", ViewModelType = typeof(EnemyRootViewModel) },
                 new MenuItem { Title = AppResources.DropLocationPage_Title, Icon = "Menu_drops.png", ViewModelType = typeof(DropLocationViewModel) },
+                new MenuItem { Title = AppResources.ItemsRecipesRootPage_Title, Icon = "Menu_items.png", ViewModelType = typeof(ItemsRecipesRootViewModel) },
+                new MenuItem { Title = AppResources.AchievementsPage_Title, Icon = "Menu_achievements.png", ViewModelType = typeof(AchievementsViewModel) },
+                new MenuItem { Title = AppResources.GuideSelectionPage_Title, Icon = "Menu_guides.png", ViewModelType = typeof(GuideSelectionViewModel) },
+                new MenuItem { Title = AppResources.TipsAndTricksPage_Title, Icon = "Menu_tips.png", ViewModelType = typeof(TipsAndTricksViewModel) },
                 new MenuItem { Title = AppResources.GearSelectionPage_Title, Icon = "Menu_gear.png", ViewModelType = typeof(GearSelectionViewModel) },
             };
             UpdateLockedEntries();
