@@ -295,7 +295,10 @@ namespace TelvoLix.DeviceHost
                     AddText("(progress " + Math.Round(progressBar.Progress * 100) + "%)");
                     return;
                 case WebView webView:
-                    AddText("(web: " + (webView.Source as UrlWebViewSource)?.Url + ")");
+                    // Local HTML shows as its text without tags.
+                    var html = (webView.Source as HtmlWebViewSource)?.Html;
+                    AddText("(web: " + ((webView.Source as UrlWebViewSource)?.Url
+                        ?? System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(html ?? string.Empty, "<(style|script)[^>]*>.*?</\\1>|<[^>]+>", " ", System.Text.RegularExpressions.RegexOptions.Singleline), "\\s+", " ").Trim()) + ")");
                     return;
                 case ListView listView:
                     WalkListView(listView);
