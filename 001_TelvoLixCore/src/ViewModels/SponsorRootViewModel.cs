@@ -39,6 +39,8 @@ namespace TelvoLix.Core.ViewModels
         {
             await base.Initialize();
 
+            // Short pause, so the host page is shown before its tabs are opened.
+            await Task.Delay(100);
             var sponsors = new Sponsor[0];
             try
             {
