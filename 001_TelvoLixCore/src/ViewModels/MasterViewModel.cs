@@ -53,6 +53,7 @@ namespace TelvoLix.Core.ViewModels
                 new MenuItem { Title = AppResources.AchievementsPage_Title, Icon = "Menu_achievements.png", ViewModelType = typeof(AchievementsViewModel) },
                 new MenuItem { Title = AppResources.GuideSelectionPage_Title, Icon = "Menu_guides.png", ViewModelType = typeof(GuideSelectionViewModel) },
                 new MenuItem { Title = AppResources.TipsAndTricksPage_Title, Icon = "Menu_tips.png", ViewModelType = typeof(TipsAndTricksViewModel) },
+                new MenuItem { Title = AppResources.SponsorRootPage_Title, Icon = "Menu_sponsor.png", ViewModelType = typeof(SponsorRootViewModel) },
                 new MenuItem { Title = AppResources.GearSelectionPage_Title, Icon = "Menu_gear.png", ViewModelType = typeof(GearSelectionViewModel) },
             };
             UpdateLockedEntries();
