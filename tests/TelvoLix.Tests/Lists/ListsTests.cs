@@ -172,6 +172,8 @@ namespace TelvoLix.Tests.Lists
             phone.Tap(phone.Screen.Actions.Last(a => a.Label.StartsWith("Castle Warden")).Number);
             Assert.Equal("Castle Warden", phone.Screen.Title);
             Assert.True(phone.Screen.Shows("He has 4174 health points"));
+            var guide = (GuideViewModel)((MvxContentPage)((NavigationPage)((FlyoutPage)Application.Current.MainPage).Detail).CurrentPage).ViewModel;
+            Assert.Contains("src=\"data:image/png;base64,", guide.Content);
 
             phone.Back();
             var guides = (GuideSelectionViewModel)((MvxContentPage)((NavigationPage)((FlyoutPage)Application.Current.MainPage).Detail).CurrentPage).ViewModel;
