@@ -205,6 +205,9 @@ namespace TelvoLix.DeviceHost
                 }
             }
 
+            // The title view of the page in front (search bars of the title) shows above its content.
+            Walk(chain.LastOrDefault(p => NavigationPage.GetTitleView(p) != null) is Page titled ? NavigationPage.GetTitleView(titled) : null);
+
             if (chain.Last() is ContentPage contentPage)
             {
                 Walk(contentPage.Content);
@@ -292,7 +295,10 @@ namespace TelvoLix.DeviceHost
                     AddText("(progress " + Math.Round(progressBar.Progress * 100) + "%)");
                     return;
                 case WebView webView:
-                    AddText("(web: " + (webView.Source as UrlWebViewSource)?.Url + ")");
+                    // Local HTML shows as its text without tags.
+                    var html = (webView.Source as HtmlWebViewSource)?.Html;
+                    AddText("(web: " + ((webView.Source as UrlWebViewSource)?.Url
+                        ?? System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(html ?? string.Empty, "<(style|script)[^>]*>.*?</\\1>|<[^>]+>", " ", System.Text.RegularExpressions.RegexOptions.Singleline), "\\s+", " ").Trim()) + ")");
                     return;
                 case ListView listView:
                     WalkListView(listView);

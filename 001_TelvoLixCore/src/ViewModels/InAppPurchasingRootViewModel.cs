@@ -20,6 +20,8 @@ namespace TelvoLix.Core.ViewModels
         {
             await base.Initialize();
 
+            // Short pause, so the host page is shown before its tabs are opened.
+            await Task.Delay(100);
             // The order of navigation sets the tab order.
             await _navigationService.Navigate<InAppPurchasingSubscriptionViewModel>();
             await _navigationService.Navigate<InAppPurchasingUnlockViewModel>();
