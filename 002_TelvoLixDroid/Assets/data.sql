@@ -402,3 +402,13 @@ INSERT INTO collectable_groups_display (group_key, display, group_by, group_orde
   ('bosses', 1, 'map', 3, 'DB_COLLECTABLE_BOSSES_HEADER', NULL, 'type', 'boss', 'name');
 
 COMMIT;
+
+-- map
+-- User markers: one icon layer per marker colour (not collectable, with a popup).
+INSERT INTO map_marker (drawing_order, type, collectable, popup, navigation, min_visible, max_visible) VALUES
+  (8, 'usermarker_red', 0, 1, 0, 0, 80000),
+  (9, 'usermarker_green', 0, 1, 0, 0, 80000),
+  (10, 'usermarker_blue', 0, 1, 0, 0, 80000),
+  (11, 'usermarker_yellow', 0, 1, 0, 0, 80000),
+  (12, 'usermarker_purple', 0, 1, 0, 0, 80000),
+  (13, 'usermarker_aqua', 0, 1, 0, 0, 80000);

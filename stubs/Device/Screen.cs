@@ -303,12 +303,51 @@ namespace TelvoLix.DeviceHost
                 case TableView tableView:
                     WalkTableView(tableView);
                     return;
+                case Mapsui.UI.Forms.MapControl mapControl:
+                    WalkMap(mapControl);
+                    return;
             }
 
             foreach (var child in ((IElementController)element).LogicalChildren)
             {
                 Walk(child);
             }
+        }
+
+        /// <summary>
+        /// The map draws nothing: the point features of the layers shown at the current zoom are
+        /// listed by layer and world position, and typing "X Y" (world units) taps the map there,
+        /// "long X Y" long-taps it.
+        /// </summary>
+        private void WalkMap(Mapsui.UI.Forms.MapControl mapControl)
+        {
+            var viewport = mapControl.Map.Navigator.Viewport;
+            foreach (var layer in mapControl.Map.Layers.OfType<Mapsui.Layers.MemoryLayer>()
+                         .Where(l => viewport.Resolution >= l.MinVisible && viewport.Resolution <= l.MaxVisible))
+            {
+                foreach (var feature in (layer.Features ?? Enumerable.Empty<Mapsui.IFeature>()).OfType<Mapsui.Layers.PointFeature>())
+                {
+                    AddText("(map) " + layer.Name + " at " + feature.Point.X.ToString("F0", CultureInfo.InvariantCulture) + " " +
+                            feature.Point.Y.ToString("F0", CultureInfo.InvariantCulture));
+                }
+            }
+
+            AddControl("Map (type X Y to tap, long X Y to long-tap)", mapControl.IsEnabled, null, text =>
+            {
+                var parts = text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                var isLong = parts.Length == 3 && parts[0] == "long";
+                var world = new Mapsui.MPoint(double.Parse(parts[parts.Length - 2], CultureInfo.InvariantCulture),
+                    double.Parse(parts[parts.Length - 1], CultureInfo.InvariantCulture));
+                var screen = mapControl.Map.Navigator.Viewport.WorldToScreen(world);
+                if (isLong)
+                {
+                    mapControl.HandleLongTap(screen);
+                }
+                else
+                {
+                    mapControl.HandleTap(screen);
+                }
+            });
         }
 
         private void WalkListView(ListView listView)

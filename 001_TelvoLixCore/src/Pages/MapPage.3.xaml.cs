@@ -11,8 +11,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MapPage : MvxContentPage<MapViewModel>, IDisposable
     {
         /// <summary>

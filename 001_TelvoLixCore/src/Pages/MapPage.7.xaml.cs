@@ -9,15 +9,8 @@ using MvvmCross.Forms.Views;
 
 namespace TelvoLix.Core.Pages
 {	
-	[XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
     public partial class MapPage : MvxContentPage<MapViewModel>, IDisposable
 	{
-		public MapPage ()
-		{
-			InitializeComponent ();
-		}
-
 		private DataTemplate CreateSearchResultTemplate ()
 		{
 			return new DataTemplate (() =>

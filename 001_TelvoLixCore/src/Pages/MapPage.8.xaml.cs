@@ -52,7 +52,7 @@ namespace TelvoLix.Core.Pages
                     var mapIconImage = new Controls.EmbeddedResourceImage
                     {
                         ResolveImageType = true,
-                        DissolutionLibraryType = typeof(Resources.ResourceAccess),
+                        DissolutionLibraryType = typeof(TelvoLix.Resources.ResourceAccess),
                         WidthRequest = 24, HeightRequest = 24,
                         VerticalOptions = LayoutOptions.Center
                     };

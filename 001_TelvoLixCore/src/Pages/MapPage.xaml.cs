@@ -40,6 +40,7 @@ namespace TelvoLix.Core.Pages
             _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
             _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
             InitializeComponent();
+            SetupTemplates();
             _userMarkerButtons = new ImageButton[]
             {
                 FirstUserMarkerButton,
@@ -433,7 +434,7 @@ namespace TelvoLix.Core.Pages
             _subscriptionToken?.Dispose();
             CustomTitle?.Dispose();
             MapsuiMap?.Dispose();
-            ShowUserMarkersButton?.Dispose();
+            (ShowUserMarkersButton as IDisposable)?.Dispose();
             AdMobView?.Dispose();
         }
     }

@@ -15,6 +15,7 @@ using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
+using Xamarin.Essentials;
 using Position = TelvoLix.Core.Model.Settings.MapSettings.Position;
 
 namespace TelvoLix.Core.ViewModels
@@ -27,6 +28,7 @@ namespace TelvoLix.Core.ViewModels
     {
         private readonly IAppSettings _appSettings;
         private readonly IUserDialogs _userDialogs;
+        private readonly IMvxNavigationService _navigationService;
         private readonly IMvxMessenger _messenger;
         private readonly ISQLiteService _sqliteService;
         private readonly IMapDatabaseRepository _mapRepository;
@@ -70,13 +72,14 @@ namespace TelvoLix.Core.ViewModels
 
         public event UpdateLayerForType UpdateLayerForType;
 
-        public MapViewModel(IAppSettings appSettings, IUserDialogs userDialogs, IMvxMessenger messenger, ISQLiteService sqliteService,
+        public MapViewModel(IAppSettings appSettings, IUserDialogs userDialogs, IMvxNavigationService navigationService, IMvxMessenger messenger, ISQLiteService sqliteService,
             IMapDatabaseRepository mapRepository, IMapEntryDatabaseRepository mapEntryRepository, IMapMarkerDatabaseRepository mapMarkerRepository,
             IMapLabelDatabaseRepository mapLabelRepository, IMapLineDatabaseRepository mapLineRepository,
             IRegionFilterDatabaseRepository regionFilterRepository, IMapFilterGroupingDatabaseRepository mapFilterGroupingRepository)
         {
             _appSettings = appSettings;
             _userDialogs = userDialogs;
+            _navigationService = navigationService;
             _messenger = messenger;
             _sqliteService = sqliteService;
             _mapRepository = mapRepository;
@@ -100,7 +103,8 @@ namespace TelvoLix.Core.ViewModels
             DisableMapFilterGroupCommand = new MvxCommand<MapFilterGrouping>(g => SetBooleanRows(new[] { g }, false));
             MapEntryTappedCommand = new MvxCommand<IList<MapEntry>>(OnMapEntryTapped);
             MapEntrySelectedCommand = new MvxCommand<MapEntry>(OnMapEntrySelected);
-            ClosePopupCommand = new MvxCommand(() => SelectedEntry = null);
+            ClosePopupCommand = new MvxCommand(OnClosePopup);
+            OpenGuideCommand = new MvxAsyncCommand(OnOpenGuideAsync);
             CloseSelectionPopupCommand = new MvxCommand(() => IsSelectionPopupVisible = false);
             MapLevelChangedCommand = new MvxAsyncCommand<MapLevel>(OnMapLevelChangedAsync);
             PlaceUserMarkerCommand = new MvxCommand<string>(OnPlaceUserMarker);
@@ -181,10 +185,28 @@ namespace TelvoLix.Core.ViewModels
                     value.IsSelected = true;
                 IsPopupVisible = value != null;
                 RaisePropertyChanged(nameof(IsSelectedEntryUserMarker));
+                RaisePropertyChanged(nameof(IsSelectedEntryCollectable));
+                RaisePropertyChanged(nameof(HasGuide));
             }
         }
 
         public bool IsSelectedEntryUserMarker => SelectedEntry?.IsUserGenerated == true;
+
+        /// <summary>
+        /// Whether the selected entry can be marked done (its marker type is collectable)
+        /// </summary>
+        public bool IsSelectedEntryCollectable => SelectedEntry != null && !SelectedEntry.IsUserGenerated &&
+                                                  MapMarkers.Any(m => m.Type == SelectedEntry.Type && m.Collectable);
+
+        public bool HasGuide => !string.IsNullOrEmpty(SelectedEntry?.Guide);
+
+        /// <summary>
+        /// Tells how a chosen user marker is placed on the map
+        /// </summary>
+        public string PlaceUserMarkerInfo =>
+            (_appSettings.AddUserMarkerAction & MapInteraction.LongTap) == MapInteraction.LongTap ? AppResources.MapPage_PlaceUserMarkerInfo_LongTap :
+            (_appSettings.AddUserMarkerAction & MapInteraction.DoubleTap) == MapInteraction.DoubleTap ? AppResources.MapPage_PlaceUserMarkerInfo_DoubleTap :
+            AppResources.MapPage_PlaceUserMarkerInfo_SingleTap;
 
         public bool IsPopupVisible { get => _isPopupVisible; private set => SetProperty(ref _isPopupVisible, value); }
 
@@ -235,6 +257,7 @@ namespace TelvoLix.Core.ViewModels
         public MvxCommand<IList<MapEntry>> MapEntryTappedCommand { get; }
         public MvxCommand<MapEntry> MapEntrySelectedCommand { get; }
         public MvxCommand ClosePopupCommand { get; }
+        public MvxAsyncCommand OpenGuideCommand { get; }
         public MvxCommand CloseSelectionPopupCommand { get; }
         public MvxAsyncCommand<MapLevel> MapLevelChangedCommand { get; }
         public MvxCommand<string> PlaceUserMarkerCommand { get; }
@@ -514,6 +537,32 @@ namespace TelvoLix.Core.ViewModels
             _messenger.Publish(new AppEvent(this, AppEvent.OccuredEvent.UserMarkersChanged));
             LoadEntries();
             UpdateLayerForType?.Invoke(this, entry.Type);
+        }
+
+        /// <summary>
+        /// Closing the popup of a user marker keeps the name given to it
+        /// </summary>
+        private void OnClosePopup()
+        {
+            var entry = SelectedEntry;
+            SelectedEntry = null;
+            if (entry?.IsUserGenerated == true)
+                _mapEntryRepository.StoreUserEntry(entry);
+        }
+
+        /// <summary>
+        /// A web address opens in the browser, anything else is an in-app navigation path
+        /// </summary>
+        private async Task OnOpenGuideAsync()
+        {
+            var guide = SelectedEntry?.Guide;
+            if (string.IsNullOrEmpty(guide))
+                return;
+
+            if (guide.StartsWith("http"))
+                await Browser.OpenAsync(guide, new BrowserLaunchOptions { LaunchMode = BrowserLaunchMode.SystemPreferred, TitleMode = BrowserTitleMode.Show });
+            else
+                await _navigationService.Navigate(guide, null);
         }
 
         private void OnRefreshMap()

@@ -46,6 +46,7 @@ namespace TelvoLix.Core.ViewModels
             // The first entry is the first detail page.
             Menu = new[]
             {
+                new MenuItem { Title = AppResources.MapPage_Title, Icon = "Menu_map.png", ViewModelType = typeof(MapViewModel) },
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
             };
             UpdateLockedEntries();

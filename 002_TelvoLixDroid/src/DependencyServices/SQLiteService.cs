@@ -92,6 +92,15 @@ namespace TelvoLix.Droid.DependencyServices
                     {
                         string mapFilename = map + ".mbtiles";
                         string sqliteFilename = System.IO.Path.Combine(path1: Environment.GetFolderPath(folder: Environment.SpecialFolder.MyDocuments), path2: mapFilename);
+                        // The sample tiles shipped as an asset stand in for the map download.
+                        if (!System.IO.File.Exists(sqliteFilename) && Android.App.Application.Context.Assets.List(string.Empty).Contains(mapFilename))
+                        {
+                            using (var asset = Android.App.Application.Context.Assets.Open(mapFilename))
+                            using (var file = System.IO.File.Create(sqliteFilename))
+                            {
+                                asset.CopyTo(file);
+                            }
+                        }
                         databaseFilename = sqliteFilename;
                         break;
                     }
