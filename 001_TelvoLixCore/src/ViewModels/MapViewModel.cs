@@ -342,6 +342,21 @@ namespace TelvoLix.Core.ViewModels
                 _appSettings.MapSettings = mapSettings;
             }
 
+            // The tile layer comes first: the overlay layers take their zoom limits from it.
+            var stored = _appSettings.StoreMapPositions ? _appSettings.MapSettings.Positions[map.Key] : null;
+            MapPosition = stored?.NewInstance() ?? new Position { Longitude = map.HomeLongitude, Latitude = map.HomeLatitude, Resolution = map.HomeResolution };
+
+            MapCoreSetup = new MapCoreSetup
+            {
+                MapKey = map.Key,
+                TileDatabase = _sqliteService.GetDatabasePath(Database.Map, map.Key),
+                Color = map.Color,
+                HomeLongitude = MapPosition.Longitude,
+                HomeLatitude = MapPosition.Latitude,
+                HomeResolution = MapPosition.Resolution,
+                MapRotation = map.MapRotation
+            };
+
             _mapLineRepository.SetCurrentMap(map.Key);
             MapMarkers = (await _mapMarkerRepository.GetAllAsync().ConfigureAwait(false)).OrderBy(m => m.DrawingOrder).ToArray();
             MapLabels = (await _mapLabelRepository.GetAllAsync().ConfigureAwait(false)).ToArray();
@@ -361,20 +376,6 @@ namespace TelvoLix.Core.ViewModels
             RaisePropertyChanged(nameof(ShowMapLevel));
             RaisePropertyChanged(nameof(ShowMapLevelButtons));
             RaisePropertyChanged(nameof(ShowMapLevelIcon));
-
-            var stored = _appSettings.StoreMapPositions ? _appSettings.MapSettings.Positions[map.Key] : null;
-            MapPosition = stored?.NewInstance() ?? new Position { Longitude = map.HomeLongitude, Latitude = map.HomeLatitude, Resolution = map.HomeResolution };
-
-            MapCoreSetup = new MapCoreSetup
-            {
-                MapKey = map.Key,
-                TileDatabase = _sqliteService.GetDatabasePath(Database.Map, map.Key),
-                Color = map.Color,
-                HomeLongitude = MapPosition.Longitude,
-                HomeLatitude = MapPosition.Latitude,
-                HomeResolution = MapPosition.Resolution,
-                MapRotation = map.MapRotation
-            };
         }
 
         /// <summary>
@@ -523,7 +524,8 @@ namespace TelvoLix.Core.ViewModels
             _mapEntryRepository.StoreUserEntry(entry);
             _messenger.Publish(new AppEvent(this, AppEvent.OccuredEvent.UserMarkersChanged));
             LoadEntries();
-            UpdateLayerForType?.Invoke(this, entry.Type);
+            // All layers: a colour's first marker has no layer yet to be updated alone.
+            UpdateLayerForType?.Invoke(this, null);
         }
 
         private void OnRemoveUserMarker()
@@ -536,7 +538,8 @@ namespace TelvoLix.Core.ViewModels
             _mapEntryRepository.RemoveUserEntry(entry);
             _messenger.Publish(new AppEvent(this, AppEvent.OccuredEvent.UserMarkersChanged));
             LoadEntries();
-            UpdateLayerForType?.Invoke(this, entry.Type);
+            // All layers: a colour's first marker has no layer yet to be updated alone.
+            UpdateLayerForType?.Invoke(this, null);
         }
 
         /// <summary>
