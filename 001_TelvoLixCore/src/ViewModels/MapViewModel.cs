@@ -318,19 +318,19 @@ namespace TelvoLix.Core.ViewModels
                 SelectedEntry = shownEntry;
         }
 
-        private async Task LoadMapAsync(string mapKey)
+        private Task LoadMapAsync(string mapKey)
         {
             StorePosition();
             foreach (var entry in AllEntries)
                 entry.PropertyChanged -= OnEntryPropertyChanged;
 
-            _maps = (await _mapRepository.GetAllAsync().ConfigureAwait(false)).ToArray();
+            _maps = _mapRepository.GetAll().ToArray();
             var map = _maps.FirstOrDefault(m => m.Key == mapKey)
                       ?? _maps.FirstOrDefault(m => m.Key == _appSettings.MapSettings.LastUsedOverworld)
                       ?? _maps.FirstOrDefault(m => m.Type == _mapRepository.OverworldTypeKey)
                       ?? _maps.FirstOrDefault();
             if (map == null)
-                return;
+                return Task.CompletedTask;
 
             _mapKey = map.Key;
             Title = map.Name;
@@ -358,11 +358,11 @@ namespace TelvoLix.Core.ViewModels
             };
 
             _mapLineRepository.SetCurrentMap(map.Key);
-            MapMarkers = (await _mapMarkerRepository.GetAllAsync().ConfigureAwait(false)).OrderBy(m => m.DrawingOrder).ToArray();
-            MapLabels = (await _mapLabelRepository.GetAllAsync().ConfigureAwait(false)).ToArray();
-            MapLines = (await _mapLineRepository.GetAllAsync().ConfigureAwait(false)).Where(l => l.Map == map.Key).ToArray();
-            RegionFilters = (await _regionFilterRepository.GetAllAsync().ConfigureAwait(false)).Where(r => r.Map == map.Key).ToArray();
-            MapFilterEntries = (await _mapFilterGroupingRepository.GetAllAsync(map.Key).ConfigureAwait(false)).ToArray();
+            MapMarkers = _mapMarkerRepository.GetAll().OrderBy(m => m.DrawingOrder).ToArray();
+            MapLabels = _mapLabelRepository.GetAll().ToArray();
+            MapLines = _mapLineRepository.GetAll().Where(l => l.Map == map.Key).ToArray();
+            RegionFilters = _regionFilterRepository.GetAll().Where(r => r.Map == map.Key).ToArray();
+            MapFilterEntries = _mapFilterGroupingRepository.GetAll(map.Key).ToArray();
             foreach (var row in MapFilterEntries.SelectMany(g => g.Entries))
             {
                 row.PropertyChanged -= OnFilterRowPropertyChanged;
@@ -376,6 +376,7 @@ namespace TelvoLix.Core.ViewModels
             RaisePropertyChanged(nameof(ShowMapLevel));
             RaisePropertyChanged(nameof(ShowMapLevelButtons));
             RaisePropertyChanged(nameof(ShowMapLevelIcon));
+            return Task.CompletedTask;
         }
 
         /// <summary>

@@ -47,6 +47,7 @@ namespace TelvoLix.Core.ViewModels
             Menu = new[]
             {
                 new MenuItem { Title = AppResources.MapPage_Title, Icon = "Menu_map.png", ViewModelType = typeof(MapViewModel) },
+                new MenuItem { Title = AppResources.CollectableRootPage_Title, Icon = "Menu_collectables.png", ViewModelType = typeof(CollectableRootViewModel) },
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
             };
             UpdateLockedEntries();
