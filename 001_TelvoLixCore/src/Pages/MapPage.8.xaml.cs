@@ -65,7 +65,7 @@ namespace TelvoLix.Core.Pages
                         FontAttributes = FontAttributes.Bold,
                         LineBreakMode = LineBreakMode.TailTruncation
                     };
-                    nameLabel.SetBinding(Label.TextProperty, "Name");
+                    nameLabel.SetBinding(Label.TextProperty, "DisplayName");
 
                     var descriptionLabel = new Label
                     {
