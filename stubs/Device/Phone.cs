@@ -44,7 +44,7 @@ namespace TelvoLix.DeviceHost
 
         /// <summary>
         /// Boots the app as the phone does: the data folder is set (also as HOME, the personal
-        /// folder), the calling thread becomes the main thread, the app's Application class (or a
+        /// folder, with its Documents folder, which .NET names only once it exists), the calling thread becomes the main thread, the app's Application class (or a
         /// plain one) is made and created, the launcher activity is created, started and resumed,
         /// and the main loop runs until the app is idle.
         /// </summary>
@@ -56,6 +56,7 @@ namespace TelvoLix.DeviceHost
             System.IO.Directory.CreateDirectory(dataFolder);
             Environment.SetEnvironmentVariable(DataFolderVariable, dataFolder);
             Environment.SetEnvironmentVariable("HOME", dataFolder);
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dataFolder, "Documents"));
             MainLooper.Clear();
             MainLooper.Attach();
 
