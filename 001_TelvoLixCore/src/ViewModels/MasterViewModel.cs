@@ -46,6 +46,8 @@ namespace TelvoLix.Core.ViewModels
             // The first entry is the first detail page.
             Menu = new[]
             {
+                new MenuItem { Title = AppResources.MapPage_Title, Icon = "Menu_map.png", ViewModelType = typeof(MapViewModel) },
+                new MenuItem { Title = AppResources.CollectableRootPage_Title, Icon = "Menu_collectables.png", ViewModelType = typeof(CollectableRootViewModel) },
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
                 new MenuItem { Title = AppResources.DamageCalculationsRootPage_Title, Icon = "Menu_damage.png", ViewModelType = typeof(DamageCalculationsRootViewModel) },
                 new MenuItem { Title = AppResources.EnemyRootPage_Title, Icon = "Menu_enemies.png", ViewModelType = typeof(EnemyRootViewModel) },
