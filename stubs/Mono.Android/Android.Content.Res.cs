@@ -1,6 +1,7 @@
 // Stands in for Mono.Android's Android.Content.Res: Resources with the Configuration of the phone
-// the device plays (a phone in day mode), themes, and the AssetManager that opens the app's
-// assets, which the build copies under Assets/ beside the program.
+// the device plays (a phone in day mode) and the app's compiled resources (ResourceTable), themes
+// built from its styles, and the AssetManager that opens the app's assets, which the build copies
+// under Assets/ beside the program.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -36,19 +37,28 @@ namespace Android.Content.Res
         /// </summary>
         public static Resources System { get; } = new Resources();
 
+        private ResourceTable _table;
+
         public Configuration Configuration { get; } = new Configuration();
 
+        internal ResourceTable Table => _table ?? (_table = ResourceTable.Load());
+
         /// <summary>
-        /// The app has no compiled Android resources here, so every id is unknown.
+        /// A colour resource gives a ColorDrawable of that colour; other drawables aren't compiled
+        /// here.
         /// </summary>
         public Drawable GetDrawable(int id, Theme theme)
         {
+            if (Table.TryGetValue(id, out var value) && value.Type >= TypedValue.TypeFirstColorInt && value.Type <= TypedValue.TypeLastColorInt)
+            {
+                return new ColorDrawable(new Android.Graphics.Color(value.Data));
+            }
             throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
         }
 
         public Theme NewTheme()
         {
-            return new Theme();
+            return new Theme(this);
         }
 
         public class NotFoundException : Exception
@@ -61,25 +71,57 @@ namespace Android.Content.Res
 
         public class Theme : Java.Lang.Object
         {
-            private readonly List<int> _styles = new List<int>();
+            private readonly Resources _resources;
+            private readonly Dictionary<int, ResourceValue> _attributes = new Dictionary<int, ResourceValue>();
 
-            /// <summary>
-            /// The style ids applied so far, the latest last.
-            /// </summary>
-            public IReadOnlyList<int> AppliedStyles => _styles;
-
-            public void ApplyStyle(int resId, bool force)
+            internal Theme(Resources resources)
             {
-                _styles.Add(resId);
+                _resources = resources;
             }
 
             /// <summary>
-            /// No style holds attribute values here (the app has no compiled resources), so no
-            /// attribute resolves.
+            /// Copies the style's items (its parent's first) into the theme; force replaces
+            /// attributes the theme already holds.
+            /// </summary>
+            public void ApplyStyle(int resId, bool force)
+            {
+                if (!_resources.Table.TryGetStyle(resId, out var style))
+                {
+                    throw new NotFoundException("Resource ID #0x" + resId.ToString("x"));
+                }
+                if (style.Parent != 0)
+                {
+                    ApplyStyle(style.Parent, force);
+                }
+                foreach (var item in style.Items)
+                {
+                    if (force || !_attributes.ContainsKey(item.Key))
+                    {
+                        _attributes[item.Key] = item.Value;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Gives the attribute's value; with resolveRefs a reference is followed to its value
+            /// and ResourceId names the last resource referenced.
             /// </summary>
             public bool ResolveAttribute(int resid, TypedValue outValue, bool resolveRefs)
             {
-                return false;
+                if (!_attributes.TryGetValue(resid, out var value))
+                {
+                    return false;
+                }
+
+                outValue.ResourceId = 0;
+                while (resolveRefs && value.Type == ResourceTable.TypeReference && _resources.Table.TryGetValue(value.Data, out var next))
+                {
+                    outValue.ResourceId = value.Data;
+                    value = next;
+                }
+                outValue.Type = value.Type;
+                outValue.Data = value.Data;
+                return true;
             }
         }
     }

@@ -3,6 +3,10 @@ namespace Android.Util
 {
     public class TypedValue : Java.Lang.Object
     {
+        public const int TypeFirstColorInt = 0x1c;
+
+        public const int TypeLastColorInt = 0x1f;
+
         public int ResourceId { get; set; }
 
         public int Data { get; set; }

@@ -30,6 +30,10 @@ namespace TelvoLix.Tests.Ui
             themeService.ApplyTheme(Theme.Light);
             Assert.Equal(Color.FromHex("#000000"), label.TextColor);
             Assert.Equal(Color.FromHex("#FFFFFF"), new ShadowEffect().Color);
+            Assert.Equal("#FFEEEEEE", activity.Window.StatusBarColor.ToString());
+
+            themeService.ApplyTheme(Theme.Dark);
+            Assert.Equal("#FF212121", activity.Window.StatusBarColor.ToString());
         }
     }
 }
