@@ -82,6 +82,7 @@ namespace TelvoLix.Core.Pages
       Register(DataListView, "DataListView");
       Grid.SetRow(DataListView, 0);
       DataListView.SetBinding(ListView.IsGroupingEnabledProperty, "GroupEntries");
+      DataListView.SetBinding(DLToolkit.Forms.Controls.FlowListView.FlowItemsSourceProperty, "Data");
       DataListView.SeparatorVisibility = SeparatorVisibility.None;
       DataListView.HasUnevenRows = true;
       DataListView.FlowColumnTemplate = entryTemplate;

@@ -8,11 +8,8 @@ namespace TelvoLix.Core.Pages {
 	/// <summary>
 	/// A page that shows all Ashes of War available for player
 	/// </summary>
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 
 
-	[MvxMasterDetailPagePresentation(WrapInNavigationPage = true,
-    Position = MasterDetailPosition.Detail)]
 	public partial class AshesOfWarPage : MvxContentPage<AshesOfWarViewModel>
     {
         private static DataTemplate CreateAshOfWarTemplate()

@@ -68,6 +68,7 @@ namespace TelvoLix.Core.Pages
 
             Grid.SetRow(dataListView, 0);
             dataListView.SetBinding(ListView.IsGroupingEnabledProperty, "GroupEntries");
+            dataListView.SetBinding(FlowListView.FlowItemsSourceProperty, "Data");
             dataListView.SeparatorVisibility = SeparatorVisibility.None;
             dataListView.HasUnevenRows = true;
             dataListView.FlowColumnTemplate = entryTemplate;
@@ -186,7 +187,7 @@ namespace TelvoLix.Core.Pages
 
             var loadingLabel = new Label();
             loadingLabel.SetBinding(Label.TextProperty, new Binding("LoadingMessage", source: adMobView));
-            loadingLabel.SetBinding(MarginProperty, new Binding("Margin", source: adMobView));
+            loadingLabel.SetBinding(View.MarginProperty, new Binding("Margin", source: adMobView));
             loadingLabel.SetBinding(HeightRequestProperty, new Binding("HeightRequest", source: adMobView));
             loadingLabel.VerticalTextAlignment = TextAlignment.Center;
             loadingLabel.HorizontalTextAlignment = TextAlignment.Center;

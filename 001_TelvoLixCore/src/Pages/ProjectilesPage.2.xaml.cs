@@ -7,13 +7,15 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
     public partial class ProjectilesPage : MvxContentPage<ProjectilesViewModel>
     {
         public ProjectilesPage()
         {
             InitializeComponent();
+
+            // The XAML's templates are empty; the code-built header and card fill the list.
+            DataListView.GroupHeaderTemplate = CreateGroupHeaderTemplate();
+            DataListView.FlowColumnTemplate = new DataTemplate(new ProjectileItemTemplate { parentValues = new object[] { this } }.LoadDataTemplate);
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using TelvoLix.Core.Extensions;
 using TelvoLix.Core.ViewModels;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages

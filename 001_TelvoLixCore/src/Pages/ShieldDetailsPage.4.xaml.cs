@@ -14,8 +14,6 @@ using DataGridColumn = Xamarin.Forms.DataGrid.DataGridColumn;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class ShieldDetailsPage : MvxContentPage<ShieldDetailsViewModel>
     {
         private DataTemplate CreateDropTemplate()

@@ -9,15 +9,8 @@ using MasterDetailPosition = MvvmCross.Forms.Presenters.Attributes.MasterDetailP
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class ShieldDetailsPage : MvxContentPage<ShieldDetailsViewModel>
     {
-        public ShieldDetailsPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Each row is an icon followed by its value in parentheses. The template runs its factory
         /// once per row, so no view is shared between rows.

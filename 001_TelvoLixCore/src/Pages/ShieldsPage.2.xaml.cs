@@ -14,8 +14,6 @@ using TelvoLix.Core.Model.Data;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-	[MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class ShieldsPage : MvxContentPage<ShieldsViewModel>
 	{
         /// <summary>

@@ -9,8 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class ShieldsPage : MvxContentPage<ShieldsViewModel>
     {
         /// <summary>
@@ -190,13 +188,6 @@ namespace TelvoLix.Core.Pages
 
             frame.Content = grid;
             return frame;
-        }
-
-        private static string Translate(string key)
-        {
-            // Calls the translate markup extension directly with a null service provider, so it
-            // must not depend on the provider.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
         }
 
         private object FindResource(string key)

@@ -17,8 +17,6 @@ using TelvoLix.Core.Effects;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class ShieldsPage : MvxContentPage<ShieldsViewModel>
     {
         public ShieldsPage()

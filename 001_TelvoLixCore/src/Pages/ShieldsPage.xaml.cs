@@ -15,6 +15,7 @@ using TelvoLix.Core.Converters;
 using TelvoLix.Core.Extensions;
 using Xamarin.Essentials;
 using DLToolkit.Forms.Controls;
+using Switch = Xamarin.Forms.Switch;
 
 namespace TelvoLix.Core.Pages
 {
@@ -30,15 +31,6 @@ namespace TelvoLix.Core.Pages
         private CommandGrid SettingsPopupCloseButton;
         private Grid AdMobGrid;
         private AdMobView AdMobView;
-
-        // Constructor
-
-        public ShieldsPage()
-        {
-            // The whole view tree is built in code by the private InitializeComponent below, so
-            // every field is null until this call returns.
-            InitializeComponent();
-        }
 
         private static string Translate(string key)
         {
@@ -86,6 +78,7 @@ namespace TelvoLix.Core.Pages
             DataListView = new ExtendedFlowListView();
             Grid.SetRow(DataListView, 0);
             DataListView.SetBinding(ListView.IsGroupingEnabledProperty, "GroupEntries");
+            DataListView.SetBinding(FlowListView.FlowItemsSourceProperty, "Data");
             DataListView.SeparatorVisibility = SeparatorVisibility.None;
             DataListView.HasUnevenRows = true;
             DataListView.FlowColumnTemplate = entryTemplate;
@@ -219,7 +212,7 @@ namespace TelvoLix.Core.Pages
 
             var adLoadingLabel = new Label();
             adLoadingLabel.SetBinding(Label.TextProperty, new Binding("LoadingMessage", source: AdMobView));
-            adLoadingLabel.SetBinding(MarginProperty, new Binding("Margin", source: AdMobView));
+            adLoadingLabel.SetBinding(View.MarginProperty, new Binding("Margin", source: AdMobView));
             adLoadingLabel.SetBinding(HeightRequestProperty, new Binding("HeightRequest", source: AdMobView));
             adLoadingLabel.VerticalTextAlignment = TextAlignment.Center;
             adLoadingLabel.HorizontalTextAlignment = TextAlignment.Center;

@@ -12,8 +12,6 @@ using MvvmCross.Forms.Views;
 
 namespace TelvoLix.Core.Pages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
-	[MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
 	public partial class SpellsPage : MvxContentPage<SpellsViewModel>
 	{
 		private sealed partial class SpellTemplate

@@ -51,6 +51,7 @@ namespace TelvoLix.Core.Pages
             };
             Grid.SetRow(DataListView, 0);
             DataListView.SetBinding(ListView.IsGroupingEnabledProperty, "GroupEntries");
+            DataListView.SetBinding(FlowListView.FlowItemsSourceProperty, "Data");
             DataListView.SetDynamicResource(VisualElement.BackgroundColorProperty, "DarkBackgroundColor");
             mainGrid.Children.Add(DataListView);
 

@@ -10,8 +10,6 @@ using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Converters;
 
 namespace TelvoLix.Core.Pages {
-    [XamlCompilation( XamlCompilationOptions.Compile )]
-    [MvxMasterDetailPagePresentation( Position = MasterDetailPosition.Detail, WrapInNavigationPage = true )]
     public partial class WeaponDetailsPage : MvvmCross.Forms.Views.MvxContentPage<WeaponDetailsViewModel> {
         #region Lifecycle
 

@@ -13,16 +13,8 @@ namespace TelvoLix.Core.Pages
     ///
     /// Inherits <see cref="MvxContentPage{WeaponDetailsViewModel}"/>
     /// </summary>
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class WeaponDetailsPage : MvxContentPage<WeaponDetailsViewModel>
     {
-        public WeaponDetailsPage()
-        {
-            // Loads the compiled XAML, which must happen before any named element is used.
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Row template for an <see cref="EquipmentUpgradeEffect"/>: the effect icon followed by its value.
         /// </summary>

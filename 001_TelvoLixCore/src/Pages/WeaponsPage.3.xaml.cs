@@ -143,7 +143,7 @@ namespace TelvoLix.Core.Pages
 			// The note's line limit depends on whether the maximum upgrade has effects, because
 			// the effects row below only shows when it does. The card's fixed height of 158 has to
 			// fit either layout.
-			noteLabel.SetBinding(Label.MaxLinesProperty, new Binding("StandardAffinity.MaxUpgrade.Effects", converter: (IValueConverter)Application.Current.Resources["HasEffectsToNoteLineCountConverter"]));
+			noteLabel.SetBinding(Label.MaxLinesProperty, new Binding("StandardAffinity.MaxUpgrade.Effects", converter: (IValueConverter)Resources["HasEffectsToNoteLineCountConverter"]));
 			informationArea.Children.Add(noteLabel);
 
 			ItemsStack attackPowerStack = new ItemsStack

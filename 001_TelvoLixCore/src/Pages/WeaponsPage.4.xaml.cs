@@ -8,10 +8,19 @@ using Xamarin.Essentials;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-  [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
   public partial class WeaponsPage : MvxContentPage<WeaponsViewModel>
     {
+        // Row loaders of the weapon card (LoadWeaponTemplate): attack power uses the key/value
+        // rows, scaling and requirements the templates the constructor puts on SpellRequirements
+        // and Requirements, effects the upgrade effect rows.
+        private object LoadAttackPowerTemplate() => CreateKeyValueTemplate().CreateContent();
+
+        private object LoadScalingTemplate() => SpellRequirements.ItemTemplate.CreateContent();
+
+        private object LoadRequirementTemplate() => Requirements.ItemTemplate.CreateContent();
+
+        private object LoadEffectTemplate() => CreateUpgradeEffectTemplate().CreateContent();
+
         /// <summary>
         /// Builds the row template for stat pairs: an upper-case bold key, a space, then the value.
         /// Each item must expose "Key" and "Value" properties; a missing one renders empty instead

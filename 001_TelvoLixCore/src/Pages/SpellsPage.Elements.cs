@@ -1,0 +1,57 @@
+using System;
+using TelvoLix.Core.Controls;
+using Xamarin.Forms;
+
+namespace TelvoLix.Core.Pages
+{
+    /// <summary>
+    /// The named elements, handler and template loaders that the hand-written InitializeComponent
+    /// and the spell card use.
+    /// </summary>
+    public partial class SpellsPage
+    {
+        private SpellsPage Page;
+        private ExtendedFlowListView DataListView;
+        private Frame SettingsPopupFrame;
+        private ScrollView FilterPopupScrollView;
+        private CommandGrid SettingsPopupCloseButton;
+        private Grid AdMobGrid;
+        private AdMobView AdMobView;
+
+        private void OnSettingsPopupScrollViewScrolled(object sender, ScrolledEventArgs e)
+        {
+            // A scroll offset of 100 fades the close button out; it stops taking taps when hardly visible
+            double opacity = 1.0 - (e.ScrollY / 100.0);
+            SettingsPopupCloseButton.Opacity = Math.Max(opacity, 0.0);
+            SettingsPopupCloseButton.InputTransparent = opacity < 0.2;
+        }
+
+        private sealed class HeaderTemplateLoader
+        {
+            internal object[] parentValues;
+            internal SpellsPage root;
+
+            internal object LoadDataTemplate() => root.CreateGroupHeaderTemplate().CreateContent();
+        }
+
+        private sealed class EntryTemplateLoader
+        {
+            internal object[] parentValues;
+            internal SpellsPage root;
+
+            internal object LoadDataTemplate() => new SpellTemplate { root = root }.LoadDataTemplate();
+        }
+
+        private sealed partial class SpellTemplate
+        {
+            internal SpellsPage root;
+        }
+
+        private sealed class RequirementTemplate
+        {
+            internal SpellsPage root;
+
+            internal object LoadDataTemplate() => CreateRequirementTemplate().CreateContent();
+        }
+    }
+}
