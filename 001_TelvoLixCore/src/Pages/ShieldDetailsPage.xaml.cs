@@ -30,6 +30,10 @@ namespace TelvoLix.Core.Pages
             _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
 
             InitializeComponent();
+            // The row templates built in code: effects of each upgrade, requirements, drops.
+            Resources.Add("UpgradeEffectTemplate", CreateUpgradeEffectTemplate());
+            RequirementsStack.ItemTemplate = CreateRequirementTemplate();
+            DropsStack.ItemTemplate = CreateDropTemplate();
             AppearingLogic();
         }
 

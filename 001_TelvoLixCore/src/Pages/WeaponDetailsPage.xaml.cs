@@ -27,6 +27,10 @@ namespace TelvoLix.Core.Pages
             _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
             _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
             InitializeComponent();
+            // The row templates built in code: effects of each upgrade, requirements.
+            Resources.Add("UpgradeEffectTemplate", CreateUpgradeEffectTemplate());
+            RequirementsStack.ItemTemplate = CreateRequiresTemplate();
+            DropsStack.ItemTemplate = (DataTemplate)Resources["EquipmentDropTemplate"];
             AppearingLogic();
         }
 
