@@ -46,7 +46,18 @@ namespace TelvoLix.Core.Pages
             internal object[] parentValues;
             internal AshesOfWarPage root;
 
-            internal object LoadDataTemplate() => CreateAshOfWarTemplate().CreateContent();
+            /// <summary>
+            /// The ash of war card with the button that shows it on the map below it.
+            /// </summary>
+            internal object LoadDataTemplate()
+            {
+                var content = CreateAshOfWarTemplate().CreateContent();
+                var mapButton = new TintedImageButton { Source = "Map.png", HeightRequest = 40, Padding = new Thickness(8), HorizontalOptions = LayoutOptions.Start };
+                mapButton.SetBinding(ImageButton.CommandProperty, new Binding("ViewModel.NavigateToMapCommand", source: root));
+                mapButton.SetBinding(ImageButton.CommandParameterProperty, ".");
+
+                return new StackLayout { Children = { content as View ?? ((ViewCell)content).View, mapButton } };
+            }
         }
     }
 }
