@@ -11,6 +11,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
+using Application = Xamarin.Forms.Application;
 using ListView = Xamarin.Forms.ListView;
 
 namespace TelvoLix.Core.Pages

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
+using TelvoLix.Core.DependencyServices;
 using TelvoLix.Core.Model.Messages;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.Resources;
@@ -18,6 +19,7 @@ namespace TelvoLix.Core.ViewModels
     {
         private readonly IMvxNavigationService _navigationService;
         private readonly IAppSettings _appSettings;
+        private readonly IMigrationService _migrationService;
         private readonly MvxSubscriptionToken _appEventToken;
         private MenuItem _selectedMenuItem;
 
@@ -38,8 +40,9 @@ namespace TelvoLix.Core.ViewModels
             }
         }
 
-        public MasterViewModel(IMvxNavigationService navigationService, IAppSettings appSettings, IMvxMessenger messenger)
+        public MasterViewModel(IMvxNavigationService navigationService, IAppSettings appSettings, IMvxMessenger messenger, IMigrationService migrationService)
         {
+            _migrationService = migrationService;
             _navigationService = navigationService;
             _appSettings = appSettings;
 
@@ -47,6 +50,10 @@ namespace TelvoLix.Core.ViewModels
             Menu = new[]
             {
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
+                new MenuItem { Title = AppResources.SummonRangeCalculatorPage_Title, Icon = "Menu_summonrangecalculator.png", ViewModelType = typeof(SummonRangeCalculatorViewModel) },
+                new MenuItem { Title = AppResources.PushMessageHistoryPage_Title, Icon = "Menu_pushmessage.png", ViewModelType = typeof(PushMessageViewModel) },
+                new MenuItem { Title = AppResources.SettingsPage_Title, Icon = "Menu_settings.png", ViewModelType = typeof(SettingsViewModel) },
+                new MenuItem { Title = AppResources.InformationPage_Title, Icon = "Menu_information.png", ViewModelType = typeof(InformationViewModel) },
             };
             UpdateLockedEntries();
 
@@ -57,7 +64,29 @@ namespace TelvoLix.Core.ViewModels
         {
             await base.Initialize();
 
+            SettingsViewModel.ApplyLanguage(_appSettings.SelectedLanguage);
             await OpenAsync(Menu.First());
+            await ShowFirstRunAsync();
+        }
+
+        /// <summary>
+        /// Before the app is used: the terms of service (which go on to the privacy settings),
+        /// else the privacy settings, else a migration of old data when one is needed.
+        /// </summary>
+        private async Task ShowFirstRunAsync()
+        {
+            if (!_appSettings.TermsOfServiceAccepted)
+            {
+                await _navigationService.Navigate<TermsOfServiceViewModel>();
+            }
+            else if (!_appSettings.DataPrivacySettingsShown)
+            {
+                await _navigationService.Navigate<DataPrivacySettingsViewModel>();
+            }
+            else if (_migrationService.IsMigrationNecessary())
+            {
+                await _navigationService.Navigate<MigrationViewModel>();
+            }
         }
 
         public bool IsLocked(MenuItem item)

@@ -1,0 +1,47 @@
+using System.Threading.Tasks;
+using Acr.UserDialogs;
+using TelvoLix.Core.DependencyServices;
+using TelvoLix.Core.Helpers;
+using MvvmCross.Commands;
+using MvvmCross.Navigation;
+using MvvmCross.ViewModels;
+
+namespace TelvoLix.Core.ViewModels
+{
+    /// <summary>
+    /// Shown at start when IMigrationService reports stored data of an older format: migrates it
+    /// or marks it as migrated without changes, then closes.
+    /// </summary>
+    public class MigrationViewModel : MvxViewModel
+    {
+        private readonly IMigrationService _migrationService;
+        private readonly IMvxNavigationService _navigationService;
+        private readonly IUserDialogs _userDialogs;
+
+        public MvxAsyncCommand BeginMigrationCommand { get; }
+
+        public MvxAsyncCommand SkipMigrationCommand { get; }
+
+        public MigrationViewModel(IMigrationService migrationService, IMvxNavigationService navigationService, IUserDialogs userDialogs)
+        {
+            _migrationService = migrationService;
+            _navigationService = navigationService;
+            _userDialogs = userDialogs;
+
+            BeginMigrationCommand = new MvxAsyncCommand(() => RunAsync(_migrationService.Migrate));
+            SkipMigrationCommand = new MvxAsyncCommand(() => RunAsync(_migrationService.SkipMigrate));
+        }
+
+        private async Task RunAsync(System.Func<Task> migration)
+        {
+            using (_userDialogs.Loading())
+            {
+                await migration();
+                // Repositories reread the migrated progress.
+                DataHelper.ResetProgressRepositoryCaches();
+            }
+
+            await _navigationService.Close(this);
+        }
+    }
+}
