@@ -22,6 +22,7 @@ namespace TelvoLix.Core.ViewModels
         private readonly IMigrationService _migrationService;
         private readonly MvxSubscriptionToken _appEventToken;
         private MenuItem _selectedMenuItem;
+        private bool _firstRunChecked;
 
         public MenuItem[] Menu { get; }
 
@@ -66,7 +67,20 @@ namespace TelvoLix.Core.ViewModels
 
             SettingsViewModel.ApplyLanguage(_appSettings.SelectedLanguage);
             await OpenAsync(Menu.First());
-            await ShowFirstRunAsync();
+        }
+
+        /// <summary>
+        /// The first-run screens are modal, so they wait until the menu and its first page show.
+        /// </summary>
+        public override void ViewAppeared()
+        {
+            base.ViewAppeared();
+
+            if (!_firstRunChecked)
+            {
+                _firstRunChecked = true;
+                _ = ShowFirstRunAsync();
+            }
         }
 
         /// <summary>
