@@ -55,6 +55,8 @@ namespace TelvoLix.Core.ViewModels
                 new MenuItem { Title = AppResources.PushMessageHistoryPage_Title, Icon = "Menu_pushmessage.png", ViewModelType = typeof(PushMessageViewModel) },
                 new MenuItem { Title = AppResources.SettingsPage_Title, Icon = "Menu_settings.png", ViewModelType = typeof(SettingsViewModel) },
                 new MenuItem { Title = AppResources.InformationPage_Title, Icon = "Menu_information.png", ViewModelType = typeof(InformationViewModel) },
+                new MenuItem { Title = AppResources.SponsorRootPage_Title, Icon = "Menu_sponsor.png", ViewModelType = typeof(SponsorRootViewModel) },
+                new MenuItem { Title = AppResources.GearSelectionPage_Title, Icon = "Menu_gear.png", ViewModelType = typeof(GearSelectionViewModel) },
             };
             UpdateLockedEntries();
 
