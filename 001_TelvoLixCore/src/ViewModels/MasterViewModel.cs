@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
+using TelvoLix.Core.DependencyServices;
 using TelvoLix.Core.Model.Messages;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.Resources;
@@ -18,8 +19,10 @@ namespace TelvoLix.Core.ViewModels
     {
         private readonly IMvxNavigationService _navigationService;
         private readonly IAppSettings _appSettings;
+        private readonly IMigrationService _migrationService;
         private readonly MvxSubscriptionToken _appEventToken;
         private MenuItem _selectedMenuItem;
+        private bool _firstRunChecked;
 
         public MenuItem[] Menu { get; }
 
@@ -38,8 +41,9 @@ namespace TelvoLix.Core.ViewModels
             }
         }
 
-        public MasterViewModel(IMvxNavigationService navigationService, IAppSettings appSettings, IMvxMessenger messenger)
+        public MasterViewModel(IMvxNavigationService navigationService, IAppSettings appSettings, IMvxMessenger messenger, IMigrationService migrationService)
         {
+            _migrationService = migrationService;
             _navigationService = navigationService;
             _appSettings = appSettings;
 
@@ -56,6 +60,10 @@ namespace TelvoLix.Core.ViewModels
                 new MenuItem { Title = AppResources.AchievementsPage_Title, Icon = "Menu_achievements.png", ViewModelType = typeof(AchievementsViewModel) },
                 new MenuItem { Title = AppResources.GuideSelectionPage_Title, Icon = "Menu_guides.png", ViewModelType = typeof(GuideSelectionViewModel) },
                 new MenuItem { Title = AppResources.TipsAndTricksPage_Title, Icon = "Menu_tips.png", ViewModelType = typeof(TipsAndTricksViewModel) },
+                new MenuItem { Title = AppResources.SummonRangeCalculatorPage_Title, Icon = "Menu_summonrangecalculator.png", ViewModelType = typeof(SummonRangeCalculatorViewModel) },
+                new MenuItem { Title = AppResources.PushMessageHistoryPage_Title, Icon = "Menu_pushmessage.png", ViewModelType = typeof(PushMessageViewModel) },
+                new MenuItem { Title = AppResources.SettingsPage_Title, Icon = "Menu_settings.png", ViewModelType = typeof(SettingsViewModel) },
+                new MenuItem { Title = AppResources.InformationPage_Title, Icon = "Menu_information.png", ViewModelType = typeof(InformationViewModel) },
                 new MenuItem { Title = AppResources.SponsorRootPage_Title, Icon = "Menu_sponsor.png", ViewModelType = typeof(SponsorRootViewModel) },
                 new MenuItem { Title = AppResources.GearSelectionPage_Title, Icon = "Menu_gear.png", ViewModelType = typeof(GearSelectionViewModel) },
                 new MenuItem { Title = AppResources.SpeedrunPage_Title, Icon = "Menu_speedrun.png", ViewModelType = typeof(SpeedrunViewModel) },
@@ -70,7 +78,42 @@ namespace TelvoLix.Core.ViewModels
         {
             await base.Initialize();
 
+            SettingsViewModel.ApplyLanguage(_appSettings.SelectedLanguage);
             await OpenAsync(Menu.First());
+        }
+
+        /// <summary>
+        /// The first-run screens are modal, so they wait until the menu and its first page show.
+        /// </summary>
+        public override void ViewAppeared()
+        {
+            base.ViewAppeared();
+
+            if (!_firstRunChecked)
+            {
+                _firstRunChecked = true;
+                _ = ShowFirstRunAsync();
+            }
+        }
+
+        /// <summary>
+        /// Before the app is used: the terms of service (which go on to the privacy settings),
+        /// else the privacy settings, else a migration of old data when one is needed.
+        /// </summary>
+        private async Task ShowFirstRunAsync()
+        {
+            if (!_appSettings.TermsOfServiceAccepted)
+            {
+                await _navigationService.Navigate<TermsOfServiceViewModel>();
+            }
+            else if (!_appSettings.DataPrivacySettingsShown)
+            {
+                await _navigationService.Navigate<DataPrivacySettingsViewModel>();
+            }
+            else if (_migrationService.IsMigrationNecessary())
+            {
+                await _navigationService.Navigate<MigrationViewModel>();
+            }
         }
 
         public bool IsLocked(MenuItem item)
