@@ -25,7 +25,7 @@ namespace TelvoLix.Tests.Damage
         [Fact]
         public void BothTabsComputeTheWeaponAndItsDamageOnTheBossPickedFromTheMenu()
         {
-            var phone = Phone.Start(Path.Combine(Path.GetTempPath(), "telvolix-damage-" + Guid.NewGuid().ToString("N")));
+            var phone = TestApp.Start(Path.Combine(Path.GetTempPath(), "telvolix-damage-" + Guid.NewGuid().ToString("N")));
             phone.Menu();
             phone.Tap(phone.Screen.Find("Damage calculations"));
             // The weapon tab builds its inputs in code: five stat entries (strength first), then the

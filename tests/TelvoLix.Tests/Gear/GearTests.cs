@@ -41,7 +41,7 @@ namespace TelvoLix.Tests.Gear
 
         private Phone OpenGearList(string list, string shown)
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             Mvx.IoCProvider.Resolve<IAppSettings>().PurchasedUnlocks = new HashSet<string> { "viewModel:GearSelectionViewModel" };
             phone.Menu();
             phone.Tap(phone.Screen.Find("Gear"));
@@ -56,7 +56,7 @@ namespace TelvoLix.Tests.Gear
         [Fact]
         public void GearIsLockedUntilBought()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             phone.Menu();
             phone.Tap(phone.Screen.Find("Gear"));
 

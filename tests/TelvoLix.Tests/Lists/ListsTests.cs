@@ -36,7 +36,7 @@ namespace TelvoLix.Tests.Lists
 
         private static Phone StartPaid(string dataFolder)
         {
-            var phone = Phone.Start(dataFolder);
+            var phone = TestApp.Start(dataFolder);
             Mvx.IoCProvider.Resolve<IAppSettings>().PurchasedUnlocks = new HashSet<string>(LockedLists);
             return phone;
         }
@@ -54,7 +54,7 @@ namespace TelvoLix.Tests.Lists
         [Fact]
         public void EnemiesListByTabAndSearch()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             Open(phone, "Enemies");
 
             Assert.Equal("Enemies", phone.Screen.Title);
@@ -72,7 +72,7 @@ namespace TelvoLix.Tests.Lists
         [Fact]
         public void EnemiesOfAnotherModeStayHidden()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             Mvx.IoCProvider.Resolve<IAppSettings>().ActiveMode = "coop";
             Open(phone, "Enemies");
 
@@ -83,7 +83,7 @@ namespace TelvoLix.Tests.Lists
         [Fact]
         public void InitWithKindAndTypeShowsTheBossTabAndEntry()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             Open(phone, "Enemies");
             var detail = (NavigationPage)((FlyoutPage)Application.Current.MainPage).Detail;
             var root = (MvxTabbedPage)detail.CurrentPage;
@@ -101,7 +101,7 @@ namespace TelvoLix.Tests.Lists
         [Fact]
         public void DropSearchRanksMatchesThenChance()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             Open(phone, "Drop locations");
             var search = phone.Screen.Find("SearchBar");
 
@@ -118,7 +118,7 @@ namespace TelvoLix.Tests.Lists
         [Fact]
         public void AchievementMarkedDoneCountsAndStays()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             Open(phone, "Achievements");
             Assert.True(phone.Screen.Shows("0 / 3"));
 
@@ -130,7 +130,7 @@ namespace TelvoLix.Tests.Lists
             Assert.True(lines.FindIndex(l => l.Contains("First Steps")) > lines.FindIndex(l => l.Contains("Into the Depths")));
 
             phone.Quit();
-            phone = Phone.Start(_dataFolder);
+            phone = TestApp.Start(_dataFolder);
             Open(phone, "Achievements");
             Assert.True(phone.Screen.Shows("1 / 3"));
         }
@@ -138,7 +138,7 @@ namespace TelvoLix.Tests.Lists
         [Fact]
         public void LockedListsOpenTheShopUntilBought()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             foreach (var entry in new[] { "Items & Recipes", "Guides", "Tips & Tricks" })
             {
                 Open(phone, entry);

@@ -25,7 +25,7 @@ namespace TelvoLix.Tests.Map
         /// </summary>
         private static Phone Open(string menuEntry)
         {
-            var phone = Phone.Start(Path.Combine(Path.GetTempPath(), "telvolix-map-" + Guid.NewGuid()));
+            var phone = TestApp.Start(Path.Combine(Path.GetTempPath(), "telvolix-map-" + Guid.NewGuid()));
             DataHelper.ResetRepositoryCaches();
             phone.Menu();
             phone.Tap(phone.Screen.Find(menuEntry));

@@ -15,7 +15,7 @@ namespace TelvoLix.Tests.Start
         [Fact]
         public void MenuOpensEntriesAndLockedOnesOpenTheShop()
         {
-            var phone = Phone.Start(Path.Combine(Path.GetTempPath(), "telvolix-start-" + Guid.NewGuid()));
+            var phone = TestApp.Start(Path.Combine(Path.GetTempPath(), "telvolix-start-" + Guid.NewGuid()));
 
             phone.Menu();
             Assert.True(phone.Screen.Shows("Damage calculations"));
