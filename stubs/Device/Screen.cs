@@ -276,7 +276,7 @@ namespace TelvoLix.DeviceHost
                     AddControl("CheckBox: " + (checkBox.IsChecked ? "[x]" : "[ ]"), checkBox.IsEnabled, () => checkBox.IsChecked = !checkBox.IsChecked, null);
                     return;
                 case Picker picker:
-                    AddControl("Picker " + picker.Title + ": " + picker.SelectedItem + " (" + string.Join(" | ", picker.Items) + ")", picker.IsEnabled, null, text =>
+                    AddControl("Picker " + picker.Title + ": " + (picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : string.Empty) + " (" + string.Join(" | ", picker.Items) + ")", picker.IsEnabled, null, text =>
                         picker.SelectedIndex = int.TryParse(text, out var index) ? index - 1 : picker.Items.IndexOf(text));
                     return;
                 case Slider slider:
@@ -422,6 +422,10 @@ namespace TelvoLix.DeviceHost
                         entryCell.SendCompleted();
                     });
                     return;
+                case ViewCell viewCell when HasTaps(viewCell.View):
+                    // The row's own tap frames take the taps: they are its actions, the row isn't listed apart.
+                    Walk(viewCell.View);
+                    return;
                 case ViewCell viewCell:
                     AddControl(Label(TextsOf(viewCell.View)), viewCell.IsEnabled, tap, null);
                     _quiet++;
@@ -432,6 +436,16 @@ namespace TelvoLix.DeviceHost
                     AddControl(Label(CellTexts(cell)), cell.IsEnabled, tap, null);
                     return;
             }
+        }
+
+        private static bool HasTaps(Element element)
+        {
+            if (element == null || (element is VisualElement visual && !visual.IsVisible))
+            {
+                return false;
+            }
+            return (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().Any() == true
+                || ((IElementController)element).LogicalChildren.Any(HasTaps);
         }
 
         private void WalkItemsView(ItemsView itemsView)
