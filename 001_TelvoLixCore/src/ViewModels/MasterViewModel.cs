@@ -34,6 +34,10 @@ namespace TelvoLix.Core.ViewModels
                 if (value != null)
                 {
                     _ = OpenAsync(value);
+
+                    // The entry doesn't stay selected, so choosing it again (after going back) opens it again.
+                    _selectedMenuItem = null;
+                    RaisePropertyChanged(nameof(SelectedMenuItem));
                 }
             }
         }
