@@ -28,6 +28,13 @@ namespace TelvoLix.Tests.Start
             phone.Tap(phone.Screen.Find("Gear"));
             Assert.True(phone.Screen.Shows("Restore purchases"));
             Assert.False(phone.Screen.Shows("Weapons"));
+
+            // Back, then the same entry again: it opens again.
+            phone.Back();
+            Assert.False(phone.Screen.Shows("Restore purchases"));
+            phone.Menu();
+            phone.Tap(phone.Screen.Find("Gear"));
+            Assert.True(phone.Screen.Shows("Restore purchases"));
         }
     }
 }
