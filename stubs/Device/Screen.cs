@@ -240,7 +240,7 @@ namespace TelvoLix.DeviceHost
             switch (element)
             {
                 case Label label:
-                    AddText(label.FormattedText?.ToString() ?? label.Text);
+                    AddText(TextOf(label));
                     return;
                 case Button button:
                     AddControl("Button: " + button.Text, button.IsEnabled, () => ((IButtonController)button).SendClicked(), null);
@@ -613,7 +613,7 @@ namespace TelvoLix.DeviceHost
             switch (element)
             {
                 case Label label:
-                    texts.Add(label.FormattedText?.ToString() ?? label.Text);
+                    texts.Add(TextOf(label));
                     return;
                 case Button button:
                     texts.Add(button.Text);
@@ -623,6 +623,15 @@ namespace TelvoLix.DeviceHost
             {
                 CollectTexts(child, texts);
             }
+        }
+
+        /// <summary>
+        /// A label's text as it shows: an HTML label's text without its tags.
+        /// </summary>
+        private static string TextOf(Label label)
+        {
+            var text = label.FormattedText?.ToString() ?? label.Text;
+            return label.TextType == TextType.Html && text != null ? System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(text, "<br[^>]*>", " "), "<[^>]+>", string.Empty)) : text;
         }
 
         private static List<string> CellTexts(Cell cell)
