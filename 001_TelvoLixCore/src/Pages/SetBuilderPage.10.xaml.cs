@@ -9,6 +9,17 @@ namespace TelvoLix.Core.Pages {
 
       internal sealed partial class RequirementLabelTemplate {
 
+        internal SetBuilderPage root;
+
+        private object[] parentValues => new object[] { root };
+
+        internal RequirementLabelTemplate() {
+        }
+
+        internal RequirementLabelTemplate(SetBuilderPage page) {
+          root = page;
+        }
+
         /// <summary>
         /// Builds one requirement label; the binding context is expected to be an EquipmentRequires
         /// item, whose Attribute and Value fill the text.

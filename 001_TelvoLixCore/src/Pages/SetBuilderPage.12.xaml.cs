@@ -8,8 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SetBuilderPage : MvxContentPage<SetBuilderViewModel>
     {
         private DataTemplate CreateHandSlotTemplate()

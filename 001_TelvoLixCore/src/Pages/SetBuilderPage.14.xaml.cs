@@ -11,8 +11,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class SetBuilderPage : MvxContentPage<SetBuilderViewModel>
     {
         private DataTemplate CreateRequirementTemplate()

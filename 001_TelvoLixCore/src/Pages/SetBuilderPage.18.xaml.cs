@@ -7,15 +7,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SetBuilderPage : MvxContentPage<SetBuilderViewModel>
 	{
-		public SetBuilderPage ()
-		{
-			InitializeComponent();
-		}
-
         private sealed class TalismanSlotTemplate
         {
             private readonly SetBuilderPage page;

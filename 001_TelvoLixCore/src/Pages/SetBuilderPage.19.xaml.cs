@@ -8,15 +8,8 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class SetBuilderPage : MvxContentPage<SetBuilderViewModel>
     {
-		public SetBuilderPage()
-		{
-			InitializeComponent();
-		}
-
 		// Bindings used by the talisman item template (context: TalismanContainer)
 		private static Binding CreateTalismanBinding()
 		{

@@ -8,20 +8,10 @@ using TelvoLix.Core.Extensions;
 using TelvoLix.Core.ViewModels;
 
 namespace TelvoLix.Core.Pages {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
-	[MvxMasterDetailPagePresentation(WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
 	public partial class SetBuilderPage : MvxContentPage<SetBuilderViewModel> {
-		public SetBuilderPage() {
-			InitializeComponent();
-			// The title view is replaced by a search bar taking its text colour from the
-			// application resources; a missing "TextColor" key throws here.
-			NavigationPage.SetTitleView(this, new SearchBar() {
-				BackgroundColor = Color.Transparent,
-				TextColor = (Color)Application.Current.Resources["TextColor"],
-			});
-		}
-
 		private sealed partial class SpellSlotTemplate {
+			internal SetBuilderPage root;
+
 			internal object LoadDataTemplate() {
 				var frame = new Frame {
 					WidthRequest = 364,
@@ -189,7 +179,7 @@ namespace TelvoLix.Core.Pages {
 				var requirementsItems = new ItemsStack();
 				requirementsItems.SetBinding(ItemsStack.ItemsSourceProperty, new Binding("Item.Requirements"));
 				requirementsItems.SetValue(StackLayout.OrientationProperty, StackOrientation.Horizontal);
-				var requirementTemplate = new RequirementTemplate();
+				var requirementTemplate = new EquipmentTemplates.RequirementLabelTemplate();
 				// The nested template needs the same page root to resolve page resources and view
 				// model bindings; it must be set before the template is loaded.
 				requirementTemplate.root = root;

@@ -57,15 +57,5 @@ namespace TelvoLix.Core.Pages
 
             return label;
         }
-
-        private object FindStaticResource(string key)
-        {
-            // Page resources are checked first so a page-level entry overrides the
-            // application-wide one with the same key.
-            if (Resources != null && Resources.TryGetValue(key, out var value))
-                return value;
-
-            return Application.Current?.Resources[key];
-        }
     }
 }

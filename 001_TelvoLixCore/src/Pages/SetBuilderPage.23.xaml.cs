@@ -12,17 +12,8 @@ namespace TelvoLix.Core.Pages
     /// <summary>
     /// Interaktionslogik für SetBuilderPage.xaml.
     /// </summary>
-    [XamlCompilation(XamlCompilationOptions.Compile), MvxMasterDetailPagePresentation(WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
     public partial class SetBuilderPage : MvxContentPage<SetBuilderViewModel>
     {
-        /// <summary>
-        /// Initialisiert eine neue Instanz der <see cref="SetBuilderPage"/>-Klasse.
-        /// </summary>
-        public SetBuilderPage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Erstellt die Vorlage für einen Projektil-Slot mit Bild, Name, Beschreibung und Schaltfläche zum Entfernen.
         /// </summary>

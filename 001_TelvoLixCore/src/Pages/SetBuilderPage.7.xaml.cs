@@ -1,3 +1,4 @@
+using TelvoLix.Core.Resources;
 using TelvoLix.Core.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
@@ -6,9 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Pages\\SetBuilderPage.xaml")]
     public partial class SetBuilderPage : MvxContentPage<SetBuilderViewModel>
     {
         private View CreateProjectileSlots()
@@ -76,24 +74,24 @@ namespace TelvoLix.Core.Pages
         {
             // Secondary items go into the overflow menu, and the order they are added here is the
             // order they are listed in.
-            var importItem = new ToolbarItem { Order = ToolbarItemOrder.Secondary };
-            importItem.SetBinding(MenuItem.CommandProperty, nameof(SetBuilderViewModel.ImportCommand));
+            var importItem = new ToolbarItem { Text = AppResources.SetBuilderViewModel_Import_PromptTitle, Order = ToolbarItemOrder.Secondary };
+            importItem.SetBinding(ToolbarItem.CommandProperty, nameof(SetBuilderViewModel.ImportCommand));
             ToolbarItems.Add(importItem);
 
-            var exportItem = new ToolbarItem { Order = ToolbarItemOrder.Secondary };
-            exportItem.SetBinding(MenuItem.CommandProperty, nameof(SetBuilderViewModel.ExportCommand));
+            var exportItem = new ToolbarItem { Text = AppResources.SetBuilderViewModel_Export_PromptTitle, Order = ToolbarItemOrder.Secondary };
+            exportItem.SetBinding(ToolbarItem.CommandProperty, nameof(SetBuilderViewModel.ExportCommand));
             ToolbarItems.Add(exportItem);
 
-            var shareItem = new ToolbarItem { Order = ToolbarItemOrder.Secondary };
-            shareItem.SetBinding(MenuItem.CommandProperty, nameof(SetBuilderViewModel.ShareCommand));
+            var shareItem = new ToolbarItem { Text = AppResources.SetBuilderViewModel_Share_Title, Order = ToolbarItemOrder.Secondary };
+            shareItem.SetBinding(ToolbarItem.CommandProperty, nameof(SetBuilderViewModel.ShareCommand));
             ToolbarItems.Add(shareItem);
 
-            var loadItem = new ToolbarItem { Order = ToolbarItemOrder.Secondary };
-            loadItem.SetBinding(MenuItem.CommandProperty, nameof(SetBuilderViewModel.LoadCommand));
+            var loadItem = new ToolbarItem { Text = AppResources.AlertDialog_Action_Load, Order = ToolbarItemOrder.Secondary };
+            loadItem.SetBinding(ToolbarItem.CommandProperty, nameof(SetBuilderViewModel.LoadCommand));
             ToolbarItems.Add(loadItem);
 
-            var saveItem = new ToolbarItem { Order = ToolbarItemOrder.Secondary };
-            saveItem.SetBinding(MenuItem.CommandProperty, nameof(SetBuilderViewModel.SaveCommand));
+            var saveItem = new ToolbarItem { Text = AppResources.AlertDialog_Action_Save, Order = ToolbarItemOrder.Secondary };
+            saveItem.SetBinding(ToolbarItem.CommandProperty, nameof(SetBuilderViewModel.SaveCommand));
             ToolbarItems.Add(saveItem);
         }
     }

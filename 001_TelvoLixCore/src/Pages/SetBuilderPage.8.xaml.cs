@@ -8,8 +8,6 @@ using TelvoLix.Core.ViewModels;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [MvxMasterDetailPagePresentation(WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
     public partial class SetBuilderPage : MvxContentPage<SetBuilderViewModel>
     {
         private sealed partial class HandSlotTemplate
@@ -103,7 +101,7 @@ namespace TelvoLix.Core.Pages
                 requirementsItems.SetValue(StackLayout.OrientationProperty, StackOrientation.Horizontal);
                 // Each requirement cell gets a template bound to the same page, so it can reach
                 // the page's ViewModel too.
-                requirementsItems.SetValue(ItemsStack.ItemTemplateProperty, new DataTemplate(new RequirementTemplate(_page).LoadDataTemplate));
+                requirementsItems.SetValue(ItemsStack.ItemTemplateProperty, new DataTemplate(new EquipmentTemplates.RequirementLabelTemplate(_page).LoadDataTemplate));
                 requirementsStack.Children.Add(requirementsItems);
                 grid.Children.Add(requirementsStack);
 

@@ -23,14 +23,6 @@ namespace TelvoLix.Core.Pages
         private readonly IMvxMessenger _messenger;
         private MvxSubscriptionToken _subscriptionToken;
 
-        public SetBuilderPage()
-        {
-            _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
-            _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
-            InitializeComponent();
-            AppearingLogic();
-        }
-
         protected override void OnAppearing()
         {
             base.OnAppearing();
@@ -100,6 +92,21 @@ namespace TelvoLix.Core.Pages
                 ContentGrid.Padding = new Thickness(10, 10, 10, margins.Bottom + 160);
                 MainActionFrame.Margin = new Thickness(margins.Left + 8, 8, margins.Right + 8, margins.Bottom + 8);
             }
+        }
+
+        /// <summary>
+        /// Back goes through the view model while it has unsaved changes; it asks and closes the
+        /// page itself.
+        /// </summary>
+        protected override bool OnBackButtonPressed()
+        {
+            if (ViewModel is IInterceptNavigationViewModel intercept && intercept.InterceptBackNavigation && intercept.IsDirty)
+            {
+                intercept.ShouldNavigateBack();
+                return true;
+            }
+
+            return base.OnBackButtonPressed();
         }
 
         private void OnStatInputCompleted(object sender, EventArgs e)

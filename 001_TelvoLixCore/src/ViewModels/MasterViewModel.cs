@@ -47,6 +47,7 @@ namespace TelvoLix.Core.ViewModels
             Menu = new[]
             {
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
+                new MenuItem { Title = AppResources.SetBuilderPage_Title, Icon = "Menu_setbuilder.png", ViewModelType = typeof(SetBuilderViewModel) },
             };
             UpdateLockedEntries();
 
