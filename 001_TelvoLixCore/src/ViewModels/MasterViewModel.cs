@@ -48,6 +48,7 @@ namespace TelvoLix.Core.ViewModels
             {
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
                 new MenuItem { Title = AppResources.SetBuilderPage_Title, Icon = "Menu_setbuilder.png", ViewModelType = typeof(SetBuilderViewModel) },
+                new MenuItem { Title = AppResources.SponsorRootPage_Title, Icon = "Menu_sponsor.png", ViewModelType = typeof(SponsorRootViewModel) },
             };
             UpdateLockedEntries();
 
