@@ -20,7 +20,6 @@ namespace TelvoLix.Core.Pages
             // ArcaneWarningIcon from the XAML, which are null until then.
             InitializeComponent();
             AppearingLogic();
-            LoadSlotTemplates();
             AddSetToolbarItems();
 
             var faithWarningTap = new TapGestureRecognizer();
@@ -36,6 +35,16 @@ namespace TelvoLix.Core.Pages
             arcaneWarningTap.SetBinding(TapGestureRecognizer.CommandProperty, nameof(SetBuilderViewModel.ShowWarningStateMessageCommand));
             arcaneWarningTap.SetBinding(TapGestureRecognizer.CommandParameterProperty, nameof(SetBuilderViewModel.ArcaneWarningState));
             ArcaneWarningIcon.GestureRecognizers.Add(arcaneWarningTap);
+        }
+
+        /// <summary>
+        /// The slot cards bind their commands through the page's ViewModel, so they are made once
+        /// it is set.
+        /// </summary>
+        protected override void OnViewModelSet()
+        {
+            base.OnViewModelSet();
+            LoadSlotTemplates();
         }
 
         /// <summary>
