@@ -402,3 +402,25 @@ INSERT INTO collectable_groups_display (group_key, display, group_by, group_orde
   ('bosses', 1, 'map', 3, 'DB_COLLECTABLE_BOSSES_HEADER', NULL, 'type', 'boss', 'name');
 
 COMMIT;
+
+-- setbuilder
+-- The set builder stores keys without their kind ("longsword") and finds them again as
+-- "equipment.longsword", "armor.x", "talisman.x", "spell.x", "projectile.x", "ashofwar.x" and
+-- "great-rune.x" (SetBuilderViewModel.GenerateBuild / LoadBuild), so these kinds carry the prefix,
+-- and so do the columns that point at them.
+UPDATE equipment SET key = 'equipment.' || key;
+UPDATE equipment_requires SET equipment_key = 'equipment.' || equipment_key;
+UPDATE equipment_affinity SET equipment_key = 'equipment.' || equipment_key;
+UPDATE equipment_ash_of_war SET equipment_key = 'equipment.' || equipment_key, ash_of_war_key = 'ashofwar.' || ash_of_war_key;
+UPDATE default_ash_of_war SET equipment_key = 'equipment.' || equipment_key, ash_of_war_key = 'ashofwar.' || ash_of_war_key;
+UPDATE equipment_drops SET equipment_key = 'equipment.' || equipment_key;
+UPDATE ashes_of_war SET key = 'ashofwar.' || key;
+UPDATE armors SET key = 'armor.' || key;
+UPDATE armor_modifiers SET armor_key = 'armor.' || armor_key;
+UPDATE armor_drops SET armor_key = 'armor.' || armor_key;
+UPDATE talismans SET key = 'talisman.' || key;
+UPDATE talisman_modifiers SET talisman_key = 'talisman.' || talisman_key;
+UPDATE great_runes SET key = 'great-rune.' || key;
+UPDATE great_rune_modifiers SET great_rune_key = 'great-rune.' || great_rune_key;
+UPDATE spells SET key = 'spell.' || key;
+UPDATE projectiles SET key = 'projectile.' || key;

@@ -1,7 +1,7 @@
 // Part of the device (the stand-in for the phone): reads the screen the app shows as text. The
 // page in front is walked in tree order: its title, tabs and toolbar items, the visible texts, and
 // numbered things to act on (buttons, tap gestures, list items, switches, check boxes, entries,
-// search bars, pickers, the flyout menu when open), then the loading dialogs showing and the
+// search bars, pickers, swipe actions, the flyout menu when open), then the loading dialogs showing and the
 // dialog waiting for an answer (from the Acr.UserDialogs stand-in).
 using System;
 using System.Collections;
@@ -302,6 +302,16 @@ namespace TelvoLix.DeviceHost
                     return;
                 case TableView tableView:
                     WalkTableView(tableView);
+                    return;
+                case SwipeView swipeView:
+                    // The swipe actions a user reaches by swiping the content aside.
+                    foreach (var item in new[] { swipeView.LeftItems, swipeView.RightItems, swipeView.TopItems, swipeView.BottomItems }
+                        .Where(items => items != null).SelectMany(items => items).OfType<ISwipeItem>().Where(item => item.IsVisible))
+                    {
+                        var swipeItem = item;
+                        AddControl("Swipe: " + ((swipeItem as MenuItem)?.Text ?? Label(TextsOf(swipeItem as Element))), true, () => swipeItem.OnInvoked(), null);
+                    }
+                    Walk(swipeView.Content);
                     return;
             }
 

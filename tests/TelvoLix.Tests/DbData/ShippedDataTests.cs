@@ -91,7 +91,7 @@ namespace TelvoLix.Tests.DbData
             var shipped = File.ReadAllText(Asset("equipment.json"));
             Assert.Equal(generated, shipped);
 
-            var longsword = JsonConvert.DeserializeObject<Equipment[]>(shipped).Single(e => e.Key == "longsword");
+            var longsword = JsonConvert.DeserializeObject<Equipment[]>(shipped).Single(e => e.Key == "equipment.longsword");
             var affinity = longsword.StandardAffinity;
             var upgrade = affinity.Upgrades.Single(u => u.Level == 0);
             // 110 + 110 * 0.5 * 60 % (strength 35) + 110 * 0.25 * 40 % (dexterity 20) = 154

@@ -50,6 +50,15 @@ namespace TelvoLix.Tests.SetBuilder
             phone.Tap(vigor + 1);
             Assert.Equal("Above 60 this stat gives only a small benefit.", phone.Screen.DialogMessage);
             phone.Answer(1);
+
+            // Leaving with these unsaved changes asks first; "No" stays, "Yes" leaves.
+            phone.Back();
+            Assert.Equal(AppResources.SetBuilderViewModel_ShouldNavigateBack_WarningMessage, phone.Screen.DialogMessage);
+            phone.Answer(2);
+            Assert.Equal("Set builder", phone.Screen.Title);
+            phone.Back();
+            phone.Answer(1);
+            Assert.NotEqual("Set builder", phone.Screen.Title);
             phone.Quit();
         }
 
@@ -72,7 +81,7 @@ namespace TelvoLix.Tests.SetBuilder
             Assert.Contains(phone.Screen.Actions, a => a.Label.StartsWith("Longsword"));
 
             phone.Tap(phone.Screen.Find("Toolbar: Load"));
-            phone.Tap(phone.Screen.Find("Delete"));
+            phone.Tap(phone.Screen.Find("Swipe"));
             phone.Answer(1);
             Assert.Empty(Stored());
             Assert.False(phone.Screen.Shows("Knight"));
@@ -91,7 +100,8 @@ namespace TelvoLix.Tests.SetBuilder
             var exported = UserDialogs.Pending.Text;
             phone.Answer(2);
 
-            RemoveSlot(phone, "Longsword");
+            // The import empties a weapon slot that holds a weapon now.
+            ChooseInPicker(phone, phone.Screen.Find("Not selected"), "Buckler");
             phone.Type(phone.Screen.Find("Entry Strength"), "20");
             Assert.NotEqual(before, phone.Screen.ToString());
 
@@ -104,12 +114,25 @@ namespace TelvoLix.Tests.SetBuilder
         [Fact]
         public void ABuildSharedThroughTheBackendLoadsByItsId()
         {
-            using var server = ServerHost.Start(0);
+            // The server stays up for the rest of the run: stopping it waits on the app's open
+            // connection.
+            var server = ServerHost.Start(0);
             Environment.SetEnvironmentVariable("TELVOLIX_BACKEND_URL", server.Url);
+            try
+            {
+                SharedBuildLoadsByItsId();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TELVOLIX_BACKEND_URL", null);
+            }
+        }
+
+        private static void SharedBuildLoadsByItsId()
+        {
             var phone = StartUnlocked();
             ChooseInPicker(phone, phone.Screen.Find("Not selected"), "Longsword");
             var before = phone.Screen.ToString();
-
             phone.Tap(phone.Screen.Find("Button: Copy share link"));
             phone.Answer(1);
             var link = Xamarin.Essentials.Clipboard.GetTextAsync().Result;
@@ -156,7 +179,6 @@ namespace TelvoLix.Tests.SetBuilder
         /// </summary>
         private static Phone StartUnlocked()
         {
-            File.AppendAllText("/tmp/sbtrace", "start\n");
             var phone = Phone.Start(Path.Combine(Path.GetTempPath(), "telvolix-setbuilder-" + Guid.NewGuid().ToString("N")));
             CrossInAppBilling.SetTestStore(null, new[] { new InAppBillingPurchase { Id = "1", ProductId = Metadata.INAPPPURCHASE_GEAR_IDENTIFIER, State = PurchaseState.Purchased, IsAcknowledged = true } });
             try
@@ -167,11 +189,8 @@ namespace TelvoLix.Tests.SetBuilder
             {
                 CrossInAppBilling.SetTestStore(null, null);
             }
-            File.AppendAllText("/tmp/sbtrace", "restored\n");
             phone.Menu();
-            File.AppendAllText("/tmp/sbtrace", phone.Screen.ToString() + "\n");
             phone.Tap(phone.Screen.Find("Set builder"));
-            File.AppendAllText("/tmp/sbtrace", phone.Screen.ToString() + "\n");
             WaitFor(phone, () => phone.Screen.Shows("Level 9"));
             return phone;
         }
@@ -188,7 +207,6 @@ namespace TelvoLix.Tests.SetBuilder
         private static void ChooseInPicker(Phone phone, int slot, string name)
         {
             phone.Tap(slot);
-            File.AppendAllText("/tmp/sbtrace", phone.Screen.ToString() + "\n");
             phone.Tap(phone.Screen.Actions.Last(a => a.Label.StartsWith(name)).Number);
         }
 

@@ -29,7 +29,7 @@ namespace TelvoLix.Core.ViewModels.Container
 
                 // The upgrade level is kept when the affinity changes, but unlike the detail page,
                 // a missing level falls back to the minimum upgrade and not to null.
-                if (SelectedUpgrade != null && _selectedAffinity.Upgrades is not null)
+                if (SelectedUpgrade != null && _selectedAffinity?.Upgrades is not null)
                 {
                     var upgrade = _selectedAffinity.Upgrades
                         .FirstOrDefault(u => u.Level == SelectedUpgrade.Level);
@@ -38,7 +38,7 @@ namespace TelvoLix.Core.ViewModels.Container
                     SelectedUpgrade = upgrade ?? _selectedAffinity.MinUpgrade;
                 }
                 else
-                    SelectedUpgrade = _selectedAffinity.MinUpgrade;
+                    SelectedUpgrade = _selectedAffinity?.MinUpgrade;
             }
         }
         
