@@ -73,7 +73,7 @@ namespace TelvoLix.Tests.DbData
             foreach (var entry in lists.Values.SelectMany(l => l).OfType<SearchableDefaultBaseModel>())
                 Assert.False(string.IsNullOrEmpty(entry.Name) || entry.Name.StartsWith("DB_"), entry.Key);
 
-            Assert.Equal("Intelligence +2", ((IEnumerable<Armor>)lists["armors"]).Single(a => a.Key == "scholar_hood").ModifiersText);
+            Assert.Equal("Intelligence +2", ((IEnumerable<Armor>)lists["armors"]).Single(a => a.Key == "armor.scholar_hood").ModifiersText);
             Assert.Equal("Default", ((IEnumerable<BossData>)lists["bosses"]).Single(b => b.Key == "stray_knight").SpEffectParameter.Name);
             Assert.Equal(new[] { "Flowering Ivy", "Rowa Fruit" },
                 ((IEnumerable<Recipe>)lists["recipes"]).Single(r => r.Key == "soft_cotton").Ingredients.Select(i => i.Ingredient.Name).OrderBy(n => n));
@@ -98,7 +98,7 @@ namespace TelvoLix.Tests.DbData
             Assert.Equal(154, EquipmentDamageHelper.Calculate(longsword, affinity, upgrade, 35, 20, 10, 10, 10).PhysicalResultSumFloored);
             // Below the strength requirement of 10 the bonus turns into a 40 % penalty: 110 - 44 = 66
             Assert.Equal(66, EquipmentDamageHelper.Calculate(longsword, affinity, upgrade, 8, 20, 10, 10, 10).PhysicalResultSumFloored);
-            Assert.Equal("Somber Smithing Stones", JsonConvert.DeserializeObject<Equipment[]>(shipped).Single(e => e.Key == "buckler").UpgradeStone);
+            Assert.Equal("Somber Smithing Stones", JsonConvert.DeserializeObject<Equipment[]>(shipped).Single(e => e.Key == "equipment.buckler").UpgradeStone);
         }
     }
 }
