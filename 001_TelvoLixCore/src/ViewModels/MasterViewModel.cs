@@ -69,6 +69,7 @@ namespace TelvoLix.Core.ViewModels
                 new MenuItem { Title = AppResources.SummonRangeCalculatorPage_Title, Icon = "Menu_summonrangecalculator.png", ViewModelType = typeof(SummonRangeCalculatorViewModel) },
                 new MenuItem { Title = AppResources.PushMessageHistoryPage_Title, Icon = "Menu_pushmessage.png", ViewModelType = typeof(PushMessageViewModel) },
                 new MenuItem { Title = AppResources.InAppPurchasingPage_Title, Icon = "Menu_shop.png", ViewModelType = typeof(InAppPurchasingRootViewModel) },
+                new MenuItem { Title = AppResources.SetBuilderPage_Title, Icon = "Menu_setbuilder.png", ViewModelType = typeof(SetBuilderViewModel) },
                 new MenuItem { Title = AppResources.SponsorRootPage_Title, Icon = "Menu_sponsor.png", ViewModelType = typeof(SponsorRootViewModel) },
                 new MenuItem { Title = AppResources.SettingsPage_Title, Icon = "Menu_settings.png", ViewModelType = typeof(SettingsViewModel) },
                 new MenuItem { Title = AppResources.InformationPage_Title, Icon = "Menu_information.png", ViewModelType = typeof(InformationViewModel) },
