@@ -18,7 +18,7 @@ namespace TelvoLix.Tests.Damage
     public class DamageCalculationTests
     {
         private static Equipment Longsword() => JsonConvert.DeserializeObject<Equipment[]>(
-            File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Assets", "equipment.json"))).Single(e => e.Key == "longsword");
+            File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Assets", "equipment.json"))).Single(e => e.Key == "equipment.longsword");
 
         private static string ValueBelow(Screen screen, string label) => screen.Lines[screen.Lines.ToList().IndexOf(label) + 1];
 

@@ -179,7 +179,7 @@ namespace TelvoLix.Tests.SetBuilder
         /// </summary>
         private static Phone StartUnlocked()
         {
-            var phone = Phone.Start(Path.Combine(Path.GetTempPath(), "telvolix-setbuilder-" + Guid.NewGuid().ToString("N")));
+            var phone = TestApp.Start(Path.Combine(Path.GetTempPath(), "telvolix-setbuilder-" + Guid.NewGuid().ToString("N")));
             CrossInAppBilling.SetTestStore(null, new[] { new InAppBillingPurchase { Id = "1", ProductId = Metadata.INAPPPURCHASE_GEAR_IDENTIFIER, State = PurchaseState.Purchased, IsAcknowledged = true } });
             try
             {
