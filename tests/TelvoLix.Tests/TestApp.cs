@@ -1,5 +1,9 @@
 using System.IO;
+using System.Linq;
+using TelvoLix.Core.Services;
 using TelvoLix.DeviceHost;
+using MvvmCross;
+using Plugin.InAppBilling;
 
 namespace TelvoLix.Tests
 {
@@ -18,6 +22,23 @@ namespace TelvoLix.Tests
                 File.WriteAllText(preferences, "{\"TermsOfServiceAccepted\": true, \"DataPrivacySettingsShown\": true}");
             }
             return Phone.Start(dataFolder);
+        }
+
+        /// <summary>
+        /// Buys the products through the app's own restore, with the billing stand-in set to hold
+        /// their purchases by this test's own call, then sets it back to unpaid.
+        /// </summary>
+        public static void Buy(params string[] productIds)
+        {
+            CrossInAppBilling.SetTestStore(null, productIds.Select((id, i) => new InAppBillingPurchase { Id = (i + 1).ToString(), ProductId = id, State = PurchaseState.Purchased, IsAcknowledged = true }).ToArray());
+            try
+            {
+                Mvx.IoCProvider.Resolve<IInAppPurchaseService>().RestoreUnlockAsync(true).GetAwaiter().GetResult();
+            }
+            finally
+            {
+                CrossInAppBilling.SetTestStore(null, null);
+            }
         }
     }
 }

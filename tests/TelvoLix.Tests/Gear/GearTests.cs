@@ -8,6 +8,7 @@ using TelvoLix.Core.Helpers;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.ViewModels;
 using TelvoLix.DeviceHost;
+using TelvoLix.Resources;
 using MvvmCross;
 using Xunit;
 
@@ -42,7 +43,7 @@ namespace TelvoLix.Tests.Gear
         private Phone OpenGearList(string list, string shown)
         {
             var phone = TestApp.Start(_dataFolder);
-            Mvx.IoCProvider.Resolve<IAppSettings>().PurchasedUnlocks = new HashSet<string> { "viewModel:GearSelectionViewModel" };
+            TestApp.Buy(Metadata.INAPPPURCHASE_GEAR_IDENTIFIER);
             phone.Menu();
             phone.Tap(phone.Screen.Find("Gear"));
             Assert.Equal("Gear", phone.Screen.Title);

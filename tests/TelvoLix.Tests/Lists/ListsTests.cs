@@ -7,6 +7,7 @@ using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.ViewModels;
 using TelvoLix.DeviceHost;
+using TelvoLix.Resources;
 using MvvmCross;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms;
@@ -23,11 +24,6 @@ namespace TelvoLix.Tests.Lists
     {
         private readonly string _dataFolder = Path.Combine(Path.GetTempPath(), "telvolix-lists-" + Guid.NewGuid());
 
-        private static readonly string[] LockedLists =
-        {
-            "viewModel:ItemsRecipesRootViewModel", "viewModel:GuideSelectionViewModel", "viewModel:TipsAndTricksViewModel"
-        };
-
         private static void Open(Phone phone, string entry)
         {
             phone.Menu();
@@ -37,7 +33,7 @@ namespace TelvoLix.Tests.Lists
         private static Phone StartPaid(string dataFolder)
         {
             var phone = TestApp.Start(dataFolder);
-            Mvx.IoCProvider.Resolve<IAppSettings>().PurchasedUnlocks = new HashSet<string>(LockedLists);
+            TestApp.Buy(Metadata.INAPPPURCHASE_RECIPES_IDENTIFIER, Metadata.INAPPPURCHASE_GUIDES_IDENTIFIER);
             return phone;
         }
 

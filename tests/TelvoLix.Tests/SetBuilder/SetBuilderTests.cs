@@ -180,15 +180,7 @@ namespace TelvoLix.Tests.SetBuilder
         private static Phone StartUnlocked()
         {
             var phone = TestApp.Start(Path.Combine(Path.GetTempPath(), "telvolix-setbuilder-" + Guid.NewGuid().ToString("N")));
-            CrossInAppBilling.SetTestStore(null, new[] { new InAppBillingPurchase { Id = "1", ProductId = Metadata.INAPPPURCHASE_GEAR_IDENTIFIER, State = PurchaseState.Purchased, IsAcknowledged = true } });
-            try
-            {
-                Mvx.IoCProvider.Resolve<IInAppPurchaseService>().RestoreUnlockAsync(true).GetAwaiter().GetResult();
-            }
-            finally
-            {
-                CrossInAppBilling.SetTestStore(null, null);
-            }
+            TestApp.Buy(Metadata.INAPPPURCHASE_GEAR_IDENTIFIER);
             phone.Menu();
             phone.Tap(phone.Screen.Find("Set builder"));
             WaitFor(phone, () => phone.Screen.Shows("Level 9"));
