@@ -66,6 +66,21 @@ namespace TelvoLix.Core.Pages
             };
         }
 
+        /// <summary>
+        /// Back goes through the view model while a run is running; it asks and closes the page
+        /// itself.
+        /// </summary>
+        protected override bool OnBackButtonPressed()
+        {
+            if (ViewModel is IInterceptNavigationViewModel intercept && intercept.InterceptBackNavigation && intercept.IsDirty)
+            {
+                intercept.ShouldNavigateBack();
+                return true;
+            }
+
+            return base.OnBackButtonPressed();
+        }
+
         private void OnDeviceMarginsChanged(object sender, EventArgs e)
         {
             UpdateSafeAreaMargins();

@@ -6,6 +6,7 @@ using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.Resources;
 using TelvoLix.Resources;
 using MvvmCross.Navigation;
+using MvvmCross.Navigation.EventArguments;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
 
@@ -77,6 +78,7 @@ namespace TelvoLix.Core.ViewModels
             UpdateLockedEntries();
 
             _appEventToken = messenger.Subscribe<AppEvent>(OnAppEvent);
+            _navigationService.WillNavigate += OnWillNavigate;
         }
 
         public override async Task Initialize()
@@ -144,6 +146,17 @@ namespace TelvoLix.Core.ViewModels
             foreach (var item in Menu)
             {
                 item.Description = IsLocked(item) ? AppResources.MasterViewModel_Locked : null;
+            }
+        }
+
+        /// <summary>
+        /// A new page goes first through the shown view model when it takes such navigation over.
+        /// </summary>
+        private void OnWillNavigate(object sender, IMvxNavigateEventArgs args)
+        {
+            if (FormsApp.GetCurrentActiveViewModel() is IInterceptNavigationViewModel intercept && intercept.InterceptNewPageNavigation)
+            {
+                intercept.ShouldNavigateNewPage(args);
             }
         }
 

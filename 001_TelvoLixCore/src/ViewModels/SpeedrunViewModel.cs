@@ -6,7 +6,10 @@ using System.Threading.Tasks;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Repositories;
 using TelvoLix.Core.Resources;
+using Acr.UserDialogs;
 using MvvmCross.Commands;
+using MvvmCross.Navigation;
+using MvvmCross.Navigation.EventArguments;
 using MvvmCross.ViewModels;
 using Xamarin.Forms;
 
@@ -16,7 +19,7 @@ namespace TelvoLix.Core.ViewModels
     /// Run tracker: a category of the active mode is chosen, then its steps are marked done one
     /// after another while the timer runs. Every change of the steps can be undone.
     /// </summary>
-    public class SpeedrunViewModel : MvxViewModel
+    public class SpeedrunViewModel : MvxViewModel, IInterceptNavigationViewModel
     {
         private const string TimeFormat = @"hh\:mm\:ss\.f";
 
@@ -27,6 +30,8 @@ namespace TelvoLix.Core.ViewModels
 
         private readonly ISpeedrunCategoryDatabaseRepository _categoryRepository;
         private readonly ISpeedrunStepDatabaseRepository _stepRepository;
+        private readonly IUserDialogs _userDialogs;
+        private readonly IMvxNavigationService _navigationService;
         private readonly Stopwatch _stopwatch = new Stopwatch();
         private readonly Stack<TimeSpan?[]> _undoStack = new Stack<TimeSpan?[]>();
 
@@ -34,6 +39,8 @@ namespace TelvoLix.Core.ViewModels
         private bool _isPaused;
         private int _timerGeneration;
         private SpeedrunStepWrapperViewModel _currentStep;
+        private bool _isNavigationConfirmed;
+        private bool _isNavigationInterceptionPending;
 
         public event ScrollToStepHandler ScrollToStep;
 
@@ -138,16 +145,27 @@ namespace TelvoLix.Core.ViewModels
 
         public bool CanUndo => _undoStack.Count > 0;
 
+        /// <summary>
+        /// A started run that is not finished: leaving the page asks first.
+        /// </summary>
+        public bool IsDirty => _isStarted && !IsFinished;
+
+        public bool InterceptNewPageNavigation => IsDirty;
+
+        public bool InterceptBackNavigation => IsDirty;
+
         public MvxCommand SelectRunCommand { get; }
         public MvxCommand NextStepCommand { get; }
         public MvxCommand PlayPauseCommand { get; }
         public MvxCommand UndoCommand { get; }
         public MvxCommand<SpeedrunStepWrapperViewModel> ToggleStepStateCommand { get; }
 
-        public SpeedrunViewModel(ISpeedrunCategoryDatabaseRepository categoryRepository, ISpeedrunStepDatabaseRepository stepRepository)
+        public SpeedrunViewModel(ISpeedrunCategoryDatabaseRepository categoryRepository, ISpeedrunStepDatabaseRepository stepRepository, IUserDialogs userDialogs, IMvxNavigationService navigationService)
         {
             _categoryRepository = categoryRepository;
             _stepRepository = stepRepository;
+            _userDialogs = userDialogs;
+            _navigationService = navigationService;
 
             SelectRunCommand = new MvxCommand(OnSelectRunCommandExecute);
             NextStepCommand = new MvxCommand(OnNextStepCommandExecute);
@@ -180,6 +198,58 @@ namespace TelvoLix.Core.ViewModels
 
             // The clock goes on; only the shown times stop refreshing while the page is away.
             _timerGeneration++;
+        }
+
+        /// <summary>
+        /// Stops the navigation and asks; on "Yes" it is made again and let through that once.
+        /// </summary>
+        public void ShouldNavigateNewPage(IMvxNavigateEventArgs args)
+        {
+            if (_isNavigationConfirmed)
+            {
+                _isNavigationConfirmed = false;
+                return;
+            }
+
+            args.Cancel = true;
+            ConfirmLeave(AppResources.SpeedrunViewModel_ShouldNavigateNewPage_WarningMessage, () =>
+            {
+                _isNavigationConfirmed = true;
+                _navigationService.Navigate(args.ViewModel.GetType());
+            });
+        }
+
+        public void ShouldNavigateBack()
+        {
+            ConfirmLeave(AppResources.SpeedrunViewModel_ShouldNavigateBack_WarningMessage, () => _navigationService.Close(this));
+        }
+
+        /// <summary>
+        /// Asks only once at a time, as the set builder does.
+        /// </summary>
+        private void ConfirmLeave(string message, Action leave)
+        {
+            if (_isNavigationInterceptionPending)
+            {
+                return;
+            }
+
+            _isNavigationInterceptionPending = true;
+            _userDialogs.Confirm(new ConfirmConfig
+            {
+                Title = AppResources.AlertDialog_Title_SecurityQuestion,
+                Message = message,
+                OkText = AppResources.AlertDialog_Action_Yes,
+                CancelText = AppResources.AlertDialog_Action_No,
+                OnAction = result =>
+                {
+                    _isNavigationInterceptionPending = false;
+                    if (result)
+                    {
+                        leave();
+                    }
+                }
+            });
         }
 
         private void OnSelectRunCommandExecute()

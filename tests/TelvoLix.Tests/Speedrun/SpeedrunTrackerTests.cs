@@ -32,7 +32,7 @@ namespace TelvoLix.Tests.Speedrun
         /// </summary>
         private async Task<SpeedrunViewModel> SelectRun()
         {
-            var vm = new SpeedrunViewModel(new SpeedrunCategoryDatabaseRepository(TestSettings.Create("standard"), _db), new SpeedrunStepDatabaseRepository(_db));
+            var vm = new SpeedrunViewModel(new SpeedrunCategoryDatabaseRepository(TestSettings.Create("standard"), _db), new SpeedrunStepDatabaseRepository(_db), null, null);
             await vm.Initialize();
             // Device.StartTimer runs the refresh on the main loop, which the test thread runs.
             Forms.Init(new Activity(), null);
