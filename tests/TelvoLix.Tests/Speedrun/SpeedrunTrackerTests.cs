@@ -1,10 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Repositories;
+using TelvoLix.Core.Resources;
 using TelvoLix.Core.ViewModels;
 using TelvoLix.Tests.Data;
 using Xamarin.Forms;
@@ -113,6 +115,30 @@ namespace TelvoLix.Tests.Speedrun
             vm.UndoCommand.Execute();
             Assert.DoesNotContain(vm.Steps, s => s.IsDone);
             Assert.False(vm.CanUndo);
+        }
+
+        [Fact]
+        public void LeavingARunningRunAsksFirstAndNoStays()
+        {
+            var phone = TestApp.Start(Path.Combine(Path.GetTempPath(), "telvolix-speedrun-" + Guid.NewGuid().ToString("N")));
+            phone.Menu();
+            phone.Tap(phone.Screen.Actions.First(a => a.Label == "Speedrun").Number);
+            phone.Tap(phone.Screen.Find("Select run"));
+            phone.Tap(phone.Screen.Find("Start run"));
+
+            phone.Back();
+            Assert.Equal(AppResources.SpeedrunViewModel_ShouldNavigateBack_WarningMessage, phone.Screen.DialogMessage);
+            phone.Answer(2);
+            Assert.Equal("Speedrun", phone.Screen.Title);
+
+            phone.Menu();
+            phone.Tap(phone.Screen.Find("Information"));
+            Assert.Equal(AppResources.SpeedrunViewModel_ShouldNavigateNewPage_WarningMessage, phone.Screen.DialogMessage);
+            phone.Answer(2);
+            phone.Menu();
+            Assert.Equal("Speedrun", phone.Screen.Title);
+            Assert.True(phone.Screen.Shows("Next step"));
+            phone.Quit();
         }
     }
 }
