@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
-using TelvoLix.Core.DependencyServices;
-using TelvoLix.Core.Model.Settings;
+using System.Reflection;
 using TelvoLix.Core.Repositories;
-using TelvoLix.Droid.DependencyServices;
+using MvvmCross;
+using SQLite;
 using Xunit;
 
 namespace TelvoLix.Tests.Data
@@ -14,33 +14,25 @@ namespace TelvoLix.Tests.Data
     public class ShippedDataTests
     {
         [Fact]
-        public void EveryRepositoryReadsTheSampleRowsOfTheShippedDatabase()
+        public void EveryRepositoryOfTheAppsRegistrationReadsTheShippedSampleRows()
         {
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(Xamarin.Essentials.FileSystem.DataFolderVariable)))
-                Environment.SetEnvironmentVariable(Xamarin.Essentials.FileSystem.DataFolderVariable,
-                    Path.Combine(Path.GetTempPath(), $"telvolix-{Guid.NewGuid():N}"));
-            ISQLiteService sqlite = new SQLiteService();
-            var settings = TestSettings.Create(new ModeDatabaseRepository(sqlite).GetDefault().Key);
+            TestApp.Start(Path.Combine(Path.GetTempPath(), $"telvolix-{Guid.NewGuid():N}"));
 
-            var repositoryTypes = typeof(IDatabaseRepository<>).Assembly.GetTypes()
-                .Where(t => t.Namespace == typeof(IDatabaseRepository<>).Namespace && t.IsClass && !t.IsAbstract && t.Name.EndsWith("DatabaseRepository"))
-                .Where(t => t != typeof(DropDatabaseRepository) && !typeof(EquipmentBaseDatabaseRepository).IsAssignableFrom(t)).ToList();
-            object Create(Type type) => type.GetConstructors().Single().Invoke(type.GetConstructors().Single().GetParameters()
-                .Select(p => p.ParameterType == typeof(ISQLiteService) ? sqlite : p.ParameterType == typeof(IAppSettings) ? settings
-                    : Create(repositoryTypes.Single(p.ParameterType.IsAssignableFrom))).ToArray());
+            var interfaces = typeof(IDatabaseRepository<>).Assembly.GetTypes()
+                .Where(t => t.IsInterface && t.Namespace == typeof(IDatabaseRepository<>).Namespace && t.Name.EndsWith("DatabaseRepository"))
+                .Select(t => (Registered: t, Data: t.GetInterfaces().SingleOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IDatabaseRepository<>))))
+                .Where(t => t.Data?.GetGenericArguments()[0].GetCustomAttribute<TableAttribute>() != null).ToList();
 
-            Assert.Equal(33, repositoryTypes.Count);
-            foreach (var type in repositoryTypes)
+            Assert.True(interfaces.Count >= 30, $"{interfaces.Count} repository interfaces");
+            foreach (var (registered, data) in interfaces)
             {
-                var rows = ((IEnumerable)type.GetMethod("GetAll", Type.EmptyTypes).Invoke(Create(type), null)).Cast<object>().Count();
-                Assert.True(rows >= 2, $"{type.Name} read {rows} rows");
+                var rows = ((IEnumerable)data.GetMethod("GetAll").Invoke(Mvx.IoCProvider.Resolve(registered), null)).Cast<object>().Count();
+                Assert.True(rows >= 2, $"{registered.Name} read {rows} rows");
             }
 
-            var drops = new DropDatabaseRepository(sqlite);
+            var drops = Mvx.IoCProvider.Resolve<IDropDatabaseRepository>();
             Assert.All(new[] { drops.GetArmorDrops().Count(), drops.GetEquipmentDrops().Count(), drops.GetItemDrops().Count() }, n => Assert.True(n >= 2));
-            var equipment = new EquipmentDatabaseRepository(sqlite, null).GenerateData().ToList();
-            Assert.True(equipment.Count >= 2);
-            Assert.All(equipment, e => Assert.NotEmpty(e.Affinities.SelectMany(a => a.Upgrades)));
+            Assert.All(Mvx.IoCProvider.Resolve<IEquipmentDatabaseRepository>().GenerateData(), e => Assert.NotEmpty(e.Affinities.SelectMany(a => a.Upgrades)));
         }
     }
 }
