@@ -464,6 +464,8 @@ namespace TelvoLix.Core
                     _logger.Warn(ex);
                 }
             }
+            // The set is a copy, so it is stored back.
+            appSettings.PurchasedUnlocks = unlocks;
         }
     }
 }
