@@ -241,11 +241,12 @@ INSERT INTO sp_effect_param (id, name, hp, physical_defense, magic_defense, fire
   (1, 'DB_SPEFFECTPARAM_STORMY_KEEP_NAME', 1.2, 1.1, 1.1, 1.1, 1.1, 1.1, 1, 1, 1, 1, 1, 1, 1, 1, 1.15, 1.15, 1.15, 1.15, 1.15, 1, 1),
   (2, 'DB_SPEFFECTPARAM_DEEP_CAVERN_NAME', 2.5, 1.4, 1.4, 1.4, 1.4, 1.4, 1.2, 1.2, 1.2, 1.2, 1.2, 1.2, 1.2, 1, 1.6, 1.6, 1.6, 1.6, 1.6, 1.2, 1.5);
 
+-- standard..holy are damage multipliers (0.9 = 10 % resistance), as DamageBossCalculationViewModel reads them.
 CREATE TABLE boss_data (id integer primary key autoincrement not null, key varchar, name varchar, sp_effect_id integer, hp float, standard float, slash float, strike float, pierce float, magic float, fire float, lightning float, holy float, poison float, rot float, blood float, frost float, sleep float, madness float, death_blight float, poise integer);
 INSERT INTO boss_data (key, name, sp_effect_id, hp, standard, slash, strike, pierce, magic, fire, lightning, holy, poison, rot, blood, frost, sleep, madness, death_blight, poise) VALUES
-  ('castle_warden', 'DB_BOSSDATA_CASTLE_WARDEN_NAME', 1, 4174, 10, 10, 0, 10, 20, 20, 20, 40, 154, 154, 154, 154, 154, -1, -1, 80),
-  ('cavern_wyrm', 'DB_BOSSDATA_CAVERN_WYRM_NAME', 2, 9130, 0, 10, -10, 10, 20, 40, -20, 20, 252, 252, 252, 252, -1, -1, -1, 120),
-  ('stray_knight', 'DB_BOSSDATA_STRAY_KNIGHT_NAME', 99, 1200, 10, 10, 10, 10, 0, 0, 0, 0, 100, 100, 100, 100, 100, -1, -1, 40);
+  ('castle_warden', 'DB_BOSSDATA_CASTLE_WARDEN_NAME', 1, 4174, 0.9, 0.9, 1, 0.9, 0.8, 0.8, 0.8, 0.6, 154, 154, 154, 154, 154, -1, -1, 80),
+  ('cavern_wyrm', 'DB_BOSSDATA_CAVERN_WYRM_NAME', 2, 9130, 1, 0.9, 1.1, 0.9, 0.8, 0.6, 1.2, 0.8, 252, 252, 252, 252, -1, -1, -1, 120),
+  ('stray_knight', 'DB_BOSSDATA_STRAY_KNIGHT_NAME', 99, 1200, 0.9, 0.9, 0.9, 0.9, 1, 1, 1, 1, 100, 100, 100, 100, 100, -1, -1, 40);
 
 -- Progress, guides and misc lists ---------------------------------------------------------------
 CREATE TABLE achievements (id integer primary key autoincrement not null, key varchar, name varchar, icon varchar, description varchar, unlock varchar);
@@ -402,3 +403,34 @@ INSERT INTO collectable_groups_display (group_key, display, group_by, group_orde
   ('bosses', 1, 'map', 3, 'DB_COLLECTABLE_BOSSES_HEADER', NULL, 'type', 'boss', 'name');
 
 COMMIT;
+
+-- map
+-- User markers: one icon layer per marker colour (not collectable, with a popup).
+INSERT INTO map_marker (drawing_order, type, collectable, popup, navigation, min_visible, max_visible) VALUES
+  (8, 'usermarker_red', 0, 1, 0, 0, 80000),
+  (9, 'usermarker_green', 0, 1, 0, 0, 80000),
+  (10, 'usermarker_blue', 0, 1, 0, 0, 80000),
+  (11, 'usermarker_yellow', 0, 1, 0, 0, 80000),
+  (12, 'usermarker_purple', 0, 1, 0, 0, 80000),
+  (13, 'usermarker_aqua', 0, 1, 0, 0, 80000);
+-- setbuilder
+-- The set builder stores keys without their kind ("longsword") and finds them again as
+-- "equipment.longsword", "armor.x", "talisman.x", "spell.x", "projectile.x", "ashofwar.x" and
+-- "great-rune.x" (SetBuilderViewModel.GenerateBuild / LoadBuild), so these kinds carry the prefix,
+-- and so do the columns that point at them.
+UPDATE equipment SET key = 'equipment.' || key;
+UPDATE equipment_requires SET equipment_key = 'equipment.' || equipment_key;
+UPDATE equipment_affinity SET equipment_key = 'equipment.' || equipment_key;
+UPDATE equipment_ash_of_war SET equipment_key = 'equipment.' || equipment_key, ash_of_war_key = 'ashofwar.' || ash_of_war_key;
+UPDATE default_ash_of_war SET equipment_key = 'equipment.' || equipment_key, ash_of_war_key = 'ashofwar.' || ash_of_war_key;
+UPDATE equipment_drops SET equipment_key = 'equipment.' || equipment_key;
+UPDATE ashes_of_war SET key = 'ashofwar.' || key;
+UPDATE armors SET key = 'armor.' || key;
+UPDATE armor_modifiers SET armor_key = 'armor.' || armor_key;
+UPDATE armor_drops SET armor_key = 'armor.' || armor_key;
+UPDATE talismans SET key = 'talisman.' || key;
+UPDATE talisman_modifiers SET talisman_key = 'talisman.' || talisman_key;
+UPDATE great_runes SET key = 'great-rune.' || key;
+UPDATE great_rune_modifiers SET great_rune_key = 'great-rune.' || great_rune_key;
+UPDATE spells SET key = 'spell.' || key;
+UPDATE projectiles SET key = 'projectile.' || key;

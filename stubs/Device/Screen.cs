@@ -1,7 +1,7 @@
 // Part of the device (the stand-in for the phone): reads the screen the app shows as text. The
 // page in front is walked in tree order: its title, tabs and toolbar items, the visible texts, and
 // numbered things to act on (buttons, tap gestures, list items, switches, check boxes, entries,
-// search bars, pickers, the flyout menu when open), then the loading dialogs showing and the
+// search bars, pickers, swipe actions, the flyout menu when open), then the loading dialogs showing and the
 // dialog waiting for an answer (from the Acr.UserDialogs stand-in).
 using System;
 using System.Collections;
@@ -205,6 +205,9 @@ namespace TelvoLix.DeviceHost
                 }
             }
 
+            // The title view of the page in front (search bars of the title) shows above its content.
+            Walk(chain.LastOrDefault(p => NavigationPage.GetTitleView(p) != null) is Page titled ? NavigationPage.GetTitleView(titled) : null);
+
             if (chain.Last() is ContentPage contentPage)
             {
                 Walk(contentPage.Content);
@@ -237,7 +240,7 @@ namespace TelvoLix.DeviceHost
             switch (element)
             {
                 case Label label:
-                    AddText(label.FormattedText?.ToString() ?? label.Text);
+                    AddText(TextOf(label));
                     return;
                 case Button button:
                     AddControl("Button: " + button.Text, button.IsEnabled, () => ((IButtonController)button).SendClicked(), null);
@@ -273,7 +276,7 @@ namespace TelvoLix.DeviceHost
                     AddControl("CheckBox: " + (checkBox.IsChecked ? "[x]" : "[ ]"), checkBox.IsEnabled, () => checkBox.IsChecked = !checkBox.IsChecked, null);
                     return;
                 case Picker picker:
-                    AddControl("Picker " + picker.Title + ": " + picker.SelectedItem + " (" + string.Join(" | ", picker.Items) + ")", picker.IsEnabled, null, text =>
+                    AddControl("Picker " + picker.Title + ": " + (picker.SelectedIndex >= 0 && picker.SelectedIndex < picker.Items.Count ? picker.Items[picker.SelectedIndex] : string.Empty) + " (" + string.Join(" | ", picker.Items) + ")", picker.IsEnabled, null, text =>
                         picker.SelectedIndex = int.TryParse(text, out var index) ? index - 1 : picker.Items.IndexOf(text));
                     return;
                 case Slider slider:
@@ -292,7 +295,10 @@ namespace TelvoLix.DeviceHost
                     AddText("(progress " + Math.Round(progressBar.Progress * 100) + "%)");
                     return;
                 case WebView webView:
-                    AddText("(web: " + (webView.Source as UrlWebViewSource)?.Url + ")");
+                    // Local HTML shows as its text without tags.
+                    var html = (webView.Source as HtmlWebViewSource)?.Html;
+                    AddText("(web: " + ((webView.Source as UrlWebViewSource)?.Url
+                        ?? System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(html ?? string.Empty, "<(style|script)[^>]*>.*?</\\1>|<[^>]+>", " ", System.Text.RegularExpressions.RegexOptions.Singleline), "\\s+", " ").Trim()) + ")");
                     return;
                 case ListView listView:
                     WalkListView(listView);
@@ -303,12 +309,61 @@ namespace TelvoLix.DeviceHost
                 case TableView tableView:
                     WalkTableView(tableView);
                     return;
+                case Mapsui.UI.Forms.MapControl mapControl:
+                    WalkMap(mapControl);
+                    return;
+                case SwipeView swipeView:
+                    // The swipe actions a user reaches by swiping the content aside.
+                    foreach (var item in new[] { swipeView.LeftItems, swipeView.RightItems, swipeView.TopItems, swipeView.BottomItems }
+                        .Where(items => items != null).SelectMany(items => items).OfType<ISwipeItem>().Where(item => item.IsVisible))
+                    {
+                        var swipeItem = item;
+                        AddControl("Swipe: " + ((swipeItem as MenuItem)?.Text ?? Label(TextsOf(swipeItem as Element))), true, () => swipeItem.OnInvoked(), null);
+                    }
+                    Walk(swipeView.Content);
+                    return;
             }
 
             foreach (var child in ((IElementController)element).LogicalChildren)
             {
                 Walk(child);
             }
+        }
+
+        /// <summary>
+        /// The map draws nothing: the point features of the layers shown at the current zoom are
+        /// listed by layer and world position, and typing "X Y" (world units) taps the map there,
+        /// "long X Y" long-taps it.
+        /// </summary>
+        private void WalkMap(Mapsui.UI.Forms.MapControl mapControl)
+        {
+            var viewport = mapControl.Map.Navigator.Viewport;
+            foreach (var layer in mapControl.Map.Layers.OfType<Mapsui.Layers.MemoryLayer>()
+                         .Where(l => viewport.Resolution >= l.MinVisible && viewport.Resolution <= l.MaxVisible))
+            {
+                foreach (var feature in (layer.Features ?? Enumerable.Empty<Mapsui.IFeature>()).OfType<Mapsui.Layers.PointFeature>())
+                {
+                    AddText("(map) " + layer.Name + " at " + feature.Point.X.ToString("F0", CultureInfo.InvariantCulture) + " " +
+                            feature.Point.Y.ToString("F0", CultureInfo.InvariantCulture));
+                }
+            }
+
+            AddControl("Map (type X Y to tap, long X Y to long-tap)", mapControl.IsEnabled, null, text =>
+            {
+                var parts = text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                var isLong = parts.Length == 3 && parts[0] == "long";
+                var world = new Mapsui.MPoint(double.Parse(parts[parts.Length - 2], CultureInfo.InvariantCulture),
+                    double.Parse(parts[parts.Length - 1], CultureInfo.InvariantCulture));
+                var screen = mapControl.Map.Navigator.Viewport.WorldToScreen(world);
+                if (isLong)
+                {
+                    mapControl.HandleLongTap(screen);
+                }
+                else
+                {
+                    mapControl.HandleTap(screen);
+                }
+            });
         }
 
         private void WalkListView(ListView listView)
@@ -377,6 +432,10 @@ namespace TelvoLix.DeviceHost
                         entryCell.SendCompleted();
                     });
                     return;
+                case ViewCell viewCell when HasTaps(viewCell.View):
+                    // The row's own tap frames take the taps: they are its actions, the row isn't listed apart.
+                    Walk(viewCell.View);
+                    return;
                 case ViewCell viewCell:
                     AddControl(Label(TextsOf(viewCell.View)), viewCell.IsEnabled, tap, null);
                     _quiet++;
@@ -387,6 +446,16 @@ namespace TelvoLix.DeviceHost
                     AddControl(Label(CellTexts(cell)), cell.IsEnabled, tap, null);
                     return;
             }
+        }
+
+        private static bool HasTaps(Element element)
+        {
+            if (element == null || (element is VisualElement visual && !visual.IsVisible))
+            {
+                return false;
+            }
+            return (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().Any() == true
+                || ((IElementController)element).LogicalChildren.Any(HasTaps);
         }
 
         private void WalkItemsView(ItemsView itemsView)
@@ -554,7 +623,7 @@ namespace TelvoLix.DeviceHost
             switch (element)
             {
                 case Label label:
-                    texts.Add(label.FormattedText?.ToString() ?? label.Text);
+                    texts.Add(TextOf(label));
                     return;
                 case Button button:
                     texts.Add(button.Text);
@@ -564,6 +633,15 @@ namespace TelvoLix.DeviceHost
             {
                 CollectTexts(child, texts);
             }
+        }
+
+        /// <summary>
+        /// A label's text as it shows: an HTML label's text without its tags.
+        /// </summary>
+        private static string TextOf(Label label)
+        {
+            var text = label.FormattedText?.ToString() ?? label.Text;
+            return label.TextType == TextType.Html && text != null ? System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(text, "<br[^>]*>", " "), "<[^>]+>", string.Empty)) : text;
         }
 
         private static List<string> CellTexts(Cell cell)

@@ -13,7 +13,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TelvoLix.Core.Pages
 {
-    [XamlFilePath("Pages\\SpeedrunPage.xaml")]
     [MvxMasterDetailPagePresentation(
       Position = MasterDetailPosition.Detail,
       WrapInNavigationPage = true)]
@@ -65,6 +64,21 @@ namespace TelvoLix.Core.Pages
             {
                 MainThread.BeginInvokeOnMainThread(() => DataListView.FlowScrollTo(step, ScrollToPosition.Start, false));
             };
+        }
+
+        /// <summary>
+        /// Back goes through the view model while a run is running; it asks and closes the page
+        /// itself.
+        /// </summary>
+        protected override bool OnBackButtonPressed()
+        {
+            if (ViewModel is IInterceptNavigationViewModel intercept && intercept.InterceptBackNavigation && intercept.IsDirty)
+            {
+                intercept.ShouldNavigateBack();
+                return true;
+            }
+
+            return base.OnBackButtonPressed();
         }
 
         private void OnDeviceMarginsChanged(object sender, EventArgs e)
