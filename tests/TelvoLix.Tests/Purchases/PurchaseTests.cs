@@ -60,7 +60,7 @@ namespace TelvoLix.Tests.Purchases
         public void UnpaidTheLockedEntryOpensTheShopAndBuyingFails()
         {
             CrossInAppBilling.SetTestStore(null, null);
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
 
             OpenGearFromMenu(phone);
             Assert.Equal("Subscriptions", phone.Screen.Title);
@@ -77,7 +77,7 @@ namespace TelvoLix.Tests.Purchases
         [Fact]
         public void BuyingTheGearUnlockUnlocksTheEntryAndThanksWithTheShareLink()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             PayFor(Metadata.INAPPPURCHASE_GEAR_IDENTIFIER);
             OpenGearFromMenu(phone);
             phone.Tap(phone.Screen.Find("Unlocks"));
@@ -94,13 +94,15 @@ namespace TelvoLix.Tests.Purchases
             phone.Tap(phone.Screen.Find("Close"));
             phone.Menu();
             Assert.DoesNotContain("Locked", phone.Screen.Actions.Single(a => a.Label.Contains("Gear")).Label);
-            Assert.Contains(GearToken, Mvx.IoCProvider.Resolve<IAppSettings>().PurchasedUnlocks);
+            phone.Tap(phone.Screen.Find("Shop"));
+            OpenGearFromMenu(phone);
+            Assert.Equal("Gear", phone.Screen.Title);
         }
 
         [Fact]
         public void RestoreGivesBackABoughtUnlock()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             PayFor(Metadata.INAPPPURCHASE_UNLOCK_ALL_IDENTIFIER);
             OpenGearFromMenu(phone);
             phone.Tap(phone.Screen.Find("Unlocks"));
@@ -117,7 +119,7 @@ namespace TelvoLix.Tests.Purchases
         [Fact]
         public void FormsAppRevokesASubscriptionItCannotVerify()
         {
-            var phone = Phone.Start(_dataFolder);
+            var phone = TestApp.Start(_dataFolder);
             PayFor(Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_MONTHLY_IDENTIFIER);
             Mvx.IoCProvider.Resolve<IInAppPurchaseService>().PurchaseAsync(Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_MONTHLY_IDENTIFIER).Wait();
             var settings = Mvx.IoCProvider.Resolve<IAppSettings>();
@@ -143,7 +145,7 @@ namespace TelvoLix.Tests.Purchases
             Environment.SetEnvironmentVariable("TELVOLIX_BACKEND_URL", server.Url);
             try
             {
-                var phone = Phone.Start(_dataFolder);
+                var phone = TestApp.Start(_dataFolder);
                 var identifier = Mvx.IoCProvider.Resolve<ICoreService>().GetIdentifier();
                 phone.Quit();
                 var service = new HttpClientService(null);
@@ -156,7 +158,7 @@ namespace TelvoLix.Tests.Purchases
                     }
                 }
 
-                Phone.Start(_dataFolder);
+                TestApp.Start(_dataFolder);
 
                 var settings = Mvx.IoCProvider.Resolve<IAppSettings>();
                 Assert.True(WaitFor(() => settings.PurchasedUnlocks.Contains("viewModel:ItemsRecipesRootViewModel")));
