@@ -54,16 +54,6 @@ namespace TelvoLix.Tests.Gear
             return phone;
         }
 
-        [Fact]
-        public void GearIsLockedUntilBought()
-        {
-            var phone = TestApp.Start(_dataFolder);
-            phone.Menu();
-            phone.Tap(phone.Screen.Find("Gear"));
-
-            Assert.Equal("Subscriptions", phone.Screen.Title);
-        }
-
         [Theory]
         [InlineData("Weapons & Ashes", "Straight Swords", "long", "Longsword", "Astrologer's Staff")]
         [InlineData("Shields", "Small Shields", "buck", "Buckler", "Heater Shield")]

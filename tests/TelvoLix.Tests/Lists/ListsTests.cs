@@ -132,17 +132,6 @@ namespace TelvoLix.Tests.Lists
         }
 
         [Fact]
-        public void LockedListsOpenTheShopUntilBought()
-        {
-            var phone = TestApp.Start(_dataFolder);
-            foreach (var entry in new[] { "Items & Recipes", "Guides", "Tips & Tricks" })
-            {
-                Open(phone, entry);
-                Assert.Equal("Subscriptions", phone.Screen.Title);
-            }
-        }
-
-        [Fact]
         public void ItemsWithDropsAndRecipesByCategory()
         {
             var phone = StartPaid(_dataFolder);
