@@ -122,11 +122,11 @@ namespace TelvoLix.Core.Model.Data
         public string DisplayName => IsUserGenerated ? NameKey : Name;
 
         /// <summary>
-        /// Icon of the entry's type in the embedded images
+        /// Icon type of the entry in the embedded images (resolved to its file by the image control)
         /// </summary>
         [Ignore]
         [JsonIgnore]
-        public string MapIcon => Type + ".png";
+        public string MapIcon => Type;
 
         bool Set<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
