@@ -3,7 +3,9 @@ using TelvoLix.Core.DependencyServices;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.Resources;
 using TelvoLix.Core.Services;
+using MvvmCross;
 using MvvmCross.Commands;
+using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
 using NLog;
 using System;
@@ -44,6 +46,10 @@ namespace TelvoLix.Core.ViewModels
 
         public MvxCommand HideInfoCommand { get; }
 
+        public MvxAsyncCommand ShowTermsOfServiceCommand { get; }
+
+        public MvxAsyncCommand ShowPrivacyPolicyCommand { get; }
+
         public InAppPurchasingSubscriptionViewModel(IMvxMessenger messenger, IUserDialogs userDialogs, IAppSettings settings, ICoreService coreService,
                                                     IInAppPurchaseService purchaseService, IHttpClientService httpClientService)
             : base(messenger, userDialogs, settings, coreService, purchaseService, httpClientService)
@@ -52,6 +58,8 @@ namespace TelvoLix.Core.ViewModels
             HideTabInfoCommand = new MvxCommand(() => ShowTabInfo = false);
             ShowInfoCommand = new MvxCommand(() => ShowInfo = true);
             HideInfoCommand = new MvxCommand(() => ShowInfo = false);
+            ShowTermsOfServiceCommand = new MvxAsyncCommand(() => Mvx.IoCProvider.Resolve<IMvxNavigationService>().Navigate<TermsOfServiceViewModel>());
+            ShowPrivacyPolicyCommand = new MvxAsyncCommand(() => Mvx.IoCProvider.Resolve<IMvxNavigationService>().Navigate<DataPrivacySettingsViewModel>());
         }
 
         public override async Task Initialize()
