@@ -76,9 +76,17 @@ namespace TelvoLix.Core.Services
             return PostAsync<string>("builds", JObject.FromObject(build));
         }
 
-        public Task<SetBuild> LoadBuild(string id)
+        public async Task<SetBuild> LoadBuild(string id)
         {
-            return GetAsync<SetBuild>($"builds/{Uri.EscapeDataString(id)}");
+            // The set builder's import takes a null build as "nothing to load".
+            try
+            {
+                return await GetAsync<SetBuild>($"builds/{Uri.EscapeDataString(id)}").ConfigureAwait(false);
+            }
+            catch (HttpRequestException)
+            {
+                return null;
+            }
         }
 
         public Task ReportSponsoringPurchase(string name, string mail, string purchaseID, double price, string currencyCode)
