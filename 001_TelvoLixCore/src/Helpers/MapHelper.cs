@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
+using Acr.UserDialogs;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.Repositories;
+using TelvoLix.Core.Resources;
+using TelvoLix.Core.ViewModels;
+using MvvmCross.Navigation;
 
 namespace TelvoLix.Core.Helpers
 {
@@ -12,6 +17,45 @@ namespace TelvoLix.Core.Helpers
     /// </summary>
     public static class MapHelper
     {
+        /// <summary>
+        /// Opens the map at the entry of the given type whose name matches the last part of a
+        /// list row's name (after its last colon), as the gear lists' map buttons do; an alert
+        /// tells when no entry matches.
+        /// </summary>
+        public static async Task ShowOnMapAsync(IMapEntryDatabaseRepository mapEntryDatabaseRepository, IMvxNavigationService navigationService,
+            IUserDialogs userDialogs, string type, string name)
+        {
+            var entries = await mapEntryDatabaseRepository.GetAllAsync().ConfigureAwait(false);
+            var matchingEntry = entries.Where(e => e.Type == type)
+                                       .FirstOrDefault(e => e.DoesMatch(name.Split(new[] { ':' }, StringSplitOptions.RemoveEmptyEntries)
+                                                                            .LastOrDefault()
+                                                                            ?.Trim()));
+
+            if (matchingEntry != null)
+            {
+                await navigationService.Navigate<MapViewModel, string>(matchingEntry.Map);
+
+                do
+                {
+                    await Task.Delay(250); // We have to wait until the navigation is completed
+                } while (MapViewModel.IsLoaded == false);
+
+                await Task.Delay(250);
+
+                var currentMapViewModel = FormsApp.GetCurrentActiveViewModel<MapViewModel>();
+                if (currentMapViewModel != null)
+                {
+                    await currentMapViewModel.ShowEntryAsync(matchingEntry, true, true);
+                }
+            }
+            else
+            {
+                userDialogs.Alert(AppResources.GearViewModel_OnNavigateToMapCommandExecute_CannotFindEntry,
+                                  AppResources.AlertDialog_Title_Error,
+                                  AppResources.AlertDialog_Action_OK);
+            }
+        }
+
         /// <summary>
         /// Parameter of MapViewModel.FilterCommand: apply the filter rows to the map
         /// </summary>

@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading.Tasks;
 using Acr.UserDialogs;
+using TelvoLix.Core.Helpers;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.Repositories;
-using TelvoLix.Core.Resources;
 using TelvoLix.Core.ViewModels.Base;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
@@ -20,8 +19,6 @@ namespace TelvoLix.Core.ViewModels
         private readonly IUserDialogs _userDialogs;
         private readonly IMapEntryDatabaseRepository _mapEntryDatabaseRepository;
         private readonly IMvxNavigationService _navigationService;
-
-        private MapEntry[] _mapEntries;
 
         public MvxCommand<Talisman> NavigateToMapCommand { get; }
 
@@ -46,40 +43,7 @@ namespace TelvoLix.Core.ViewModels
 
         private async void OnNavigateToMapCommandExecute(Talisman entry)
         {
-            if (_mapEntries == null)
-            {
-                var entries = await _mapEntryDatabaseRepository.GetAllAsync().ConfigureAwait(false);
-                _mapEntries = entries.ToArray();
-            }
-
-            var matchingEntry = _mapEntries.Where(e => e.Type == "talisman")
-                                           .FirstOrDefault(e => e.DoesMatch(entry.Name.Split(new[] { ':' }, System.StringSplitOptions.RemoveEmptyEntries)
-                                                                                      .LastOrDefault()
-                                                                                      ?.Trim()));
-
-            if (matchingEntry != null)
-            {
-                await _navigationService.Navigate<MapViewModel, string>(matchingEntry.Map);
-
-                do
-                {
-                    await Task.Delay(250); // We have to wait until the navigation is completed
-                } while (MapViewModel.IsLoaded == false);
-
-                await Task.Delay(250);
-
-                var currentMapViewModel = FormsApp.GetCurrentActiveViewModel<MapViewModel>();
-                if (currentMapViewModel != null)
-                {
-                    await currentMapViewModel.ShowEntryAsync(matchingEntry, true, true);
-                }
-            }
-            else
-            {
-                _userDialogs.Alert(AppResources.GearViewModel_OnNavigateToMapCommandExecute_CannotFindEntry,
-                                   AppResources.AlertDialog_Title_Error,
-                                   AppResources.AlertDialog_Action_OK);
-            }
+            await MapHelper.ShowOnMapAsync(_mapEntryDatabaseRepository, _navigationService, _userDialogs, "talisman", entry.Name);
         }
     }
 }
