@@ -545,8 +545,10 @@ namespace TelvoLix.Core.ViewModels
         public int ArcaneTotal => GetScaledAttributeValue(Arcane, "arcane", 99, 0);
 
         /// <summary>
-        /// The warning state setters are private. They raise only when the value actually changes,
-        /// which avoids redundant UI updates during recalculation.
+        /// The warning state setters are private, except Endurance, Strength, Dexterity and
+        /// Intelligence: internal, as the page's binding helpers (SetBuilderPage.3) assign them. They
+        /// raise only when the value actually changes, which avoids redundant UI updates during
+        /// recalculation.
         /// </summary>
         public WarningState VigorWarningState
         {
@@ -573,7 +575,7 @@ namespace TelvoLix.Core.ViewModels
         public WarningState EnduranceWarningState
         {
             get => cbk;
-            private set
+            internal set
             {
                 if (Equals(cbk, value)) return;
                 cbk = value;
@@ -584,7 +586,7 @@ namespace TelvoLix.Core.ViewModels
         public WarningState StrengthWarningState
         {
             get => cbl;
-            private set
+            internal set
             {
                 if (Equals(cbl, value)) return;
                 cbl = value;
@@ -595,7 +597,7 @@ namespace TelvoLix.Core.ViewModels
         public WarningState DexterityWarningState
         {
             get => cbm;
-            private set
+            internal set
             {
                 if (Equals(cbm, value)) return;
                 cbm = value;
@@ -606,7 +608,7 @@ namespace TelvoLix.Core.ViewModels
         public WarningState IntelligenceWarningState
         {
             get => cbn;
-            private set
+            internal set
             {
                 if (Equals(cbn, value)) return;
                 cbn = value;
