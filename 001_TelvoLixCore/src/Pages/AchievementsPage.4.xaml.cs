@@ -1,5 +1,6 @@
 using DLToolkit.Forms.Controls;
 using TelvoLix.Core.ViewModels;
+using TelvoLix.Core.ViewModels.Entry;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms.Xaml;

@@ -17,6 +17,7 @@ using System.Linq;
 using MvvmCross;
 using TelvoLix.Core.Model;
 using TelvoLix.Core.ViewModels;
+using TelvoLix.Core.Model.Database;
 using TelvoLix.Core.Model.Data;
 using NetTopologySuite.Geometries;
 using Object = System.Object;

@@ -2,6 +2,7 @@ using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 using Xamarin.Forms.Xaml;
 using TelvoLix.Core.ViewModels;
+using TelvoLix.Core.CustomControls;
 using TelvoLix.Core.Model.Data;
 using FFImageLoading.Forms;
 using TelvoLix.Resources;
