@@ -13,11 +13,6 @@ namespace TelvoLix.Core.Controls
     /// </summary>
     public class EmbeddedResourceImage : Image
     {
-        /// <summary>
-        /// Icon font glyph of the search symbol
-        /// </summary>
-        public static readonly string SearchGlyph = "\uf21f";
-
         public static readonly BindableProperty EmbeddedResourcePathProperty =
             BindableProperty.Create(nameof(EmbeddedResourcePath), typeof(string), typeof(EmbeddedResourceImage),
                 propertyChanged: (bindable, oldValue, newValue) => ((EmbeddedResourceImage)bindable).UpdateSource());

@@ -69,20 +69,5 @@ namespace TelvoLix.Core.Model.Data
         /// Occult Affinity
         /// </summary>
         Occult = 12,
-
-        /// <summary>
-        /// Affinities the set builder's upgrade pictures name; no data row uses them
-        /// </summary>
-        Frost = 13,
-
-        Cleanrot = 14,
-
-        Hemorrhage = 15,
-
-        Ordovis = 16,
-
-        DragonCult = 17,
-
-        GiantFolk = 18,
     }
 }
