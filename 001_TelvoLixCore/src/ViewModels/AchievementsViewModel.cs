@@ -155,8 +155,8 @@ namespace TelvoLix.Core.ViewModels
 
         public void RegisterDataPropertyChanged()
         {
-            // Does nothing while AllData is still null, so a call made before loading leaves no
-            // handlers attached and the flag stays false.
+            // AllData is empty, not null, before loading: a call made then attaches nothing but
+            // sets the flag, and DataLoaded attaches the handlers once the rows are read.
             if (AllData != null && !_propertyChangedRegistered)
             {
                 _propertyChangedRegistered = true;

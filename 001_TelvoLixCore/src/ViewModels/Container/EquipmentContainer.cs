@@ -28,7 +28,8 @@ namespace TelvoLix.Core.ViewModels.Container
                 RaisePropertyChanged(() => SelectedAffinity);
 
                 // The upgrade level is kept when the affinity changes, but unlike the detail page,
-                // a missing level falls back to the minimum upgrade and not to null.
+                // a missing level falls back to the minimum upgrade and not to null. Clearing the
+                // affinity clears the upgrade (null).
                 if (SelectedUpgrade != null && _selectedAffinity?.Upgrades is not null)
                 {
                     var upgrade = _selectedAffinity.Upgrades
