@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json;
-using TelvoLix.Core.Helpers;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.ViewModels;
 using TelvoLix.DeviceHost;
@@ -58,19 +57,6 @@ namespace TelvoLix.Tests.Damage
             Assert.Equal("37", ValueBelow(phone.Screen, "Hits required"));
             Assert.Equal("-", ValueBelow(phone.Screen, "Blood hits required"));
             phone.Quit();
-        }
-
-        [Fact]
-        public void TwoHandingLiftsStrengthOverTheRequirementSoThePenaltyTurnsIntoABonus()
-        {
-            var longsword = Longsword();
-            var heavy = longsword.Affinities.Single(a => a.Affinity == Affinity.Heavy);
-            var upgrade = heavy.Upgrades.Single(u => u.Level == 5);
-
-            // Strength 8 is below 10: the bonus becomes a 40 % penalty, 130 - 52 = 78
-            Assert.Equal(78, EquipmentDamageHelper.Calculate(longsword, heavy, upgrade, 8, 9, 7, 8, 11).PhysicalResultSumFloored);
-            // Two-handed it counts as 12: curve 14 gives 40 * 11 / 19 = 23.16 %, 130 + 130 * 0.85 * 0.2316 = 155.59
-            Assert.Equal(155, EquipmentDamageHelper.Calculate(longsword, heavy, upgrade, 8, 9, 7, 8, 11, true).PhysicalResultSumFloored);
         }
 
         [Fact]

@@ -11,11 +11,10 @@ namespace TelvoLix.Tests.Start
         {
             var locked = Metadata.GetDefaultLockedViewModels();
 
-            var expected = Metadata.InAppPurchaseUnlockMapping.Values.SelectMany(v => v)
-                .Where(t => t.StartsWith("viewModel:")).Select(t => t.Substring("viewModel:".Length)).Distinct();
-            Assert.Equal(expected.OrderBy(n => n), locked.OrderBy(n => n));
-            Assert.Contains("GearSelectionViewModel", locked);
-            Assert.Contains("SetBuilderViewModel", locked);
+            // Every "viewModel:" token of the purchase table, once each, without its prefix; the
+            // remove-ads, unlock and "saveslots:12" tokens lock no page.
+            Assert.Equal(new[] { "GearSelectionViewModel", "GuideSelectionViewModel", "ItemsRecipesRootViewModel", "SetBuilderViewModel", "TipsAndTricksViewModel" },
+                locked.OrderBy(n => n));
         }
     }
 }
