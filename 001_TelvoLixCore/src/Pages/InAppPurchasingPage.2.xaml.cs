@@ -11,6 +11,7 @@ using MvvmCross.Presenters.Hints;
 
 namespace TelvoLix.Core.Pages
 {
+    [XamlFilePath("Pages\\InAppPurchasingPage.xaml")]
     public partial class InAppPurchasingPage : MvxContentPage<InAppPurchasingViewModel>
 	{
         /// <summary>
