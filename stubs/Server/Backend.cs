@@ -1,6 +1,7 @@
-// Stands in for the app's own backend, the server that IHttpClientService (001) calls, and for the
-// landing page of the share link (Metadata.ShareAppUrlTemplate, path /telvolix/?id=...). Keeps what
-// it is sent in memory and answers from it, with two sample sponsors of its own.
+// Stands in for the app's own backend, the server that IHttpClientService (001) calls. Keeps what it
+// is sent in memory and answers from it, with two sample sponsors of its own. Every affiliate count
+// is 0, as billing answers unpaid: affiliate counts unlock content, so only a test's own call to
+// ServerHost.SetTestAffiliateCount on the in-process server may set one.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -23,10 +24,7 @@ namespace TelvoLix.Server
 
         private readonly object _lock = new object();
         private readonly HashSet<string> _verifiedIDs = new HashSet<string>();
-        // Share link opened from an address, waiting for the next new ID verified from there.
-        private readonly Dictionary<string, string> _pendingReferrals = new Dictionary<string, string>();
-        // Referred ID -> referring ID.
-        private readonly Dictionary<string, string> _referrals = new Dictionary<string, string>();
+        private readonly Dictionary<string, int> _testAffiliateCounts = new Dictionary<string, int>();
         private readonly Dictionary<string, string> _progress = new Dictionary<string, string>();
         private readonly Dictionary<string, string> _builds = new Dictionary<string, string>();
         private readonly Dictionary<string, (string Name, string Mail, double Price, string Currency)> _sponsoringPurchases =
@@ -41,9 +39,7 @@ namespace TelvoLix.Server
 
         public static void Map(WebApplication app, Backend backend)
         {
-            app.MapGet("/telvolix/", (HttpRequest request, string id) => backend.OpenShareLink(request.HttpContext.Connection.RemoteIpAddress?.ToString(), id));
-            app.MapPost("/ids", async (HttpRequest request) =>
-                Results.Json(backend.VerifyUniqueID(request.HttpContext.Connection.RemoteIpAddress?.ToString(), (string)(await ReadJson(request))["id"])));
+            app.MapPost("/ids", async (HttpRequest request) => Results.Json(backend.VerifyUniqueID((string)(await ReadJson(request))["id"])));
             app.MapGet("/affiliates/{id}", (string id) => Results.Json(backend.GetAffiliateCount(id)));
 
             app.MapPost("/progress", async (HttpRequest request) =>
@@ -97,23 +93,10 @@ namespace TelvoLix.Server
             return await JsonNode.ParseAsync(request.Body) ?? new JsonObject();
         }
 
-        private string OpenShareLink(string address, string referrerID)
-        {
-            lock (_lock)
-            {
-                if (!string.IsNullOrEmpty(referrerID) && address != null)
-                {
-                    _pendingReferrals[address] = referrerID;
-                }
-            }
-            return "TelvoLix: install the app to accept the invitation.";
-        }
-
         /// <summary>
-        /// Claims the ID; a new ID verified from an address that opened a share link counts for the
-        /// sharer. The same ID again is no problem.
+        /// Claims the ID; the same ID again is no problem.
         /// </summary>
-        private bool VerifyUniqueID(string address, string uniqueID)
+        private bool VerifyUniqueID(string uniqueID)
         {
             if (string.IsNullOrWhiteSpace(uniqueID))
             {
@@ -121,14 +104,7 @@ namespace TelvoLix.Server
             }
             lock (_lock)
             {
-                if (_verifiedIDs.Add(uniqueID) && address != null && _pendingReferrals.TryGetValue(address, out var referrerID))
-                {
-                    _pendingReferrals.Remove(address);
-                    if (referrerID != uniqueID)
-                    {
-                        _referrals[uniqueID] = referrerID;
-                    }
-                }
+                _verifiedIDs.Add(uniqueID);
             }
             return true;
         }
@@ -137,7 +113,15 @@ namespace TelvoLix.Server
         {
             lock (_lock)
             {
-                return _referrals.Values.Count(r => r == uniqueID);
+                return _testAffiliateCounts.TryGetValue(uniqueID, out var count) ? count : 0;
+            }
+        }
+
+        internal void SetTestAffiliateCount(string uniqueID, int count)
+        {
+            lock (_lock)
+            {
+                _testAffiliateCounts[uniqueID] = count;
             }
         }
 

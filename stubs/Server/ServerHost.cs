@@ -16,10 +16,12 @@ namespace TelvoLix.Server
     public sealed class ServerHost : IDisposable
     {
         private readonly WebApplication _app;
+        private readonly Backend _backend;
 
-        private ServerHost(WebApplication app, string url)
+        private ServerHost(WebApplication app, Backend backend, string url)
         {
             _app = app;
+            _backend = backend;
             Url = url;
         }
 
@@ -38,12 +40,21 @@ namespace TelvoLix.Server
             builder.WebHost.ConfigureKestrel(options => options.Listen(IPAddress.Loopback, port));
 
             var app = builder.Build();
-            Backend.Map(app, new Backend());
+            var backend = new Backend();
+            Backend.Map(app, backend);
             Speedrun.Map(app);
             app.StartAsync().GetAwaiter().GetResult();
 
             var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
-            return new ServerHost(app, address.TrimEnd('/'));
+            return new ServerHost(app, backend, address.TrimEnd('/'));
+        }
+
+        /// <summary>
+        /// Test hook, for tests only: the affiliate count the backend answers for the ID (else 0).
+        /// </summary>
+        public void SetTestAffiliateCount(string uniqueID, int count)
+        {
+            _backend.SetTestAffiliateCount(uniqueID, count);
         }
 
         public void WaitForShutdown()

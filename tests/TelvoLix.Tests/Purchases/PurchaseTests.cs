@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -136,7 +135,7 @@ namespace TelvoLix.Tests.Purchases
         }
 
         [Fact]
-        public void AffiliateTiersFollowTheReferralsTheServerCounted()
+        public void AffiliateTiersFollowTheCountTheServerAnswers()
         {
             // The server runs off the phone's main thread, whose loop stands still while a test waits.
             // It is left running: stopping it waits on requests the app keeps open.
@@ -148,15 +147,7 @@ namespace TelvoLix.Tests.Purchases
                 var phone = TestApp.Start(_dataFolder);
                 var identifier = Mvx.IoCProvider.Resolve<ICoreService>().GetIdentifier();
                 phone.Quit();
-                var service = new HttpClientService(null);
-                using (var browser = new HttpClient())
-                {
-                    for (var i = 0; i < 10; i++)
-                    {
-                        browser.GetAsync(server.Url + new Uri(string.Format(Metadata.ShareAppUrlTemplate, identifier)).PathAndQuery).Result.EnsureSuccessStatusCode();
-                        Assert.True(service.VerifyUniqueID(Guid.NewGuid().ToString()).Result);
-                    }
-                }
+                server.SetTestAffiliateCount(identifier, 10);
 
                 TestApp.Start(_dataFolder);
 

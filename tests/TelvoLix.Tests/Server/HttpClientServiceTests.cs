@@ -19,21 +19,6 @@ namespace TelvoLix.Tests.Server
         }
 
         [Fact]
-        public async Task InstallVerifiedAfterOpeningTheShareLinkCountsForTheSharer()
-        {
-            var service = new HttpClientService(null);
-            var sharer = Guid.NewGuid().ToString();
-            using (var browser = new HttpClient())
-            {
-                (await browser.GetAsync(_server.Host.Url + new Uri(string.Format(Metadata.ShareAppUrlTemplate, sharer)).PathAndQuery)).EnsureSuccessStatusCode();
-            }
-
-            Assert.True(await service.VerifyUniqueID(Guid.NewGuid().ToString()));
-
-            Assert.Equal(1, await service.GetAffiliateCount(sharer));
-        }
-
-        [Fact]
         public async Task SharedBuildLoadsByTheIdOfItsLink()
         {
             var service = new HttpClientService(null);
