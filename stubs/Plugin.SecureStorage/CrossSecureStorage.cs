@@ -1,16 +1,15 @@
-// Stand-in for Plugin.SecureStorage: CrossSecureStorage keeps its values as "key value" lines (Base64) in
-// "securestorage.dat" in the app's data folder (TELVOLIX_DATA if set, else the user's local
-// application data folder).
+// Stand-in for Plugin.SecureStorage: CrossSecureStorage keeps its values in memory for the life of the
+// process, one store per app data folder (TELVOLIX_DATA), and writes nothing to disk, so nothing
+// outside the app can set them. Every value the app keeps here is purchase state (IsAboUnlock,
+// RequiresNewPurchaseValidation, UnlockVerifyData, OpenPurchases, PurchasedUnlocks, RemoveAds).
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Text;
 
 namespace Plugin.SecureStorage
 {
     public static class CrossSecureStorage
     {
-        static readonly Lazy<ISecureStorage> Implementation = new Lazy<ISecureStorage>(() => new FileSecureStorage());
+        static readonly Lazy<ISecureStorage> Implementation = new Lazy<ISecureStorage>(() => new MemorySecureStorage());
 
         public static bool IsSupported => true;
 
@@ -23,18 +22,20 @@ namespace Plugin.SecureStorage
         bool SetValue(string key, string value);
     }
 
-    class FileSecureStorage : ISecureStorage
+    class MemorySecureStorage : ISecureStorage
     {
         readonly object _sync = new object();
+        readonly Dictionary<string, Dictionary<string, string>> _stores = new Dictionary<string, Dictionary<string, string>>();
 
-        static string FilePath
+        // The data folder stands for the app's install; a fresh folder is a fresh install.
+        Dictionary<string, string> Store
         {
             get
             {
-                var folder = Environment.GetEnvironmentVariable("TELVOLIX_DATA");
-                if (string.IsNullOrEmpty(folder))
-                    folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-                return Path.Combine(folder, "securestorage.dat");
+                var folder = Environment.GetEnvironmentVariable("TELVOLIX_DATA") ?? string.Empty;
+                if (!_stores.TryGetValue(folder, out var store))
+                    _stores[folder] = store = new Dictionary<string, string>();
+                return store;
             }
         }
 
@@ -42,7 +43,7 @@ namespace Plugin.SecureStorage
         {
             lock (_sync)
             {
-                return Read().TryGetValue(key, out var value) ? value : defaultValue;
+                return Store.TryGetValue(key, out var value) ? value : defaultValue;
             }
         }
 
@@ -50,36 +51,9 @@ namespace Plugin.SecureStorage
         {
             lock (_sync)
             {
-                var values = Read();
-                values[key] = value;
-                var path = FilePath;
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
-                var lines = new List<string>();
-                foreach (var entry in values)
-                    lines.Add(Encode(entry.Key) + " " + Encode(entry.Value));
-                File.WriteAllLines(path, lines);
+                Store[key] = value;
                 return true;
             }
         }
-
-        static Dictionary<string, string> Read()
-        {
-            var values = new Dictionary<string, string>();
-            var path = FilePath;
-            if (!File.Exists(path))
-                return values;
-            foreach (var line in File.ReadAllLines(path))
-            {
-                var split = line.IndexOf(' ');
-                if (split > 0)
-                    values[Decode(line.Substring(0, split))] = Decode(line.Substring(split + 1));
-            }
-            return values;
-        }
-
-        // Each line is "key value", both Base64, so spaces and line breaks in a value are kept.
-        static string Encode(string text) => Convert.ToBase64String(Encoding.UTF8.GetBytes(text ?? string.Empty));
-
-        static string Decode(string text) => Encoding.UTF8.GetString(Convert.FromBase64String(text));
     }
 }
