@@ -466,6 +466,7 @@ namespace TelvoLix.Core
             }
             // The set is a copy, so it is stored back.
             appSettings.PurchasedUnlocks = unlocks;
+            Mvx.IoCProvider.Resolve<IMvxMessenger>().Publish(new AppEvent(this, AppEvent.OccuredEvent.UnlocksChanged));
         }
     }
 }

@@ -132,6 +132,8 @@ namespace TelvoLix.Tests.Purchases
 
             Assert.True(WaitFor(() => !settings.IsAboUnlock && !settings.PurchasedUnlocks.Contains(GearToken)));
             Assert.False(settings.RemoveAds);
+            phone.Menu();
+            Assert.True(WaitFor(() => phone.Screen.Actions.Single(a => a.Label.Contains("Gear")).Label.Contains("Locked")));
         }
 
         [Fact]
