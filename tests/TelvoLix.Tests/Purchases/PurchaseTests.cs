@@ -30,13 +30,13 @@ namespace TelvoLix.Tests.Purchases
         }
 
         /// <summary>
-        /// The store offers the product, and holds a purchase of it for the buyer. Called after the
-        /// start, as the app's start takes over purchases it has not acknowledged.
+        /// The store offers the product (and the others named), and holds a purchase of it for the
+        /// buyer. Called after the start, as the app's start takes over purchases it has not acknowledged.
         /// </summary>
-        private static void PayFor(string productId)
+        private static void PayFor(string productId, params string[] alsoOffered)
         {
             CrossInAppBilling.SetTestStore(
-                new[] { new InAppBillingProduct { ProductId = productId, LocalizedPrice = "$4.99", CurrencyCode = "USD", MicrosPrice = 4990000 } },
+                alsoOffered.Prepend(productId).Select(id => new InAppBillingProduct { ProductId = id, LocalizedPrice = "$4.99", CurrencyCode = "USD", MicrosPrice = 4990000 }),
                 new[] { new InAppBillingPurchase { Id = "GPA." + productId, ProductId = productId, State = PurchaseState.Purchased, PurchaseToken = "token." + productId, TransactionDateUtc = DateTime.UtcNow } });
         }
 
@@ -119,7 +119,9 @@ namespace TelvoLix.Tests.Purchases
         public void FormsAppRevokesASubscriptionItCannotVerify()
         {
             var phone = TestApp.Start(_dataFolder);
-            PayFor(Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_MONTHLY_IDENTIFIER);
+            PayFor(Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_MONTHLY_IDENTIFIER, Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_YEARLY_IDENTIFIER);
+            OpenGearFromMenu(phone);
+            Assert.True(phone.Screen.Shows("Monthly") && phone.Screen.Shows("Yearly"));
             Mvx.IoCProvider.Resolve<IInAppPurchaseService>().PurchaseAsync(Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_MONTHLY_IDENTIFIER).Wait();
             var settings = Mvx.IoCProvider.Resolve<IAppSettings>();
             Assert.True(settings.IsAboUnlock);
