@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
@@ -31,13 +30,13 @@ namespace TelvoLix.Tests.Purchases
         }
 
         /// <summary>
-        /// The store offers the product, and holds a purchase of it for the buyer. Called after the
-        /// start, as the app's start takes over purchases it has not acknowledged.
+        /// The store offers the product (and the others named), and holds a purchase of it for the
+        /// buyer. Called after the start, as the app's start takes over purchases it has not acknowledged.
         /// </summary>
-        private static void PayFor(string productId)
+        private static void PayFor(string productId, params string[] alsoOffered)
         {
             CrossInAppBilling.SetTestStore(
-                new[] { new InAppBillingProduct { ProductId = productId, LocalizedPrice = "$4.99", CurrencyCode = "USD", MicrosPrice = 4990000 } },
+                alsoOffered.Prepend(productId).Select(id => new InAppBillingProduct { ProductId = id, LocalizedPrice = "$4.99", CurrencyCode = "USD", MicrosPrice = 4990000 }),
                 new[] { new InAppBillingPurchase { Id = "GPA." + productId, ProductId = productId, State = PurchaseState.Purchased, PurchaseToken = "token." + productId, TransactionDateUtc = DateTime.UtcNow } });
         }
 
@@ -120,7 +119,9 @@ namespace TelvoLix.Tests.Purchases
         public void FormsAppRevokesASubscriptionItCannotVerify()
         {
             var phone = TestApp.Start(_dataFolder);
-            PayFor(Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_MONTHLY_IDENTIFIER);
+            PayFor(Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_MONTHLY_IDENTIFIER, Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_YEARLY_IDENTIFIER);
+            OpenGearFromMenu(phone);
+            Assert.True(phone.Screen.Shows("Monthly") && phone.Screen.Shows("Yearly"));
             Mvx.IoCProvider.Resolve<IInAppPurchaseService>().PurchaseAsync(Metadata.INAPPPURCHASE_SUB_GLOABL_UNLOCKALL_MONTHLY_IDENTIFIER).Wait();
             var settings = Mvx.IoCProvider.Resolve<IAppSettings>();
             Assert.True(settings.IsAboUnlock);
@@ -133,10 +134,12 @@ namespace TelvoLix.Tests.Purchases
 
             Assert.True(WaitFor(() => !settings.IsAboUnlock && !settings.PurchasedUnlocks.Contains(GearToken)));
             Assert.False(settings.RemoveAds);
+            phone.Menu();
+            Assert.True(WaitFor(() => phone.Screen.Actions.Single(a => a.Label.Contains("Gear")).Label.Contains("Locked")));
         }
 
         [Fact]
-        public void AffiliateTiersFollowTheReferralsTheServerCounted()
+        public void AffiliateTiersFollowTheCountTheServerAnswers()
         {
             // The server runs off the phone's main thread, whose loop stands still while a test waits.
             // It is left running: stopping it waits on requests the app keeps open.
@@ -148,15 +151,7 @@ namespace TelvoLix.Tests.Purchases
                 var phone = TestApp.Start(_dataFolder);
                 var identifier = Mvx.IoCProvider.Resolve<ICoreService>().GetIdentifier();
                 phone.Quit();
-                var service = new HttpClientService(null);
-                using (var browser = new HttpClient())
-                {
-                    for (var i = 0; i < 10; i++)
-                    {
-                        browser.GetAsync(server.Url + new Uri(string.Format(Metadata.ShareAppUrlTemplate, identifier)).PathAndQuery).Result.EnsureSuccessStatusCode();
-                        Assert.True(service.VerifyUniqueID(Guid.NewGuid().ToString()).Result);
-                    }
-                }
+                server.SetTestAffiliateCount(identifier, 10);
 
                 TestApp.Start(_dataFolder);
 
