@@ -1,5 +1,6 @@
 // Stand-in for MvvmCross.Forms (MvvmCross.Forms.Views): pages bound to a view model. The view
-// model is the page's BindingContext; appearing and disappearing are forwarded to its lifecycle.
+// model is the page's BindingContext, and setting it announces ViewModel to bindings with the page
+// as source; appearing and disappearing are forwarded to its lifecycle.
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.ViewModels;
 using Xamarin.Forms;
@@ -30,6 +31,7 @@ namespace MvvmCross.Forms.Views
             set
             {
                 DataContext = value;
+                OnPropertyChanged(nameof(ViewModel));
                 OnViewModelSet();
             }
         }
@@ -97,6 +99,7 @@ namespace MvvmCross.Forms.Views
             set
             {
                 DataContext = value;
+                OnPropertyChanged(nameof(ViewModel));
                 OnViewModelSet();
             }
         }

@@ -37,7 +37,7 @@ namespace TelvoLix.Tests.Map
         [Fact]
         public void FiltersHideTypesGroupsAndOtherRegionsAndAreStored()
         {
-            Open("Map");
+            var phone = Open("Map");
             var map = FormsApp.GetCurrentActiveViewModel<MapViewModel>();
             Assert.Contains(map.MapEntries, e => e.Key == "longsword_1");
 
@@ -46,7 +46,13 @@ namespace TelvoLix.Tests.Map
             Assert.Contains(map.MapEntries, e => e.Key == "castle_warden_1");
             Assert.Equal("False", Settings.MapSettings.Filter["weapon"]?.ToString());
 
-            map.EnableAllMapFilterGroupCommand.Execute(null);
+            // Map settings: the all-groups off and on buttons follow the "All groups" header.
+            phone.Tap(phone.Screen.Find("Toolbar: Map settings"));
+            var lines = phone.Screen.Lines.ToList();
+            var allOff = int.Parse(lines[lines.IndexOf("All groups") + 1].Trim('[', ']', ' '));
+            phone.Tap(allOff);
+            Assert.Empty(map.MapEntries);
+            phone.Tap(allOff + 1);
             map.MapFilterEntries.SelectMany(g => g.Entries).First(r => r.FilterType == MapFilterEntryType.Region).CurrentValue = "stormy_keep";
             Assert.Equal(new[] { "buckler_1", "castle_warden_1", "knight_armor_1" },
                 map.MapEntries.Where(e => e.Type != "region_name").Select(e => e.Key).OrderBy(k => k));
