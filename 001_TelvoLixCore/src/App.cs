@@ -6,6 +6,9 @@ using MvvmCross;
 using MvvmCross.IoC;
 using MvvmCross.ViewModels;
 
+// A map entry's guide path to an enemy: Init(kind, type) opens its tab and shows the enemy.
+[assembly: MvxNavigation(typeof(EnemyRootViewModel), @"^telvolix://enemies/(?<kind>\w+)/(?<type>\w+)$")]
+
 namespace TelvoLix.Core
 {
     /// <summary>

@@ -1,6 +1,7 @@
 // Stand-in for MvvmCross.Forms (the platform-neutral half of the Forms setup): fills the IoC
-// container (messenger, view model loader, navigation service), builds the core app and the Forms
-// application, registers the page presenter and starts the app. A platform setup derives from it.
+// container (messenger, view model loader, navigation service with the core app's routes),
+// builds the core app and the Forms application, registers the page presenter and starts the
+// app. A platform setup derives from it.
 using System.Collections.Generic;
 using System.Reflection;
 using System.Threading.Tasks;
@@ -31,13 +32,15 @@ namespace MvvmCross.Forms.Core
             iocProvider.RegisterSingleton<IMvxMessenger>(new MvxMessengerHub());
             var viewModelLoader = new MvxViewModelLoader();
             iocProvider.RegisterSingleton<IMvxViewModelLoader>(viewModelLoader);
-            iocProvider.RegisterSingleton<IMvxNavigationService>(new MvxNavigationService(viewModelLoader));
+            var navigationService = new MvxNavigationService(viewModelLoader);
+            iocProvider.RegisterSingleton<IMvxNavigationService>(navigationService);
 
             InitializeFirstChance();
 
             App = CreateApp();
             iocProvider.RegisterSingleton(App);
             App.Initialize();
+            navigationService.LoadRoutes(new[] { App.GetType().Assembly });
 
             FormsApplication = CreateFormsApplication();
             iocProvider.RegisterSingleton(FormsApplication);

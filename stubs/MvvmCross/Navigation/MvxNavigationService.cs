@@ -1,7 +1,12 @@
 // Stand-in for MvvmCross (MvvmCross.Navigation.IMvxNavigationService): loads the view model
 // (constructor injection, Prepare, Initialize) and hands it to the view presenter registered as
-// IMvxViewPresenter; Close asks the presenter to take its view away.
+// IMvxViewPresenter; a path opens the view model of the declared route it matches and calls its
+// Init with the route's named groups; Close asks the presenter to take its view away.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using MvvmCross.Base;
@@ -38,6 +43,7 @@ namespace MvvmCross.Navigation
     public class MvxNavigationService : IMvxNavigationService
     {
         private readonly IMvxViewModelLoader _viewModelLoader;
+        private readonly Dictionary<Regex, Type> _routes = new Dictionary<Regex, Type>();
 
         public MvxNavigationService(IMvxViewModelLoader viewModelLoader)
         {
@@ -51,6 +57,15 @@ namespace MvvmCross.Navigation
         public event EventHandler<IMvxNavigateEventArgs> WillClose;
 
         public event EventHandler<IMvxNavigateEventArgs> DidClose;
+
+        /// <summary>Reads the routes that the assemblies declare with MvxNavigationAttribute.</summary>
+        public void LoadRoutes(IEnumerable<Assembly> assemblies)
+        {
+            foreach (var route in assemblies.SelectMany(a => a.GetCustomAttributes<MvxNavigationAttribute>()))
+            {
+                _routes[new Regex(route.UriRegex)] = route.ViewModelOrFacade;
+            }
+        }
 
         public Task<bool> Navigate<TViewModel>(IMvxBundle presentationBundle = null) where TViewModel : IMvxViewModel
         {
@@ -77,9 +92,26 @@ namespace MvvmCross.Navigation
 
         public Task<bool> Navigate(string path, IMvxBundle presentationBundle = null)
         {
-            // No view model of the app declares a navigation route, so no path leads anywhere.
+            foreach (var route in _routes)
+            {
+                var match = route.Key.Match(path);
+                if (match.Success)
+                {
+                    var request = new MvxViewModelRequest(route.Value) { PresentationValues = presentationBundle };
+                    return Show(request, () => CallInit(_viewModelLoader.LoadViewModel(request, null), match));
+                }
+            }
+
             Console.Error.WriteLine($"Navigation route request could not be obtained for path: {path}");
             return Task.FromResult(false);
+        }
+
+        /// <summary>Calls the view model's Init, if it has one, with each named group as the argument of its name.</summary>
+        private static IMvxViewModel CallInit(IMvxViewModel viewModel, Match match)
+        {
+            var init = viewModel.GetType().GetMethod("Init");
+            init?.Invoke(viewModel, init.GetParameters().Select(p => match.Groups[p.Name].Success ? match.Groups[p.Name].Value : null).ToArray<object>());
+            return viewModel;
         }
 
         public async Task<bool> Close(IMvxViewModel viewModel, CancellationToken cancellationToken = default)

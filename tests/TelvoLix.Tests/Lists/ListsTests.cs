@@ -10,6 +10,7 @@ using TelvoLix.DeviceHost;
 using TelvoLix.Resources;
 using MvvmCross;
 using MvvmCross.Forms.Views;
+using MvvmCross.Navigation;
 using Xamarin.Forms;
 using Xunit;
 
@@ -77,21 +78,23 @@ namespace TelvoLix.Tests.Lists
         }
 
         [Fact]
-        public void InitWithKindAndTypeShowsTheBossTabAndEntry()
+        public void BossGuideOfAMapEntryShowsTheBossTabAndEntry()
         {
             var phone = TestApp.Start(_dataFolder);
-            Open(phone, "Enemies");
-            var detail = (NavigationPage)((FlyoutPage)Application.Current.MainPage).Detail;
-            var root = (MvxTabbedPage)detail.CurrentPage;
-            var bosses = root.Children.Cast<MvxContentPage>().Select(p => p.ViewModel).OfType<EnemyViewModel>().Single(v => v.Kind == EnemyKind.Boss);
             Enemy shown = null;
-            bosses.ScrollToEnemy += (sender, enemy) => shown = enemy;
+            Mvx.IoCProvider.Resolve<IMvxNavigationService>().DidNavigate += (sender, args) =>
+            {
+                if (args.ViewModel is EnemyViewModel enemies)
+                    enemies.ScrollToEnemy += (s, enemy) => shown = enemy;
+            };
+            Open(phone, "Checklists");
+            phone.Tap(phone.Screen.Find("Tab: Bosses"));
 
-            ((EnemyRootViewModel)root.ViewModel).Init("Boss", "boss");
+            phone.Tap(phone.Screen.Find("Guide.png"));
 
             Assert.True(WaitFor(phone, () => shown != null));
             Assert.Equal("castle_warden", shown.Key);
-            Assert.Equal("Bosses", phone.Screen.Title);
+            Assert.True(phone.Screen.Shows("Tab: Bosses (selected)") && phone.Screen.Shows("Tab: Strategies"));
         }
 
         [Fact]
