@@ -70,6 +70,9 @@ namespace TelvoLix.Core.ViewModels
                 if (Equals(_selectedAffinity, value))
                     return;
 
+                // Read before the upgrade picker's list is refreshed below, which writes null into
+                // SelectedUpgrade.
+                var upgradeLevel = SelectedUpgrade?.Level;
                 _selectedAffinity = value;
                 
                 // DisplayedUpgrades depends on both the affinity and the upgrade, so each setter
@@ -84,10 +87,10 @@ namespace TelvoLix.Core.ViewModels
                 // The current upgrade level is kept across an affinity switch: going from +10 on
                 // one affinity selects +10 on the next. If that affinity has no such level, the
                 // result is null.
-                if (SelectedUpgrade != null && _selectedAffinity.Upgrades is not null)
+                if (upgradeLevel != null && _selectedAffinity.Upgrades is not null)
                 {
                     var upgrade = _selectedAffinity.Upgrades
-                        .FirstOrDefault(u => u.Level == SelectedUpgrade.Level);
+                        .FirstOrDefault(u => u.Level == upgradeLevel);
                     
                     SelectedUpgrade = upgrade;
                 }

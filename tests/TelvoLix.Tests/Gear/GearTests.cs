@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using TelvoLix.Core;
 using TelvoLix.Core.Helpers;
+using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
 using TelvoLix.Core.ViewModels;
 using TelvoLix.DeviceHost;
@@ -105,3 +106,9 @@ namespace TelvoLix.Tests.Gear
         }
     }
 }
+
+            // Another affinity keeps the chosen level.
+            phone.Type(phone.Screen.Find("Picker Affinity"), "Heavy");
+            var heavy = details.Weapon.Affinities.Single(a => a.Affinity == Affinity.Heavy).Upgrades.Single(u => u.Level == 10);
+            Assert.Same(heavy, details.SelectedUpgrade);
+            Assert.True(phone.Screen.Shows("Phy " + heavy.AttackPower["Phy"]));
