@@ -38,9 +38,17 @@ namespace TelvoLix.Core.Services
             return PostAsync<bool>("ids", new JObject { ["id"] = uniqueID });
         }
 
-        public Task<string> DownloadProgressDataAsync(string code)
+        public async Task<string> DownloadProgressDataAsync(string code)
         {
-            return GetAsync<string>($"progress/{Uri.EscapeDataString(code)}");
+            // The sync page takes null as "no data under this ID", as the set builder's import does.
+            try
+            {
+                return await GetAsync<string>($"progress/{Uri.EscapeDataString(code)}").ConfigureAwait(false);
+            }
+            catch (HttpRequestException)
+            {
+                return null;
+            }
         }
 
         public Task<string> UploadProgressDataAsync(string data, string code = null)

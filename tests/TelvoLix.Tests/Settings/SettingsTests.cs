@@ -143,7 +143,7 @@ namespace TelvoLix.Tests.Settings
 
                 phone.Type(phone.Screen.Find("Entry"), "NOSUCHID");
                 phone.Tap(phone.Screen.Find("Download"));
-                Assert.Equal("Error", UserDialogs.Pending?.Title);
+                Assert.Equal(("Error", "No data is stored under this sync ID."), (UserDialogs.Pending?.Title, UserDialogs.Pending?.Message));
                 phone.Answer(1);
 
                 phone.Type(phone.Screen.Find("Entry"), syncID);
