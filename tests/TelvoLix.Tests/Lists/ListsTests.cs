@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
@@ -159,6 +160,7 @@ namespace TelvoLix.Tests.Lists
             Assert.True(phone.Screen.Shows("He has 4174 health points"));
             var guide = (GuideViewModel)((MvxContentPage)((NavigationPage)((FlyoutPage)Application.Current.MainPage).Detail).CurrentPage).ViewModel;
             Assert.Contains("src=\"data:image/png;base64,", guide.Content);
+            Assert.Single(Regex.Matches(guide.Content, "<h1>"));
 
             phone.Back();
             var guides = (GuideSelectionViewModel)((MvxContentPage)((NavigationPage)((FlyoutPage)Application.Current.MainPage).Detail).CurrentPage).ViewModel;
