@@ -28,7 +28,8 @@ INSERT INTO equipment (key, name, type, image, note, damage_type, weight, two_ha
   ('longsword', 'DB_EQUIPMENT_LONGSWORD_NAME', 'DB_EQUIPMENT_STRAIGHT_SWORD_TYPE', 'item_default.png', 'DB_EQUIPMENT_LONGSWORD_NOTE', 'DB_EQUIPMENT_SLASH_PIERCE_DAMAGETYPE', 3.5, 1),
   ('astrologers_staff', 'DB_EQUIPMENT_ASTROLOGERS_STAFF_NAME', 'DB_EQUIPMENT_GLINTSTONE_STAFF_TYPE', 'item_default.png', 'DB_EQUIPMENT_ASTROLOGERS_STAFF_NOTE', 'DB_EQUIPMENT_PHYSICAL_DAMAGETYPE', 2.5, 1),
   ('buckler', 'DB_EQUIPMENT_BUCKLER_NAME', 'DB_EQUIPMENT_SMALL_SHIELD_TYPE', 'item_default.png', 'DB_EQUIPMENT_BUCKLER_NOTE', 'DB_EQUIPMENT_PHYSICAL_DAMAGETYPE', 1.5, 1),
-  ('heater_shield', 'DB_EQUIPMENT_HEATER_SHIELD_NAME', 'DB_EQUIPMENT_MEDIUM_SHIELD_TYPE', 'item_default.png', 'DB_EQUIPMENT_HEATER_SHIELD_NOTE', 'DB_EQUIPMENT_PHYSICAL_DAMAGETYPE', 3.0, 1);
+  ('heater_shield', 'DB_EQUIPMENT_HEATER_SHIELD_NAME', 'DB_EQUIPMENT_MEDIUM_SHIELD_TYPE', 'item_default.png', 'DB_EQUIPMENT_HEATER_SHIELD_NOTE', 'DB_EQUIPMENT_PHYSICAL_DAMAGETYPE', 3.0, 1),
+  ('battle-axe', 'DB_EQUIPMENT_BATTLE_AXE_NAME', 'DB_EQUIPMENT_AXE_TYPE', 'item_default.png', 'DB_EQUIPMENT_BATTLE_AXE_NOTE', 'DB_EQUIPMENT_STANDARD_DAMAGETYPE', 4.0, 1);
 
 CREATE TABLE equipment_requires (id integer primary key autoincrement not null, equipment_key varchar, attribute varchar, value integer);
 INSERT INTO equipment_requires (equipment_key, attribute, value) VALUES
@@ -38,7 +39,9 @@ INSERT INTO equipment_requires (equipment_key, attribute, value) VALUES
   ('astrologers_staff', 'DB_EQUIPMENT_INT_REQUIRES', 20),
   ('buckler', 'DB_EQUIPMENT_STR_REQUIRES', 8),
   ('buckler', 'DB_EQUIPMENT_DEX_REQUIRES', 13),
-  ('heater_shield', 'DB_EQUIPMENT_STR_REQUIRES', 12);
+  ('heater_shield', 'DB_EQUIPMENT_STR_REQUIRES', 12),
+  ('battle-axe', 'DB_EQUIPMENT_STR_REQUIRES', 12),
+  ('battle-axe', 'DB_EQUIPMENT_DEX_REQUIRES', 8);
 
 -- physical_correction etc. pick the curve of EquipmentDamageHelper.CalcCorrection (4 = linear:
 -- attribute 20 -> 40, 35 -> 60, 50 -> 80).
@@ -49,7 +52,8 @@ INSERT INTO equipment_affinity (key, name, equipment_key, affinity, physical_cor
   ('bloody_longsword', 'DB_EQUIPMENT_BLOODY_LONGSWORD_NAME', 'longsword', 11, 4, 4, 4, 4, 4, 10000),
   ('astrologers_staff', 'DB_EQUIPMENT_ASTROLOGERS_STAFF_NAME', 'astrologers_staff', 0, 4, 4, 4, 4, 4, 10002),
   ('buckler', 'DB_EQUIPMENT_BUCKLER_NAME', 'buckler', 0, 4, 4, 4, 4, 4, 10000),
-  ('heater_shield', 'DB_EQUIPMENT_HEATER_SHIELD_NAME', 'heater_shield', 0, 4, 4, 4, 4, 4, 10001);
+  ('heater_shield', 'DB_EQUIPMENT_HEATER_SHIELD_NAME', 'heater_shield', 0, 4, 4, 4, 4, 4, 10001),
+  ('battle-axe', 'DB_EQUIPMENT_BATTLE_AXE_NAME', 'battle-axe', 0, 4, 4, 4, 4, 4, 10000);
 
 CREATE TABLE attack_element_correct_param (id integer primary key autoincrement not null, correction_id integer,
   is_strength_correct_by_physics integer default 0, is_dexterity_correct_by_physics integer default 0, is_magic_correct_by_physics integer default 0, is_faith_correct_by_physics integer default 0, is_luck_correct_by_physics integer default 0,
@@ -88,7 +92,8 @@ FROM lv, (SELECT 'longsword' AS key, 'STANDARD' AS tag, 110 AS phy, 8 AS phy_ste
           UNION ALL SELECT 'heavy_longsword', 'HEAVY', 95, 7, 0, 0, 27, 0.8, 0, 0, 50, 30, 0
           UNION ALL SELECT 'bloody_longsword', 'BLOOD', 100, 7, 0, 0, 27, 0.4, 0.2, 0, 50, 30, 0
           UNION ALL SELECT 'astrologers_staff', 'STANDARD', 25, 1, 0, 0, 20, 0.1, 0, 1.5, 25, 15, 0
-          UNION ALL SELECT 'heater_shield', 'STANDARD', 70, 5, 0, 0, 30, 0.6, 0, 0, 100, 45, 0) AS a;
+          UNION ALL SELECT 'heater_shield', 'STANDARD', 70, 5, 0, 0, 30, 0.6, 0, 0, 100, 45, 0
+          UNION ALL SELECT 'battle-axe', 'STANDARD', 120, 8, 0, 0, 29, 0.55, 0.2, 0, 50, 30, 0) AS a;
 WITH RECURSIVE lv(n) AS (SELECT 0 UNION ALL SELECT n + 1 FROM lv WHERE n < 10)
 INSERT INTO equipment_upgrades (key, name, equipment_affi_key, level, physical, magical, fire, lightning, holy, stamina, scale_strength, scale_dexterity, scale_intelligent, scale_faith, scale_arcane, physical_reduction, magical_reduction, fire_reduction, lightning_reduction, holy_reduction, defense_boost, rst)
 SELECT 'buckler_' || n, 'DB_EQUIPMENT_SOMBER_PLUS' || n || '_UPGRADE', 'buckler', n, 63 + 9 * n, 0, 0, 0, 0, 25, 0.3, 0.4, 0, 0, 0, 80, 20, 30, 30, 30, 30, 0 FROM lv;
@@ -241,12 +246,14 @@ INSERT INTO sp_effect_param (id, name, hp, physical_defense, magic_defense, fire
   (1, 'DB_SPEFFECTPARAM_STORMY_KEEP_NAME', 1.2, 1.1, 1.1, 1.1, 1.1, 1.1, 1, 1, 1, 1, 1, 1, 1, 1, 1.15, 1.15, 1.15, 1.15, 1.15, 1, 1),
   (2, 'DB_SPEFFECTPARAM_DEEP_CAVERN_NAME', 2.5, 1.4, 1.4, 1.4, 1.4, 1.4, 1.2, 1.2, 1.2, 1.2, 1.2, 1.2, 1.2, 1, 1.6, 1.6, 1.6, 1.6, 1.6, 1.2, 1.5);
 
--- standard..holy are damage multipliers (0.9 = 10 % resistance), as DamageBossCalculationViewModel reads them.
+-- standard..holy are damage multipliers (0.9 = 10 % resistance), as DamageBossCalculationViewModel reads them;
+-- keys carry the "bossdata." prefix that it selects its default boss by.
 CREATE TABLE boss_data (id integer primary key autoincrement not null, key varchar, name varchar, sp_effect_id integer, hp float, standard float, slash float, strike float, pierce float, magic float, fire float, lightning float, holy float, poison float, rot float, blood float, frost float, sleep float, madness float, death_blight float, poise integer);
 INSERT INTO boss_data (key, name, sp_effect_id, hp, standard, slash, strike, pierce, magic, fire, lightning, holy, poison, rot, blood, frost, sleep, madness, death_blight, poise) VALUES
-  ('castle_warden', 'DB_BOSSDATA_CASTLE_WARDEN_NAME', 1, 4174, 0.9, 0.9, 1, 0.9, 0.8, 0.8, 0.8, 0.6, 154, 154, 154, 154, 154, -1, -1, 80),
-  ('cavern_wyrm', 'DB_BOSSDATA_CAVERN_WYRM_NAME', 2, 9130, 1, 0.9, 1.1, 0.9, 0.8, 0.6, 1.2, 0.8, 252, 252, 252, 252, -1, -1, -1, 120),
-  ('stray_knight', 'DB_BOSSDATA_STRAY_KNIGHT_NAME', 99, 1200, 0.9, 0.9, 0.9, 0.9, 1, 1, 1, 1, 100, 100, 100, 100, 100, -1, -1, 40);
+  ('bossdata.castle_warden', 'DB_BOSSDATA_CASTLE_WARDEN_NAME', 1, 4174, 0.9, 0.9, 1, 0.9, 0.8, 0.8, 0.8, 0.6, 154, 154, 154, 154, 154, -1, -1, 80),
+  ('bossdata.cavern_wyrm', 'DB_BOSSDATA_CAVERN_WYRM_NAME', 2, 9130, 1, 0.9, 1.1, 0.9, 0.8, 0.6, 1.2, 0.8, 252, 252, 252, 252, -1, -1, -1, 120),
+  ('bossdata.stray_knight', 'DB_BOSSDATA_STRAY_KNIGHT_NAME', 99, 1200, 0.9, 0.9, 0.9, 0.9, 1, 1, 1, 1, 100, 100, 100, 100, 100, -1, -1, 40),
+  ('bossdata.margit-the-fell-omen', 'DB_BOSSDATA_MARGIT_THE_FELL_OMEN_NAME', 1, 4200, 1, 1, 1, 1, 0.8, 0.8, 0.8, 0.9, 150, 150, 150, 150, 150, -1, -1, 80);
 
 -- Progress, guides and misc lists ---------------------------------------------------------------
 CREATE TABLE achievements (id integer primary key autoincrement not null, key varchar, name varchar, icon varchar, description varchar, unlock varchar);

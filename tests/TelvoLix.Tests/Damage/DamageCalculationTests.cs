@@ -28,6 +28,15 @@ namespace TelvoLix.Tests.Damage
             var phone = TestApp.Start(Path.Combine(Path.GetTempPath(), "telvolix-damage-" + Guid.NewGuid().ToString("N")));
             phone.Menu();
             phone.Tap(phone.Screen.Find("Damage calculations"));
+            // Both tabs open with a result for their default weapon and boss. Battle Axe +0 with
+            // strength 16 and dexterity 9 (curve 4: 31.6 % and 16.8 %):
+            // 120 + 120 * 0.55 * 0.316 + 120 * 0.2 * 0.168 = 144.88
+            Assert.Equal("144", ValueBelow(phone.Screen, "Total attack rating"));
+            // Margit: standard 1 against defence 110: (-0.1333 * (144.88 / 110 - 2.5)^2 + 0.7) * 144.88 = 74.39;
+            // 4200 health / 74.39 -> 57 hits
+            phone.Tap(phone.Screen.Find("Tab: Boss"));
+            Assert.Equal("57", ValueBelow(phone.Screen, "Hits required"));
+            phone.Tap(phone.Screen.Find("Tab: Weapon"));
             // The weapon tab builds its inputs in code: five stat entries (strength first), then the
             // weapon image and button, the upgrade level and the affinity.
             phone.Tap(phone.Screen.Find("Button:"));

@@ -74,7 +74,7 @@ namespace TelvoLix.Tests.DbData
                 Assert.False(string.IsNullOrEmpty(entry.Name) || entry.Name.StartsWith("DB_"), entry.Key);
 
             Assert.Equal("Intelligence +2", ((IEnumerable<Armor>)lists["armors"]).Single(a => a.Key == "armor.scholar_hood").ModifiersText);
-            Assert.Equal("Default", ((IEnumerable<BossData>)lists["bosses"]).Single(b => b.Key == "stray_knight").SpEffectParameter.Name);
+            Assert.Equal("Default", ((IEnumerable<BossData>)lists["bosses"]).Single(b => b.Key == "bossdata.stray_knight").SpEffectParameter.Name);
             Assert.Equal(new[] { "Flowering Ivy", "Rowa Fruit" },
                 ((IEnumerable<Recipe>)lists["recipes"]).Single(r => r.Key == "soft_cotton").Ingredients.Select(i => i.Ingredient.Name).OrderBy(n => n));
             Assert.Equal(new[] { "overworld", "underworld" }, ((IEnumerable<MapEntry>)lists["map entries"]).Select(e => e.Map).Distinct().OrderBy(m => m));
