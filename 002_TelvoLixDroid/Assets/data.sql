@@ -121,10 +121,11 @@ INSERT INTO default_ash_of_war (equipment_key, ash_of_war_key) VALUES
   ('buckler', 'parry'),
   ('heater_shield', 'parry');
 
+-- chance is a percent (5 = 5 %), as the drop views show it.
 CREATE TABLE equipment_drops (id integer primary key autoincrement not null, key varchar, name varchar, location varchar, enemy varchar, chance float, equipment_key varchar);
 INSERT INTO equipment_drops (key, name, location, enemy, chance, equipment_key) VALUES
-  ('longsword_drop_1', 'DB_EQUIPMENT_LONGSWORD_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_RUINS_SOLDIER_ENEMY', 0.05, 'longsword'),
-  ('buckler_drop_1', 'DB_EQUIPMENT_BUCKLER_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', NULL, 1, 'buckler');
+  ('longsword_drop_1', 'DB_EQUIPMENT_LONGSWORD_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_RUINS_SOLDIER_ENEMY', 5, 'longsword'),
+  ('buckler_drop_1', 'DB_EQUIPMENT_BUCKLER_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', NULL, 100, 'buckler');
 
 -- Armors -------------------------------------------------------------------------------------
 CREATE TABLE armors (id integer primary key autoincrement not null, key varchar, name varchar, "set" varchar, description varchar, image varchar, slot integer, physical float, vsStrike float, vsSlash float, vsPierce float, magic float, fire float, lightning float, holy float, immunity integer, robustness integer, focus integer, vitality integer, poise integer, weight float);
@@ -146,9 +147,9 @@ INSERT INTO armor_modifiers (skill_category, skill, calc, value, armor_key) VALU
 
 CREATE TABLE armor_drops (id integer primary key autoincrement not null, key varchar, name varchar, location varchar, enemy varchar, chance float, armor_key varchar);
 INSERT INTO armor_drops (key, name, location, enemy, chance, armor_key) VALUES
-  ('knight_helm_drop_1', 'DB_ARMOR_KNIGHT_HELM_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_DROP_CASTLE_KNIGHT_ENEMY', 0.03, 'knight_helm'),
-  ('knight_armor_drop_1', 'DB_ARMOR_KNIGHT_ARMOR_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_DROP_CASTLE_KNIGHT_ENEMY', 0.03, 'knight_armor'),
-  ('scholar_hood_drop_1', 'DB_ARMOR_SCHOLAR_HOOD_NAME', 'DB_DROP_CRYSTAL_ACADEMY_LOCATION', NULL, 1, 'scholar_hood');
+  ('knight_helm_drop_1', 'DB_ARMOR_KNIGHT_HELM_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_DROP_CASTLE_KNIGHT_ENEMY', 3, 'knight_helm'),
+  ('knight_armor_drop_1', 'DB_ARMOR_KNIGHT_ARMOR_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_DROP_CASTLE_KNIGHT_ENEMY', 3, 'knight_armor'),
+  ('scholar_hood_drop_1', 'DB_ARMOR_SCHOLAR_HOOD_NAME', 'DB_DROP_CRYSTAL_ACADEMY_LOCATION', NULL, 100, 'scholar_hood');
 
 -- Talismans ----------------------------------------------------------------------------------
 CREATE TABLE talismans (id integer primary key autoincrement not null, key varchar, name varchar, image varchar, effect varchar, weight float);
@@ -211,9 +212,9 @@ INSERT INTO items (key, name, description, image) VALUES
 
 CREATE TABLE item_drops (id integer primary key autoincrement not null, key varchar, name varchar, location varchar, enemy varchar, chance float, item_key varchar);
 INSERT INTO item_drops (key, name, location, enemy, chance, item_key) VALUES
-  ('smithing_stone_1_drop_1', 'DB_ITEM_SMITHING_STONE_1_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_RUINS_SOLDIER_ENEMY', 0.1, 'smithing_stone_1'),
-  ('smithing_stone_1_drop_2', 'DB_ITEM_SMITHING_STONE_1_NAME', 'DB_DROP_DEEP_CAVERN_LOCATION', NULL, 1, 'smithing_stone_1'),
-  ('thin_beast_bones_drop_1', 'DB_ITEM_THIN_BEAST_BONES_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_WILD_DEER_ENEMY', 0.5, 'thin_beast_bones');
+  ('smithing_stone_1_drop_1', 'DB_ITEM_SMITHING_STONE_1_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_RUINS_SOLDIER_ENEMY', 10, 'smithing_stone_1'),
+  ('smithing_stone_1_drop_2', 'DB_ITEM_SMITHING_STONE_1_NAME', 'DB_DROP_DEEP_CAVERN_LOCATION', NULL, 100, 'smithing_stone_1'),
+  ('thin_beast_bones_drop_1', 'DB_ITEM_THIN_BEAST_BONES_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_WILD_DEER_ENEMY', 50, 'thin_beast_bones');
 
 CREATE TABLE recipes (id integer primary key autoincrement not null, key varchar, name varchar, description varchar, category varchar, image varchar);
 INSERT INTO recipes (key, name, description, category, image) VALUES

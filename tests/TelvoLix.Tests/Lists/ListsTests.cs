@@ -105,7 +105,7 @@ namespace TelvoLix.Tests.Lists
             phone.Type(search, "smithing stone");
             var rows = phone.Screen.Lines.Where(l => l.Contains("Smithing Stone")).ToList();
             Assert.Equal(2, rows.Count);
-            Assert.Contains("1.0%", rows[0]);
+            Assert.Contains("100.0%", rows[0]);
             Assert.Contains("Ruins Soldier", rows[1]);
 
             phone.Type(search, " ");
@@ -141,7 +141,7 @@ namespace TelvoLix.Tests.Lists
             Assert.Equal("Items", phone.Screen.Title);
             phone.Type(phone.Screen.Find("SearchBar"), "bones");
             phone.Tap(phone.Screen.Find("Drop.png"));
-            Assert.True(phone.Screen.Shows("0.5% | Wild Deer | Chapel Ruins"));
+            Assert.True(phone.Screen.Shows("50.0% | Wild Deer | Chapel Ruins"));
 
             phone.Tap(phone.Screen.Find("Tab: Recipes"));
             Assert.Contains("# Nomadic Warrior's Cookbook [1]", phone.Screen.Lines);
