@@ -343,6 +343,9 @@ INSERT INTO map_entries (key, name, description, type, map, map_group, mode, add
   ('golden_seed_2', 'DB_MAP_ENTRIES_GOLDEN_SEED_NAME', 'DB_MAP_ENTRIES_GOLDEN_SEED_2_DESC', 'golden_seed', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 140000, -160000),
   ('cavern_wyrm_1', 'DB_MAP_ENTRIES_CAVERN_WYRM_NAME', 'DB_MAP_ENTRIES_CAVERN_WYRM_1_DESC', 'boss', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', 'https://guides.example/telvolix/cavern-wyrm', 160000, -140000),
   ('rune_of_might_1', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_NAME', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_1_DESC', 'great_rune', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 165000, -135000),
+  ('stalwart_horn_charm_1', 'DB_MAP_ENTRIES_STALWART_HORN_CHARM_NAME', 'DB_MAP_ENTRIES_STALWART_HORN_CHARM_1_DESC', 'talisman', 'overworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 170000, 60000),
+  ('glintstone_pebble_1', 'DB_MAP_ENTRIES_GLINTSTONE_PEBBLE_NAME', 'DB_MAP_ENTRIES_GLINTSTONE_PEBBLE_1_DESC', 'spell', 'overworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 30000, 170000),
+  ('wolf_ashes_1', 'DB_MAP_ENTRIES_WOLF_ASHES_NAME', 'DB_MAP_ENTRIES_WOLF_ASHES_1_DESC', 'spirit-ash', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 120000, -180000),
   ('region_western_plains', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 'region_name', 'overworld', 'overworld', 'standard;coop', NULL, NULL, NULL, 100000, 100000),
   ('region_deep_cavern', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 'region_name', 'underworld', 'overworld', 'standard;coop', NULL, NULL, NULL, 150000, -150000);
 
@@ -355,7 +358,10 @@ INSERT INTO map_marker (drawing_order, type, collectable, popup, navigation, min
   (4, 'weapon', 1, 1, 0, 0, 40000),
   (5, 'shield', 1, 1, 0, 0, 40000),
   (6, 'armor', 1, 1, 0, 0, 40000),
-  (7, 'ash-of-war', 1, 1, 0, 0, 40000);
+  (7, 'ash-of-war', 1, 1, 0, 0, 40000),
+  (14, 'talisman', 1, 1, 0, 0, 40000),
+  (15, 'spell', 1, 1, 0, 0, 40000),
+  (16, 'spirit-ash', 1, 1, 0, 0, 40000);
 
 CREATE TABLE map_labels (id integer primary key autoincrement not null, type varchar, fontsize integer, forecolor varchar, halocolor varchar, min_visible float, max_visible float);
 INSERT INTO map_labels (type, fontsize, forecolor, halocolor, min_visible, max_visible) VALUES

@@ -56,15 +56,15 @@ namespace TelvoLix.Tests.Gear
         }
 
         [Theory]
-        [InlineData("Weapons & Ashes", "Straight Swords", "long", "Longsword", "Astrologer's Staff")]
-        [InlineData("Shields", "Small Shields", "buck", "Buckler", "Heater Shield")]
-        [InlineData("Armors", "Knight Set", "helm", "Knight Helm", "Knight Gauntlets")]
-        [InlineData("Talismans", null, "horn", "Stalwart Horn Charm", "Crimson Amber Medallion")]
-        [InlineData("Spells", "Sorceries", "pebble", "Glintstone Pebble", "Flame Sling")]
-        [InlineData("Spirit Ashes", null, "wolf", "Wolf Ashes", "Bloodhound Ashes")]
-        [InlineData("Ashes of War", "Heavy", "parry", "Parry", "Lion's Claw")]
-        [InlineData("Projectiles", "Bolts", "fire", "Fire Arrow", "Lightning Bolt")]
-        public void ListSearchesAndGroups(string list, string group, string search, string shown, string hidden)
+        [InlineData("Weapons & Ashes", "Straight Swords", "long", "Longsword", "Astrologer's Staff", null)]
+        [InlineData("Shields", "Small Shields", "buck", "Buckler", "Heater Shield", null)]
+        [InlineData("Armors", "Knight Set", "helm", "Knight Helm", "Knight Gauntlets", null)]
+        [InlineData("Talismans", null, "horn", "Stalwart Horn Charm", "Crimson Amber Medallion", "Overworld")]
+        [InlineData("Spells", "Sorceries", "pebble", "Glintstone Pebble", "Flame Sling", "Overworld")]
+        [InlineData("Spirit Ashes", null, "wolf", "Wolf Ashes", "Bloodhound Ashes", "Underworld")]
+        [InlineData("Ashes of War", "Heavy", "parry", "Parry", "Lion's Claw", null)]
+        [InlineData("Projectiles", "Bolts", "fire", "Fire Arrow", "Lightning Bolt", null)]
+        public void ListSearchesAndGroups(string list, string group, string search, string shown, string hidden, string map)
         {
             var phone = OpenGearList(list, shown);
             Assert.True(phone.Screen.Shows(hidden));
@@ -81,6 +81,13 @@ namespace TelvoLix.Tests.Gear
             phone.Type(phone.Screen.Find("SearchBar"), search);
             Assert.True(phone.Screen.Shows(shown));
             Assert.False(phone.Screen.Shows(hidden));
+
+            if (map != null)
+            {
+                // The row's map button opens the map that holds its entry, with the entry selected.
+                phone.Tap(phone.Screen.Find("Map.png"));
+                Assert.True(WaitFor(phone, () => phone.Screen.Title == map && phone.Screen.Shows(shown)));
+            }
         }
 
         [Fact]
@@ -103,12 +110,12 @@ namespace TelvoLix.Tests.Gear
                 Assert.True(phone.Screen.Shows("Phy " + upgrade.AttackPower["Phy"]));
                 Assert.True(phone.Screen.Shows("Attack rating at max. upgrade " + rating));
             }
-        }
-    }
-}
 
             // Another affinity keeps the chosen level.
             phone.Type(phone.Screen.Find("Picker Affinity"), "Heavy");
             var heavy = details.Weapon.Affinities.Single(a => a.Affinity == Affinity.Heavy).Upgrades.Single(u => u.Level == 10);
             Assert.Same(heavy, details.SelectedUpgrade);
             Assert.True(phone.Screen.Shows("Phy " + heavy.AttackPower["Phy"]));
+        }
+    }
+}
