@@ -28,7 +28,8 @@ INSERT INTO equipment (key, name, type, image, note, damage_type, weight, two_ha
   ('longsword', 'DB_EQUIPMENT_LONGSWORD_NAME', 'DB_EQUIPMENT_STRAIGHT_SWORD_TYPE', 'item_default.png', 'DB_EQUIPMENT_LONGSWORD_NOTE', 'DB_EQUIPMENT_SLASH_PIERCE_DAMAGETYPE', 3.5, 1),
   ('astrologers_staff', 'DB_EQUIPMENT_ASTROLOGERS_STAFF_NAME', 'DB_EQUIPMENT_GLINTSTONE_STAFF_TYPE', 'item_default.png', 'DB_EQUIPMENT_ASTROLOGERS_STAFF_NOTE', 'DB_EQUIPMENT_PHYSICAL_DAMAGETYPE', 2.5, 1),
   ('buckler', 'DB_EQUIPMENT_BUCKLER_NAME', 'DB_EQUIPMENT_SMALL_SHIELD_TYPE', 'item_default.png', 'DB_EQUIPMENT_BUCKLER_NOTE', 'DB_EQUIPMENT_PHYSICAL_DAMAGETYPE', 1.5, 1),
-  ('heater_shield', 'DB_EQUIPMENT_HEATER_SHIELD_NAME', 'DB_EQUIPMENT_MEDIUM_SHIELD_TYPE', 'item_default.png', 'DB_EQUIPMENT_HEATER_SHIELD_NOTE', 'DB_EQUIPMENT_PHYSICAL_DAMAGETYPE', 3.0, 1);
+  ('heater_shield', 'DB_EQUIPMENT_HEATER_SHIELD_NAME', 'DB_EQUIPMENT_MEDIUM_SHIELD_TYPE', 'item_default.png', 'DB_EQUIPMENT_HEATER_SHIELD_NOTE', 'DB_EQUIPMENT_PHYSICAL_DAMAGETYPE', 3.0, 1),
+  ('battle-axe', 'DB_EQUIPMENT_BATTLE_AXE_NAME', 'DB_EQUIPMENT_AXE_TYPE', 'item_default.png', 'DB_EQUIPMENT_BATTLE_AXE_NOTE', 'DB_EQUIPMENT_STANDARD_DAMAGETYPE', 4.0, 1);
 
 CREATE TABLE equipment_requires (id integer primary key autoincrement not null, equipment_key varchar, attribute varchar, value integer);
 INSERT INTO equipment_requires (equipment_key, attribute, value) VALUES
@@ -38,7 +39,9 @@ INSERT INTO equipment_requires (equipment_key, attribute, value) VALUES
   ('astrologers_staff', 'DB_EQUIPMENT_INT_REQUIRES', 20),
   ('buckler', 'DB_EQUIPMENT_STR_REQUIRES', 8),
   ('buckler', 'DB_EQUIPMENT_DEX_REQUIRES', 13),
-  ('heater_shield', 'DB_EQUIPMENT_STR_REQUIRES', 12);
+  ('heater_shield', 'DB_EQUIPMENT_STR_REQUIRES', 12),
+  ('battle-axe', 'DB_EQUIPMENT_STR_REQUIRES', 12),
+  ('battle-axe', 'DB_EQUIPMENT_DEX_REQUIRES', 8);
 
 -- physical_correction etc. pick the curve of EquipmentDamageHelper.CalcCorrection (4 = linear:
 -- attribute 20 -> 40, 35 -> 60, 50 -> 80).
@@ -49,7 +52,8 @@ INSERT INTO equipment_affinity (key, name, equipment_key, affinity, physical_cor
   ('bloody_longsword', 'DB_EQUIPMENT_BLOODY_LONGSWORD_NAME', 'longsword', 11, 4, 4, 4, 4, 4, 10000),
   ('astrologers_staff', 'DB_EQUIPMENT_ASTROLOGERS_STAFF_NAME', 'astrologers_staff', 0, 4, 4, 4, 4, 4, 10002),
   ('buckler', 'DB_EQUIPMENT_BUCKLER_NAME', 'buckler', 0, 4, 4, 4, 4, 4, 10000),
-  ('heater_shield', 'DB_EQUIPMENT_HEATER_SHIELD_NAME', 'heater_shield', 0, 4, 4, 4, 4, 4, 10001);
+  ('heater_shield', 'DB_EQUIPMENT_HEATER_SHIELD_NAME', 'heater_shield', 0, 4, 4, 4, 4, 4, 10001),
+  ('battle-axe', 'DB_EQUIPMENT_BATTLE_AXE_NAME', 'battle-axe', 0, 4, 4, 4, 4, 4, 10000);
 
 CREATE TABLE attack_element_correct_param (id integer primary key autoincrement not null, correction_id integer,
   is_strength_correct_by_physics integer default 0, is_dexterity_correct_by_physics integer default 0, is_magic_correct_by_physics integer default 0, is_faith_correct_by_physics integer default 0, is_luck_correct_by_physics integer default 0,
@@ -88,7 +92,8 @@ FROM lv, (SELECT 'longsword' AS key, 'STANDARD' AS tag, 110 AS phy, 8 AS phy_ste
           UNION ALL SELECT 'heavy_longsword', 'HEAVY', 95, 7, 0, 0, 27, 0.8, 0, 0, 50, 30, 0
           UNION ALL SELECT 'bloody_longsword', 'BLOOD', 100, 7, 0, 0, 27, 0.4, 0.2, 0, 50, 30, 0
           UNION ALL SELECT 'astrologers_staff', 'STANDARD', 25, 1, 0, 0, 20, 0.1, 0, 1.5, 25, 15, 0
-          UNION ALL SELECT 'heater_shield', 'STANDARD', 70, 5, 0, 0, 30, 0.6, 0, 0, 100, 45, 0) AS a;
+          UNION ALL SELECT 'heater_shield', 'STANDARD', 70, 5, 0, 0, 30, 0.6, 0, 0, 100, 45, 0
+          UNION ALL SELECT 'battle-axe', 'STANDARD', 120, 8, 0, 0, 29, 0.55, 0.2, 0, 50, 30, 0) AS a;
 WITH RECURSIVE lv(n) AS (SELECT 0 UNION ALL SELECT n + 1 FROM lv WHERE n < 10)
 INSERT INTO equipment_upgrades (key, name, equipment_affi_key, level, physical, magical, fire, lightning, holy, stamina, scale_strength, scale_dexterity, scale_intelligent, scale_faith, scale_arcane, physical_reduction, magical_reduction, fire_reduction, lightning_reduction, holy_reduction, defense_boost, rst)
 SELECT 'buckler_' || n, 'DB_EQUIPMENT_SOMBER_PLUS' || n || '_UPGRADE', 'buckler', n, 63 + 9 * n, 0, 0, 0, 0, 25, 0.3, 0.4, 0, 0, 0, 80, 20, 30, 30, 30, 30, 0 FROM lv;
@@ -116,10 +121,11 @@ INSERT INTO default_ash_of_war (equipment_key, ash_of_war_key) VALUES
   ('buckler', 'parry'),
   ('heater_shield', 'parry');
 
+-- chance is a percent (5 = 5 %), as the drop views show it.
 CREATE TABLE equipment_drops (id integer primary key autoincrement not null, key varchar, name varchar, location varchar, enemy varchar, chance float, equipment_key varchar);
 INSERT INTO equipment_drops (key, name, location, enemy, chance, equipment_key) VALUES
-  ('longsword_drop_1', 'DB_EQUIPMENT_LONGSWORD_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_RUINS_SOLDIER_ENEMY', 0.05, 'longsword'),
-  ('buckler_drop_1', 'DB_EQUIPMENT_BUCKLER_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', NULL, 1, 'buckler');
+  ('longsword_drop_1', 'DB_EQUIPMENT_LONGSWORD_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_RUINS_SOLDIER_ENEMY', 5, 'longsword'),
+  ('buckler_drop_1', 'DB_EQUIPMENT_BUCKLER_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', NULL, 100, 'buckler');
 
 -- Armors -------------------------------------------------------------------------------------
 CREATE TABLE armors (id integer primary key autoincrement not null, key varchar, name varchar, "set" varchar, description varchar, image varchar, slot integer, physical float, vsStrike float, vsSlash float, vsPierce float, magic float, fire float, lightning float, holy float, immunity integer, robustness integer, focus integer, vitality integer, poise integer, weight float);
@@ -141,9 +147,9 @@ INSERT INTO armor_modifiers (skill_category, skill, calc, value, armor_key) VALU
 
 CREATE TABLE armor_drops (id integer primary key autoincrement not null, key varchar, name varchar, location varchar, enemy varchar, chance float, armor_key varchar);
 INSERT INTO armor_drops (key, name, location, enemy, chance, armor_key) VALUES
-  ('knight_helm_drop_1', 'DB_ARMOR_KNIGHT_HELM_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_DROP_CASTLE_KNIGHT_ENEMY', 0.03, 'knight_helm'),
-  ('knight_armor_drop_1', 'DB_ARMOR_KNIGHT_ARMOR_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_DROP_CASTLE_KNIGHT_ENEMY', 0.03, 'knight_armor'),
-  ('scholar_hood_drop_1', 'DB_ARMOR_SCHOLAR_HOOD_NAME', 'DB_DROP_CRYSTAL_ACADEMY_LOCATION', NULL, 1, 'scholar_hood');
+  ('knight_helm_drop_1', 'DB_ARMOR_KNIGHT_HELM_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_DROP_CASTLE_KNIGHT_ENEMY', 3, 'knight_helm'),
+  ('knight_armor_drop_1', 'DB_ARMOR_KNIGHT_ARMOR_NAME', 'DB_DROP_STORMY_KEEP_LOCATION', 'DB_DROP_CASTLE_KNIGHT_ENEMY', 3, 'knight_armor'),
+  ('scholar_hood_drop_1', 'DB_ARMOR_SCHOLAR_HOOD_NAME', 'DB_DROP_CRYSTAL_ACADEMY_LOCATION', NULL, 100, 'scholar_hood');
 
 -- Talismans ----------------------------------------------------------------------------------
 CREATE TABLE talismans (id integer primary key autoincrement not null, key varchar, name varchar, image varchar, effect varchar, weight float);
@@ -206,9 +212,9 @@ INSERT INTO items (key, name, description, image) VALUES
 
 CREATE TABLE item_drops (id integer primary key autoincrement not null, key varchar, name varchar, location varchar, enemy varchar, chance float, item_key varchar);
 INSERT INTO item_drops (key, name, location, enemy, chance, item_key) VALUES
-  ('smithing_stone_1_drop_1', 'DB_ITEM_SMITHING_STONE_1_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_RUINS_SOLDIER_ENEMY', 0.1, 'smithing_stone_1'),
-  ('smithing_stone_1_drop_2', 'DB_ITEM_SMITHING_STONE_1_NAME', 'DB_DROP_DEEP_CAVERN_LOCATION', NULL, 1, 'smithing_stone_1'),
-  ('thin_beast_bones_drop_1', 'DB_ITEM_THIN_BEAST_BONES_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_WILD_DEER_ENEMY', 0.5, 'thin_beast_bones');
+  ('smithing_stone_1_drop_1', 'DB_ITEM_SMITHING_STONE_1_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_RUINS_SOLDIER_ENEMY', 10, 'smithing_stone_1'),
+  ('smithing_stone_1_drop_2', 'DB_ITEM_SMITHING_STONE_1_NAME', 'DB_DROP_DEEP_CAVERN_LOCATION', NULL, 100, 'smithing_stone_1'),
+  ('thin_beast_bones_drop_1', 'DB_ITEM_THIN_BEAST_BONES_NAME', 'DB_DROP_CHAPEL_RUINS_LOCATION', 'DB_DROP_WILD_DEER_ENEMY', 50, 'thin_beast_bones');
 
 CREATE TABLE recipes (id integer primary key autoincrement not null, key varchar, name varchar, description varchar, category varchar, image varchar);
 INSERT INTO recipes (key, name, description, category, image) VALUES
@@ -241,12 +247,14 @@ INSERT INTO sp_effect_param (id, name, hp, physical_defense, magic_defense, fire
   (1, 'DB_SPEFFECTPARAM_STORMY_KEEP_NAME', 1.2, 1.1, 1.1, 1.1, 1.1, 1.1, 1, 1, 1, 1, 1, 1, 1, 1, 1.15, 1.15, 1.15, 1.15, 1.15, 1, 1),
   (2, 'DB_SPEFFECTPARAM_DEEP_CAVERN_NAME', 2.5, 1.4, 1.4, 1.4, 1.4, 1.4, 1.2, 1.2, 1.2, 1.2, 1.2, 1.2, 1.2, 1, 1.6, 1.6, 1.6, 1.6, 1.6, 1.2, 1.5);
 
--- standard..holy are damage multipliers (0.9 = 10 % resistance), as DamageBossCalculationViewModel reads them.
+-- standard..holy are damage multipliers (0.9 = 10 % resistance), as DamageBossCalculationViewModel reads them;
+-- keys carry the "bossdata." prefix that it selects its default boss by.
 CREATE TABLE boss_data (id integer primary key autoincrement not null, key varchar, name varchar, sp_effect_id integer, hp float, standard float, slash float, strike float, pierce float, magic float, fire float, lightning float, holy float, poison float, rot float, blood float, frost float, sleep float, madness float, death_blight float, poise integer);
 INSERT INTO boss_data (key, name, sp_effect_id, hp, standard, slash, strike, pierce, magic, fire, lightning, holy, poison, rot, blood, frost, sleep, madness, death_blight, poise) VALUES
-  ('castle_warden', 'DB_BOSSDATA_CASTLE_WARDEN_NAME', 1, 4174, 0.9, 0.9, 1, 0.9, 0.8, 0.8, 0.8, 0.6, 154, 154, 154, 154, 154, -1, -1, 80),
-  ('cavern_wyrm', 'DB_BOSSDATA_CAVERN_WYRM_NAME', 2, 9130, 1, 0.9, 1.1, 0.9, 0.8, 0.6, 1.2, 0.8, 252, 252, 252, 252, -1, -1, -1, 120),
-  ('stray_knight', 'DB_BOSSDATA_STRAY_KNIGHT_NAME', 99, 1200, 0.9, 0.9, 0.9, 0.9, 1, 1, 1, 1, 100, 100, 100, 100, 100, -1, -1, 40);
+  ('bossdata.castle_warden', 'DB_BOSSDATA_CASTLE_WARDEN_NAME', 1, 4174, 0.9, 0.9, 1, 0.9, 0.8, 0.8, 0.8, 0.6, 154, 154, 154, 154, 154, -1, -1, 80),
+  ('bossdata.cavern_wyrm', 'DB_BOSSDATA_CAVERN_WYRM_NAME', 2, 9130, 1, 0.9, 1.1, 0.9, 0.8, 0.6, 1.2, 0.8, 252, 252, 252, 252, -1, -1, -1, 120),
+  ('bossdata.stray_knight', 'DB_BOSSDATA_STRAY_KNIGHT_NAME', 99, 1200, 0.9, 0.9, 0.9, 0.9, 1, 1, 1, 1, 100, 100, 100, 100, 100, -1, -1, 40),
+  ('bossdata.margit-the-fell-omen', 'DB_BOSSDATA_MARGIT_THE_FELL_OMEN_NAME', 1, 4200, 1, 1, 1, 1, 0.8, 0.8, 0.8, 0.9, 150, 150, 150, 150, 150, -1, -1, 80);
 
 -- Progress, guides and misc lists ---------------------------------------------------------------
 CREATE TABLE achievements (id integer primary key autoincrement not null, key varchar, name varchar, icon varchar, description varchar, unlock varchar);
@@ -335,6 +343,9 @@ INSERT INTO map_entries (key, name, description, type, map, map_group, mode, add
   ('golden_seed_2', 'DB_MAP_ENTRIES_GOLDEN_SEED_NAME', 'DB_MAP_ENTRIES_GOLDEN_SEED_2_DESC', 'golden_seed', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 140000, -160000),
   ('cavern_wyrm_1', 'DB_MAP_ENTRIES_CAVERN_WYRM_NAME', 'DB_MAP_ENTRIES_CAVERN_WYRM_1_DESC', 'boss', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', 'https://guides.example/telvolix/cavern-wyrm', 160000, -140000),
   ('rune_of_might_1', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_NAME', 'DB_MAP_ENTRIES_RUNE_OF_MIGHT_1_DESC', 'great_rune', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 165000, -135000),
+  ('stalwart_horn_charm_1', 'DB_MAP_ENTRIES_STALWART_HORN_CHARM_NAME', 'DB_MAP_ENTRIES_STALWART_HORN_CHARM_1_DESC', 'talisman', 'overworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 170000, 60000),
+  ('glintstone_pebble_1', 'DB_MAP_ENTRIES_GLINTSTONE_PEBBLE_NAME', 'DB_MAP_ENTRIES_GLINTSTONE_PEBBLE_1_DESC', 'spell', 'overworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 30000, 170000),
+  ('wolf_ashes_1', 'DB_MAP_ENTRIES_WOLF_ASHES_NAME', 'DB_MAP_ENTRIES_WOLF_ASHES_1_DESC', 'spirit-ash', 'underworld', 'overworld', 'standard', NULL, 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 120000, -180000),
   ('region_western_plains', 'DB_MAP_ENTRIES_REGION_WESTERN_PLAINS', NULL, 'region_name', 'overworld', 'overworld', 'standard;coop', NULL, NULL, NULL, 100000, 100000),
   ('region_deep_cavern', 'DB_MAP_ENTRIES_REGION_DEEP_CAVERN', NULL, 'region_name', 'underworld', 'overworld', 'standard;coop', NULL, NULL, NULL, 150000, -150000);
 
@@ -347,7 +358,10 @@ INSERT INTO map_marker (drawing_order, type, collectable, popup, navigation, min
   (4, 'weapon', 1, 1, 0, 0, 40000),
   (5, 'shield', 1, 1, 0, 0, 40000),
   (6, 'armor', 1, 1, 0, 0, 40000),
-  (7, 'ash-of-war', 1, 1, 0, 0, 40000);
+  (7, 'ash-of-war', 1, 1, 0, 0, 40000),
+  (14, 'talisman', 1, 1, 0, 0, 40000),
+  (15, 'spell', 1, 1, 0, 0, 40000),
+  (16, 'spirit-ash', 1, 1, 0, 0, 40000);
 
 CREATE TABLE map_labels (id integer primary key autoincrement not null, type varchar, fontsize integer, forecolor varchar, halocolor varchar, min_visible float, max_visible float);
 INSERT INTO map_labels (type, fontsize, forecolor, halocolor, min_visible, max_visible) VALUES

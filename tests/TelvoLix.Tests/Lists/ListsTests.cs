@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
@@ -107,7 +108,7 @@ namespace TelvoLix.Tests.Lists
             phone.Type(search, "smithing stone");
             var rows = phone.Screen.Lines.Where(l => l.Contains("Smithing Stone")).ToList();
             Assert.Equal(2, rows.Count);
-            Assert.Contains("1.0%", rows[0]);
+            Assert.Contains("100.0%", rows[0]);
             Assert.Contains("Ruins Soldier", rows[1]);
 
             phone.Type(search, " ");
@@ -143,7 +144,7 @@ namespace TelvoLix.Tests.Lists
             Assert.Equal("Items", phone.Screen.Title);
             phone.Type(phone.Screen.Find("SearchBar"), "bones");
             phone.Tap(phone.Screen.Find("Drop.png"));
-            Assert.True(phone.Screen.Shows("0.5% | Wild Deer | Chapel Ruins"));
+            Assert.True(phone.Screen.Shows("50.0% | Wild Deer | Chapel Ruins"));
 
             phone.Tap(phone.Screen.Find("Tab: Recipes"));
             Assert.Contains("# Nomadic Warrior's Cookbook [1]", phone.Screen.Lines);
@@ -162,6 +163,7 @@ namespace TelvoLix.Tests.Lists
             Assert.True(phone.Screen.Shows("He has 4174 health points"));
             var guide = (GuideViewModel)((MvxContentPage)((NavigationPage)((FlyoutPage)Application.Current.MainPage).Detail).CurrentPage).ViewModel;
             Assert.Contains("src=\"data:image/png;base64,", guide.Content);
+            Assert.Single(Regex.Matches(guide.Content, "<h1>"));
 
             phone.Back();
             var guides = (GuideSelectionViewModel)((MvxContentPage)((NavigationPage)((FlyoutPage)Application.Current.MainPage).Detail).CurrentPage).ViewModel;
