@@ -33,6 +33,7 @@ namespace TelvoLix.Core.Pages
             header.SetBinding(Label.TextProperty, nameof(CollectableGroupingViewModel.Header));
             var summary = new Label();
             summary.SetBinding(Label.TextProperty, nameof(CollectableGroupingViewModel.Details));
+            summary.SetBinding(IsVisibleProperty, nameof(CollectableGroupingViewModel.ShowSummary));
             var footer = new Label();
             footer.SetBinding(Label.TextProperty, nameof(CollectableGroupingViewModel.Footer));
 

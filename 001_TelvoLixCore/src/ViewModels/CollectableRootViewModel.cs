@@ -98,6 +98,9 @@ namespace TelvoLix.Core.ViewModels
 
             Data = groups.Select(g => new CollectableDataModel { Display = g.Key, Entries = g.Value.ToArray() }).ToArray();
 
+            // Short pause, so the host page is shown before its tabs are opened (the data may be
+            // cached, and then nothing above waits).
+            await Task.Delay(100);
             foreach (var data in Data)
                 await _navigationService.Navigate<CollectableGroupingViewModel, CollectableDataModel>(data);
 
