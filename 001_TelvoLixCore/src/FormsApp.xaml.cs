@@ -206,6 +206,7 @@ namespace TelvoLix.Core
                 });
 
                 Mvx.IoCProvider.Resolve<IThemeService>().ApplyTheme(appSettings.SelectedAppTheme);
+                Mvx.IoCProvider.Resolve<ICoreService>().DisableSleepmode(appSettings.KeepScreenActive);
                 GetCurrentActiveViewModel<IProgressEventViewModel>()?.RegisterDataPropertyChanged();
             }
             catch (Exception ex)

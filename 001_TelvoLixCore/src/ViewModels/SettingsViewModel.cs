@@ -52,10 +52,13 @@ namespace TelvoLix.Core.ViewModels
 
         public string SelectedLanguage
         {
-            get => _appSettings.SelectedLanguage;
+            // Without a choice, the texts follow the system's language where it is supported,
+            // else the neutral (first) one.
+            get => _appSettings.SelectedLanguage
+                ?? Languages.FirstOrDefault(l => l == CultureInfo.CurrentUICulture.TwoLetterISOLanguageName) ?? Languages.First();
             set
             {
-                if (Set(_appSettings.SelectedLanguage, value, v => _appSettings.SelectedLanguage = v))
+                if (Set(SelectedLanguage, value, v => _appSettings.SelectedLanguage = v))
                 {
                     ApplyLanguage(value);
                 }
