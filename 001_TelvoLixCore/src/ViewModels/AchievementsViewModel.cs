@@ -81,6 +81,7 @@ namespace TelvoLix.Core.ViewModels
 
                 _selectedSortByFilterIndex = value;
                 RaisePropertyChanged(() => SelectedSortByFilterIndex);
+                UpdateData();
             }
         }
 
