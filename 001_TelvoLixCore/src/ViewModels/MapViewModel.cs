@@ -62,6 +62,7 @@ namespace TelvoLix.Core.ViewModels
         private bool _isSelectionPopupVisible;
         private bool _changingFilterRows;
         private UserMarkerType _userMarkerTypeToPlace;
+        private readonly MvxSubscriptionToken _migrationToken;
 
         /// <summary>
         /// Tells others (gear lists, checklists) that a map has finished loading its data
@@ -110,6 +111,17 @@ namespace TelvoLix.Core.ViewModels
             PlaceUserMarkerCommand = new MvxCommand<string>(OnPlaceUserMarker);
             SetUserMarkerCommand = new MvxCommand<MapEntry>(OnSetUserMarker);
             RemoveUserMarkerCommand = new MvxCommand(OnRemoveUserMarker);
+
+            // Old progress fails the first load, which the migration page then covers; once it is
+            // migrated (or skipped) the map loads again.
+            _migrationToken = messenger.SubscribeOnMainThread<AppEvent>(e =>
+            {
+                if (e.Event == AppEvent.OccuredEvent.MigrationCompleted)
+                {
+                    _ = LoadMapAsync(_mapKey);
+                    IsLoaded = true;
+                }
+            });
         }
 
         #region PROPERTIES

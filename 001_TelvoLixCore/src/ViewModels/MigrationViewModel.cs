@@ -2,8 +2,10 @@ using System.Threading.Tasks;
 using Acr.UserDialogs;
 using TelvoLix.Core.DependencyServices;
 using TelvoLix.Core.Helpers;
+using TelvoLix.Core.Model.Messages;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
+using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
 
 namespace TelvoLix.Core.ViewModels
@@ -17,16 +19,18 @@ namespace TelvoLix.Core.ViewModels
         private readonly IMigrationService _migrationService;
         private readonly IMvxNavigationService _navigationService;
         private readonly IUserDialogs _userDialogs;
+        private readonly IMvxMessenger _messenger;
 
         public MvxAsyncCommand BeginMigrationCommand { get; }
 
         public MvxAsyncCommand SkipMigrationCommand { get; }
 
-        public MigrationViewModel(IMigrationService migrationService, IMvxNavigationService navigationService, IUserDialogs userDialogs)
+        public MigrationViewModel(IMigrationService migrationService, IMvxNavigationService navigationService, IUserDialogs userDialogs, IMvxMessenger messenger)
         {
             _migrationService = migrationService;
             _navigationService = navigationService;
             _userDialogs = userDialogs;
+            _messenger = messenger;
 
             BeginMigrationCommand = new MvxAsyncCommand(() => RunAsync(_migrationService.Migrate));
             SkipMigrationCommand = new MvxAsyncCommand(() => RunAsync(_migrationService.SkipMigrate));
@@ -37,8 +41,9 @@ namespace TelvoLix.Core.ViewModels
             using (_userDialogs.Loading())
             {
                 await migration();
-                // Repositories reread the migrated progress.
+                // Repositories reread the migrated progress, and the map shown behind loads it.
                 DataHelper.ResetProgressRepositoryCaches();
+                _messenger.Publish(new AppEvent(this, AppEvent.OccuredEvent.MigrationCompleted));
             }
 
             await _navigationService.Close(this);

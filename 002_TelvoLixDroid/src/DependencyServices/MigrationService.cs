@@ -113,6 +113,12 @@ namespace TelvoLix.Droid.DependencyServices
 
         public Task SkipMigrate()
         {
+            // The old progress is dropped: an empty progress of the new shape needs no migration.
+            var settings = MvvmCross.Mvx.IoCProvider.Resolve<IAppSettings>();
+            if (DataNeedsMigration("Progress", settings.Progress))
+            {
+                settings.SetProgress("Progress", "{}");
+            }
             return Task.FromResult(true);
         }
     }
