@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -282,6 +283,24 @@ namespace TelvoLix.Core
                 }
             }
 
+            // If the active mode is still locked after removing purchased modes, it falls back to
+            // the stored default.
+            if (GetLockedModes(appSettings).Contains(appSettings.ActiveMode))
+            {
+                appSettings.ActiveMode = appSettings.DefaultUserValues["ActiveMode"].ToString();
+            }
+            // So does a save slot that no purchased unlock gives.
+            if (appSettings.ActiveSaveSlot > GetSaveSlotCount(appSettings))
+            {
+                appSettings.ActiveSaveSlot = Convert.ToInt32(appSettings.DefaultUserValues["ActiveSaveSlot"]);
+            }
+        }
+
+        /// <summary>
+        /// The modes that a "mode:" unlock locks and that were not purchased
+        /// </summary>
+        public static HashSet<string> GetLockedModes(IAppSettings appSettings)
+        {
             var multiplayerModes = Metadata.GetDefaultLockedModes();
             foreach (var unlockedMode in appSettings.PurchasedUnlocks.Where(u => u.StartsWith("mode")))
             {
@@ -290,12 +309,17 @@ namespace TelvoLix.Core
                 var targetMode = unlockedMode.Split(new char[] { ':' }, 2).Last();
                 _ = multiplayerModes.RemoveWhere(m => m == targetMode);
             }
-            // If the active mode is still locked after removing purchased modes, it falls back to
-            // the stored default.
-            if (multiplayerModes.Contains(appSettings.ActiveMode))
-            {
-                appSettings.ActiveMode = appSettings.DefaultUserValues["ActiveMode"].ToString();
-            }
+            return multiplayerModes;
+        }
+
+        /// <summary>
+        /// The number of save slots: the first one alone, or as many as a purchased "saveslots:"
+        /// unlock gives
+        /// </summary>
+        public static int GetSaveSlotCount(IAppSettings appSettings)
+        {
+            return appSettings.PurchasedUnlocks.Where(u => u.StartsWith("saveslots:"))
+                .Select(u => int.Parse(u.Split(':')[1])).DefaultIfEmpty(1).Max();
         }
 
         private async void CheckAboUnlock(IAppSettings appSettings)

@@ -3,7 +3,10 @@ using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using TelvoLix.Core.DependencyServices;
+using TelvoLix.Core.Helpers;
+using TelvoLix.Core.Model.Data;
 using TelvoLix.Core.Model.Settings;
+using TelvoLix.Core.Repositories;
 using TelvoLix.Core.Resources;
 using TelvoLix.Resources;
 using MvvmCross.Commands;
@@ -29,6 +32,16 @@ namespace TelvoLix.Core.ViewModels
         public Theme[] Themes { get; }
 
         public string[] Languages { get; } = Metadata.SupportedLanguages;
+
+        /// <summary>
+        /// The modes that no unpurchased unlock locks
+        /// </summary>
+        public Mode[] Modes { get; }
+
+        /// <summary>
+        /// One text per save slot that the unlocks give, slot 1 first
+        /// </summary>
+        public string[] SaveSlots { get; }
 
         public MapInteraction[] MapInteractions { get; } = { MapInteraction.SingleTap, MapInteraction.DoubleTap, MapInteraction.LongTap };
 
@@ -61,6 +74,36 @@ namespace TelvoLix.Core.ViewModels
                 if (Set(SelectedLanguage, value, v => _appSettings.SelectedLanguage = v))
                 {
                     ApplyLanguage(value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The mode whose progress the lists show; a change makes them read it, as an import does
+        /// </summary>
+        public Mode ActiveMode
+        {
+            get => Modes.FirstOrDefault(m => m.Key == _appSettings.ActiveMode);
+            set
+            {
+                if (value != null && Set(_appSettings.ActiveMode, value.Key, v => _appSettings.ActiveMode = v))
+                {
+                    DataHelper.ResetProgressRepositoryCaches();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The text of the save slot whose progress the lists show
+        /// </summary>
+        public string ActiveSaveSlot
+        {
+            get => SaveSlots.ElementAtOrDefault(_appSettings.ActiveSaveSlot - 1);
+            set
+            {
+                if (value != null && Set(_appSettings.ActiveSaveSlot, Array.IndexOf(SaveSlots, value) + 1, v => _appSettings.ActiveSaveSlot = v))
+                {
+                    DataHelper.ResetProgressRepositoryCaches();
                 }
             }
         }
@@ -172,7 +215,7 @@ namespace TelvoLix.Core.ViewModels
         public MvxAsyncCommand UsedSoftwareCommand { get; }
 
         public SettingsViewModel(IAppSettings appSettings, IThemeService themeService, ICoreService coreService,
-            IMvxNavigationService navigationService)
+            IMvxNavigationService navigationService, IModeDatabaseRepository modeRepository)
         {
             _appSettings = appSettings;
             _themeService = themeService;
@@ -184,6 +227,10 @@ namespace TelvoLix.Core.ViewModels
                 .Concat(Metadata.AlternativeAppThemesWithSpecificUnlockRequirement.Where(t => purchasedUnlocks.Contains(t.Value)).Select(t => t.Key))
                 .Distinct()
                 .ToArray();
+            var lockedModes = FormsApp.GetLockedModes(appSettings);
+            Modes = modeRepository.GetAll().Where(m => !lockedModes.Contains(m.Key)).ToArray();
+            SaveSlots = Enumerable.Range(1, FormsApp.GetSaveSlotCount(appSettings))
+                .Select(slot => string.Format(AppResources.SettingsViewModel_SaveSlotText, slot)).ToArray();
 
             // The export, sync and mode screens get this view model, so they can refresh it after
             // changing the data.
