@@ -124,6 +124,9 @@ namespace TelvoLix.Tests.Lists
             phone.Tap(phone.Screen.Find("Button: Descending"));
             var lines = phone.Screen.Lines.ToList();
             Assert.True(lines.FindIndex(l => l.Contains("First Steps")) > lines.FindIndex(l => l.Contains("Into the Depths")));
+            phone.Type(phone.Screen.Find("Picker : Default"), "Name");
+            lines = phone.Screen.Lines.ToList();
+            Assert.True(lines.FindIndex(l => l.Contains("Warden Felled")) < lines.FindIndex(l => l.Contains("Into the Depths")));
 
             phone.Quit();
             phone = TestApp.Start(_dataFolder);

@@ -120,6 +120,15 @@ namespace TelvoLix.Tests.Map
 
             phone.Tap(phone.Screen.Find("Tab: More"));
             Assert.True(phone.Screen.Shows("Treasures | 1 of 4 done"));
+
+            // Opened again, with its data cached, it shows its tabs; without the summary.
+            Settings.ShowChecklistSummary = false;
+            phone.Menu();
+            phone.Tap(phone.Screen.Find("Map"));
+            phone.Menu();
+            phone.Tap(phone.Screen.Find("Checklists"));
+            Assert.True(phone.Screen.Shows("# Weapons"));
+            Assert.False(phone.Screen.Shows("1 of 4 done"));
         }
     }
 }

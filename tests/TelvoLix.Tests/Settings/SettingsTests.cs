@@ -76,21 +76,37 @@ namespace TelvoLix.Tests.Settings
         [Fact]
         public void OldProgressAsksForTheMigrationThatMovesItIntoTheActiveSaveSlot()
         {
-            var phone = Boot(Accepted + ", \"Progress\": \"{\\\"standard\\\":{\\\"grace\\\":true}}\"");
+            var phone = Boot(Accepted + ", \"Progress\": \"{\\\"standard\\\":{\\\"longsword_1\\\":true}}\"");
             Assert.Equal("Migration", phone.Screen.Title);
 
             phone.Tap(phone.Screen.Find("Migrate"));
             System.Threading.Thread.Sleep(1200);
             phone.RunUntilIdle();
 
-            Assert.Equal(1, (int)ProgressOf("standard")["1"]["grace"]);
+            Assert.Equal(1, (int)ProgressOf("standard")["1"]["longsword_1"]);
+            Assert.NotEqual("Migration", phone.Screen.Title);
+            // The map behind, which failed on the old progress, shows the migrated one.
+            Assert.True(phone.Screen.Shows("(map) WEAPON::DONE"));
+        }
+
+        [Fact]
+        public void SkippedMigrationDropsTheOldProgressAndAsksNoMore()
+        {
+            var phone = Boot(Accepted + ", \"Progress\": \"{\\\"standard\\\":{\\\"longsword_1\\\":true}}\"");
+            phone.Tap(phone.Screen.Find("Skip"));
+
+            Assert.Equal("{}", Settings.Progress);
+            Assert.True(phone.Screen.Shows("(map) WEAPON at"));
+            phone = Phone.Start(_dataFolder);
             Assert.NotEqual("Migration", phone.Screen.Title);
         }
 
         [Fact]
-        public void ThemeAndKeepScreenActiveApplyAtOnce()
+        public void ThemeAndKeepScreenActiveApplyAtOnceAndKeepScreenActiveAtTheStart()
         {
             var phone = Open(Accepted, "Settings");
+            // Without a choice the language picker shows the language in use.
+            Assert.True(phone.Screen.Find("Picker : en (") > 0);
 
             phone.Type(phone.Screen.Find("Picker"), "Dark");
             phone.Tap(phone.Screen.Find("Switch"));
@@ -98,6 +114,39 @@ namespace TelvoLix.Tests.Settings
             Assert.Equal(Theme.Dark, Settings.SelectedAppTheme);
             Assert.True(Settings.KeepScreenActive);
             Assert.True(phone.Activity.Window.Flags.HasFlag(WindowManagerFlags.KeepScreenOn));
+
+            phone = Phone.Start(_dataFolder);
+            Assert.True(phone.Activity.Window.Flags.HasFlag(WindowManagerFlags.KeepScreenOn));
+        }
+
+        [Fact]
+        public void SettingsChooseTheModeAndTheSaveSlotWhoseProgressTheChecklistsShow()
+        {
+            // Slot 2 is locked without the unlock: the start falls back to slot 1, the only one offered.
+            var phone = Open(Accepted + ", \"ActiveMode\": \"standard\", \"ActiveSaveSlot\": 2, \"Progress\": "
+                + JsonConvert.ToString("{\"standard\":{\"2\":{\"longsword_1\":1}}}"), "Settings");
+            Assert.Equal(1, Settings.ActiveSaveSlot);
+            Assert.True(phone.Screen.Find("Picker : Save slot 1 (Save slot 1)") > 0);
+
+            TestApp.Buy(Metadata.INAPPPURCHASE_UNLOCK_CONTENT_IDENTIFIER);
+            phone.Menu();
+            phone.Tap(phone.Screen.Find("Settings"));
+            phone.Type(phone.Screen.Find("Picker : Save slot 1"), "Save slot 2");
+            phone.Menu();
+            phone.Tap(phone.Screen.Find("Checklists"));
+            Assert.True(phone.Screen.Shows("1 of 4 done"));
+
+            phone.Menu();
+            phone.Tap(phone.Screen.Find("Settings"));
+            phone.Type(phone.Screen.Find("Picker : Save slot 2"), "Save slot 1");
+            phone.Menu();
+            phone.Tap(phone.Screen.Find("Checklists"));
+            Assert.True(phone.Screen.Shows("0 of 4 done"));
+
+            phone.Menu();
+            phone.Tap(phone.Screen.Find("Settings"));
+            phone.Type(phone.Screen.Find("Picker : Standard"), "Co-op");
+            Assert.Equal("coop", Settings.ActiveMode);
         }
 
         [Fact]
