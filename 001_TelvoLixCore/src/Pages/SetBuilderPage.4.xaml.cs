@@ -19,6 +19,12 @@ namespace TelvoLix.Core.Pages
             // InitializeComponent must run first: it creates FaithWarningIcon and
             // ArcaneWarningIcon from the XAML, which are null until then.
             InitializeComponent();
+            // The title view is replaced by a search bar taking its text colour from the
+            // application resources.
+            NavigationPage.SetTitleView(this, new SearchBar() {
+                BackgroundColor = Color.Transparent,
+                TextColor = (Color)Application.Current.Resources["TextColor"],
+            });
             AppearingLogic();
             AddSetToolbarItems();
 
