@@ -114,11 +114,11 @@ namespace TelvoLix.Core.ViewModels
 
             // Old progress fails the first load, which the migration page then covers; once it is
             // migrated (or skipped) the map loads again.
-            _migrationToken = messenger.SubscribeOnMainThread<AppEvent>(e =>
+            _migrationToken = messenger.SubscribeOnMainThread<AppEvent>(async e =>
             {
                 if (e.Event == AppEvent.OccuredEvent.MigrationCompleted)
                 {
-                    _ = LoadMapAsync(_mapKey);
+                    await LoadMapAsync(_mapKey);
                     IsLoaded = true;
                 }
             });
