@@ -20,9 +20,9 @@ namespace TelvoLix.Core.Pages
         private void BuildCalculationLayout()
         {
             var bossNameEntry = new Entry();
-            // Two-way, so typing here writes the name back into SelectedBossData; the other rows
-            // are display-only labels.
-            bossNameEntry.SetBinding(Entry.TextProperty, "SelectedBossData.Name", BindingMode.TwoWay);
+            // One-way: the entry only shows the chosen boss's name (Choose boss changes the boss); the
+            // other rows are display-only labels.
+            bossNameEntry.SetBinding(Entry.TextProperty, "SelectedBossData.Name", BindingMode.OneWay);
             ContentLayout.Children.Add(bossNameEntry);
 
             var chooseBossButton = new Button { Text = "Choose boss" };

@@ -35,6 +35,10 @@ namespace TelvoLix.Tests.Damage
             // 4200 health / 74.39 -> 57 hits
             phone.Tap(phone.Screen.Find("Tab: Boss"));
             Assert.Equal("57", ValueBelow(phone.Screen, "Hits required"));
+            // The name entry showing the boss leaves its name as it is: the chooser still lists it
+            phone.Tap(phone.Screen.Find("Choose boss"));
+            Assert.Contains(phone.Screen.Actions, a => a.Label == "Margit, the Fell Omen | Health: 4,200");
+            phone.Back();
             phone.Tap(phone.Screen.Find("Tab: Weapon"));
             // The weapon tab builds its inputs in code: five stat entries (strength first), then the
             // weapon image and button, the upgrade level and the affinity.
