@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Input;
 using Xamarin.Forms;
 
@@ -33,6 +34,17 @@ namespace TelvoLix.Core.Controls
         {
             get => GetValue(CommandParameterProperty);
             set => SetValue(CommandParameterProperty, value);
+        }
+
+        /// <summary>
+        /// A popup's close button: a scroll offset of 100 fades it out; it stops taking taps when
+        /// hardly visible
+        /// </summary>
+        public void FadeForScrollDepth(double scrollY)
+        {
+            double opacity = 1.0 - (scrollY / 100.0);
+            Opacity = Math.Max(opacity, 0.0);
+            InputTransparent = opacity < 0.2;
         }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using TelvoLix.Core.Controls;
 using TelvoLix.Core.Effects;
 using Xamarin.Forms;
@@ -30,20 +29,12 @@ namespace TelvoLix.Core.Pages
 
         private void OnSettingsPopupScrollViewScrolled(object sender, ScrolledEventArgs e)
         {
-            SetPopupCloseButtonOpacityForScrollDepth(e.ScrollY, SettingsPopupCloseButton);
+            SettingsPopupCloseButton.FadeForScrollDepth(e.ScrollY);
         }
 
         private void OnDropsPopupScrollViewScrolled(object sender, ScrolledEventArgs e)
         {
-            SetPopupCloseButtonOpacityForScrollDepth(e.ScrollY, DropsPopupCloseButton);
-        }
-
-        private void SetPopupCloseButtonOpacityForScrollDepth(double scrollY, CommandGrid button)
-        {
-            // A scroll offset of 100 fades the close button out; it stops taking taps when hardly visible
-            double opacity = 1.0 - (scrollY / 100.0);
-            button.Opacity = Math.Max(opacity, 0.0);
-            button.InputTransparent = opacity < 0.2;
+            DropsPopupCloseButton.FadeForScrollDepth(e.ScrollY);
         }
 
         private sealed class HeaderTemplateLoader

@@ -1,4 +1,3 @@
-using System;
 using TelvoLix.Core.Controls;
 using TelvoLix.Core.ViewModels;
 using MvvmCross.Forms.Views;
@@ -27,10 +26,7 @@ namespace TelvoLix.Core.Pages
 
         private void OnSettingsPopupScrollViewScrolled(object sender, ScrolledEventArgs e)
         {
-            // A scroll offset of 100 fades the close button out; it stops taking taps when hardly visible
-            double opacity = 1.0 - (e.ScrollY / 100.0);
-            SettingsPopupCloseButton.Opacity = Math.Max(opacity, 0.0);
-            SettingsPopupCloseButton.InputTransparent = opacity < 0.2;
+            SettingsPopupCloseButton.FadeForScrollDepth(e.ScrollY);
         }
 
         private sealed class HeaderTemplateLoader

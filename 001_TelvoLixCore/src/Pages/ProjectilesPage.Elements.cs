@@ -10,10 +10,7 @@ namespace TelvoLix.Core.Pages
     {
         private void OnSettingsPopupScrollViewScrolled(object sender, ScrolledEventArgs e)
         {
-            // A scroll offset of 100 fades the close button out; it stops taking taps when hardly visible
-            double opacity = 1.0 - (e.ScrollY / 100.0);
-            SettingsPopupCloseButton.Opacity = System.Math.Max(opacity, 0.0);
-            SettingsPopupCloseButton.InputTransparent = opacity < 0.2;
+            SettingsPopupCloseButton.FadeForScrollDepth(e.ScrollY);
         }
 
         private sealed partial class ProjectileItemTemplate

@@ -1,4 +1,3 @@
-using System;
 using TelvoLix.Core.Controls;
 using Xamarin.Forms;
 
@@ -16,10 +15,7 @@ namespace TelvoLix.Core.Pages
 
         private void OnSettingsPopupScrollViewScrolled(object sender, ScrolledEventArgs e)
         {
-            // A scroll offset of 100 fades the close button out; it stops taking taps when hardly visible
-            double opacity = 1.0 - (e.ScrollY / 100.0);
-            SettingsPopupCloseButton.Opacity = Math.Max(opacity, 0.0);
-            SettingsPopupCloseButton.InputTransparent = opacity < 0.2;
+            SettingsPopupCloseButton.FadeForScrollDepth(e.ScrollY);
         }
 
         private object CreateAttackPowerTemplate() => CreateKeyValueRowTemplate().CreateContent();
