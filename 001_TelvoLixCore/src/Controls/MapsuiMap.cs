@@ -522,13 +522,13 @@ namespace TelvoLix.Core.Controls
                 {
                     _updateSyncSemaphore.Wait();
 
-                    var index = 0;
+                    var index = Map.Layers.Count();
 
                     if (MapEntries == null)
                         return;
 
-                    // New layers for this type go where the first old layer for it was, or at
-                    // index 0 if none was found.
+                    // New layers for this type go where the first old layer for it was, or on
+                    // top of all layers if none was found.
                     if (Map.Layers.Any(l => l.Name == type.ToUpper() || l.Name == type.ToUpper() + "::DONE"))
                     {
                         index = Map.Layers.IndexOf(
@@ -547,7 +547,7 @@ namespace TelvoLix.Core.Controls
                     var currentLayers = Map.Layers
                         .Where(l => l.Name == type.ToUpper() || l.Name == (type.ToUpper() + "::DONE")).ToList();
 
-                    if (currentLayers.Count > layers.Count)
+                    if (currentLayers.Any(l => layers.All(layer => layer.Name != l.Name)))
                     {
                         Map.Layers.Remove(currentLayers.Where(l => layers.All(layer => layer.Name != l.Name))
                             .ToArray());
@@ -563,8 +563,8 @@ namespace TelvoLix.Core.Controls
                             continue;
                         }
 
-                        // When no old layer for the type existed, index stays 0 and the layer is
-                        // inserted below the basemap.
+                        // When no old layer for the type existed, index is the end of the list and
+                        // the layer is inserted above the basemap and the other layers.
                         Map.Layers.Insert(index, layer);
                     }
 
