@@ -22,18 +22,24 @@ namespace TelvoLix.Core.Model.Data
         [Column("kind")]
         public EnemyKind Kind { get; set; }
 
+        [Column("category"), JsonIgnore]
+        public string CategoryKey { get => _category; set => _category = value; }
+
         /// <summary>
-        /// SQLite reads and writes through the getter, so the localized text may be what gets saved
-        /// back. The same applies to Description, Locations and Drops.
+        /// SQLite reads and writes the raw key through CategoryKey, so only the key is saved.
+        /// The same applies to Description, Locations and Drops.
         /// </summary>
-        [Column("category")]
+        [Ignore]
         public string Category
         {
             get => GetResourceText(_category);
             set => _category = value;
         }
 
-        [Column("description")]
+        [Column("description"), JsonIgnore]
+        public string DescriptionKey { get => _description; set => _description = value; }
+
+        [Ignore]
         public string Description
         {
             get => GetResourceText(_description);
@@ -46,14 +52,20 @@ namespace TelvoLix.Core.Model.Data
         [Column("hp")]
         public int HealthPoints { get; set; }
 
-        [Column("locations")]
+        [Column("locations"), JsonIgnore]
+        public string LocationsKey { get => _locations; set => _locations = value; }
+
+        [Ignore]
         public string Locations
         {
             get => GetResourceText(_locations);
             set => _locations = value;
         }
 
-        [Column("drops")]
+        [Column("drops"), JsonIgnore]
+        public string DropsKey { get => _drops; set => _drops = value; }
+
+        [Ignore]
         public string Drops
         {
             get => GetResourceText(_drops);
