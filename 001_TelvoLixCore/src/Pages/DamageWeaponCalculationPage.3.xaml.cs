@@ -265,9 +265,8 @@ namespace TelvoLix.Core.Pages
             PanelPhysical.Bind(IsVisibleProperty, nameof(DamageWeaponCalculationViewModel.DamageCalcResult),
                 new DamageCalcResultToVisibilityConverter());
 
-            LabelPhysicalDEF.Bind(Label.TextProperty, nameof(DamageWeaponCalculationViewModel.Equipment),
-                nameof(EquipmentContainer.SelectedUpgrade) + "." +
-                nameof(EquipmentUpgrade.Effects));
+            LabelPhysicalDEF.Bind(Label.TextProperty, nameof(DamageWeaponCalculationViewModel.DamageCalcResult),
+                new PhysicalDefToStringConverter());
 
             PanelMagic.Bind(IsVisibleProperty, nameof(DamageWeaponCalculationViewModel.DamageCalcResult),
                 new DamageCalcResultToVisibilityConverter());
