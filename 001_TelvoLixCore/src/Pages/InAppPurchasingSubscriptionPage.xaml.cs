@@ -29,6 +29,7 @@ namespace TelvoLix.Core.Pages
             contentGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             contentGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             contentGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
+            contentGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
 
             var restoreButton = new Button
             {
@@ -67,7 +68,7 @@ namespace TelvoLix.Core.Pages
             var subscriptionTemplate = new DataTemplate(subscriptionTemplateLoader.LoadDataTemplate);
             subscriptionTemplateLoader.parentValues = new object[] { subscriptionTemplate, subscriptionsStack, contentGrid, scrollView, rootGrid, this };
             subscriptionsStack.SetValue(ItemsStack.ItemTemplateProperty, subscriptionTemplate);
-            Grid.SetRow(subscriptionsStack, 1);
+            Grid.SetRow(subscriptionsStack, 2);
             contentGrid.Children.Add(subscriptionsStack);
 
             var manageButton = new Button
@@ -78,7 +79,7 @@ namespace TelvoLix.Core.Pages
                 WidthRequest = 420
             };
             manageButton.SetBinding(Button.CommandProperty, "ManageSubscriptionsCommand");
-            Grid.SetRow(manageButton, 2);
+            Grid.SetRow(manageButton, 3);
             contentGrid.Children.Add(manageButton);
 
             scrollView.Content = contentGrid;
