@@ -19,8 +19,14 @@ namespace TelvoLix.Core.Pages
         public MapPage()
         {
             InitializeComponent();
+        }
 
-            InitializeMap();
+        protected override void OnBindingContextChanged()
+        {
+            base.OnBindingContextChanged();
+
+            if (DataContext is MapViewModel)
+                InitializeMap();
         }
 
         public override void ViewDisappearing()
