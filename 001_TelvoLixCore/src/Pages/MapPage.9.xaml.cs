@@ -112,6 +112,11 @@ namespace TelvoLix.Core.Pages
 				}
 			};
 
+			bool subscribed = false;
+			BindingContextChanged += (s, e) =>
+			{
+			if (subscribed || ViewModel is null) return;
+			subscribed = true;
 			ViewModel.PropertyChanged += (sender, args) =>
 			{
 				if (args.PropertyName == nameof(ViewModel.AllEntries))
@@ -157,6 +162,7 @@ namespace TelvoLix.Core.Pages
 						}
 					});
 				}
+			};
 			};
 		}
 
