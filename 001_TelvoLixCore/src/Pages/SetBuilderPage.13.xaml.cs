@@ -300,7 +300,7 @@ namespace TelvoLix.Core.Pages
             
             _itemSearchbar.IsVisible = false;
             _closeCrestButton.IsVisible = false;
-            _closeEquipmentButton.IsVisible = true;
+            _closeEquipmentButton.IsVisible = false;
             _equipmentGridBackgroundView.IsVisible = false;
 
             ViewModel.IsEquipmentOverlayDisplayed = false;
@@ -341,6 +341,7 @@ namespace TelvoLix.Core.Pages
 
             _itemSearchbar.IsVisible = false;
             _closeEquipmentButton.IsVisible = false;
+            _equipmentGridBackgroundView.IsVisible = false;
 
             _rootGesture.IsVisible = false;
 
