@@ -15,6 +15,7 @@ namespace TelvoLix.Core.Pages
             {
                 Children =
                 {
+                    CreateProjectileSlot(nameof(SetBuilderViewModel.ProjectileArrowFirst)),
                     CreateProjectileSlot(nameof(SetBuilderViewModel.ProjectileArrowSecond)),
                     CreateProjectileSlot(nameof(SetBuilderViewModel.ProjectileBoltFirst)),
                     CreateProjectileSlot(nameof(SetBuilderViewModel.ProjectileBoltSecond))
