@@ -58,7 +58,7 @@ namespace TelvoLix.Core.Repositories
                     var placements = leaderboard.Runs.ToList();
                     // Keeps every run listed before the first one whose place passes the cutoff,
                     // so a run placed past the cutoff can't slip back in after it.
-                    var firstAfter25 = placements.FirstOrDefault(r => r.Place > 10);
+                    var firstAfter25 = placements.FirstOrDefault(r => r.Place > 25);
                     if (firstAfter25 != null)
                     {
                         leaderboard.Runs = placements.Take(placements.IndexOf(firstAfter25)).ToArray();

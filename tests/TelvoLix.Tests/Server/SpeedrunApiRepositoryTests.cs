@@ -13,12 +13,12 @@ namespace TelvoLix.Tests.Server
         private static SpeedrunCategory AnyPercent => new SpeedrunCategory { Key = "any_percent", GameID = "game01" };
 
         [Fact]
-        public void LeaderboardIsParsedAndCutAfterTheTenthPlace()
+        public void LeaderboardIsParsedAndKeepsPlacesUpTo25()
         {
             var entries = new SpeedrunApiRepository().GetEntries(AnyPercent);
 
-            // The two runs tied on place 10 both stay; place 12 and later are cut.
-            Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "10" }, entries.Select(e => e.Place));
+            // The two runs tied on place 10 both stay, and so do places 12 and 13.
+            Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "10", "12", "13" }, entries.Select(e => e.Place));
             var first = entries[0];
             Assert.Equal(("run01", "Ashvale", "de", "PC"), (first.ID, first.PlayerName, first.PlayerRegion, first.Platform));
             Assert.Equal(TimeSpan.FromMinutes(30), first.Time);
