@@ -35,8 +35,9 @@ namespace TelvoLix.Core.ViewModels
             // indexer throw.
             if (_formsPagePresenter.CurrentPageTree[2] is TabbedPage tabbedPage)
             {
-                // Subscribes on every appearance, so repeated appearances can attach the handler
-                // more than once.
+                // Detaches any earlier subscription first, so repeated appearances attach the
+                // handler only once.
+                tabbedPage.CurrentPageChanged -= OnTabbedPageCurrentPageChanged;
                 tabbedPage.CurrentPageChanged += OnTabbedPageCurrentPageChanged;
             }
         }
