@@ -186,6 +186,8 @@ namespace TelvoLix.Core.ViewModels
         public MvxCommand ChooseBossCommand { get; }
         private void OnChooseBossCommandExecute()
         {
+            if (_allBossData == null) return;
+
             var allBossDataContainer = _allBossData
                 .Select(e => new BossDataContainer(e))
                 .ToList();

@@ -84,6 +84,8 @@ namespace TelvoLix.Tests.Damage
             {
                 SelectedBossData = new BossData { Health = 4174, Blood = 154, Poison = 154, Madness = -1, SpEffectParameter = new SpEffectParameter() }
             };
+            // Choose boss before the bosses have loaded leaves the boss as it is
+            boss.ChooseBossCommand.Execute(null);
 
             // Blood +5 builds up 55 hemorrhage: ceil(154 / 55) = 3
             Assert.Equal("3", boss.BloodHitsRequired);
