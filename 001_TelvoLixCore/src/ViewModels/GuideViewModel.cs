@@ -104,13 +104,14 @@ namespace TelvoLix.Core.ViewModels
             {
                 var index = content.IndexOf("\"", content.IndexOf("resx:", StringComparison.Ordinal), StringComparison.Ordinal);
                 var value = content.Substring(content.IndexOf("resx:", StringComparison.Ordinal), index - content.IndexOf("resx:", StringComparison.Ordinal));
+                var previousContent = content;
                 try
                 {
                     var parts = value.Split(':');
 
-                    // With no colon, parts has one element, so parts[1] throws and is caught. For
-                    // "resx:" the catch leaves the text unchanged, so the loop keeps finding the
-                    // same marker.
+                    // With no colon, parts has one element, so parts[1] throws and is caught. If
+                    // nothing was replaced, the marker is removed after the catch so the loop can
+                    // move on.
                     if (parts.Length != 0 && !string.IsNullOrEmpty(parts[1]))
                     {
                         var resxValue = parts[1]?.Trim();
@@ -123,12 +124,18 @@ namespace TelvoLix.Core.ViewModels
                 {
                     //ignore
                 }
+
+                if (content == previousContent)
+                {
+                    content = content.Remove(content.IndexOf("resx:", StringComparison.Ordinal), value.Length);
+                }
             }
             
             while (content.IndexOf("database-image:", StringComparison.Ordinal) > 0)
             {
                 var index = content.IndexOf("\"", content.IndexOf("database-image:", StringComparison.Ordinal), StringComparison.Ordinal);
                 var value = content.Substring(content.IndexOf("database-image:", StringComparison.Ordinal), index - content.IndexOf("database-image:", StringComparison.Ordinal));
+                var previousContent = content;
                 try
                 {
                     var parts = value.Split(':');
@@ -166,12 +173,18 @@ namespace TelvoLix.Core.ViewModels
                     // can move on.
                     content = content.Replace($"\"{value}\"", "\"\"");
                 }
+
+                if (content == previousContent)
+                {
+                    content = content.Remove(content.IndexOf("database-image:", StringComparison.Ordinal), value.Length);
+                }
             }
             
             while (content.IndexOf("embedded-image:", StringComparison.Ordinal) > 0)
             {
                 var index = content.IndexOf("\"", content.IndexOf("embedded-image:", StringComparison.Ordinal), StringComparison.Ordinal);
                 var value = content.Substring(content.IndexOf("embedded-image:", StringComparison.Ordinal), index - content.IndexOf("embedded-image:", StringComparison.Ordinal));
+                var previousContent = content;
                 try
                 {
                     var parts = value.Split(':');
@@ -213,6 +226,11 @@ namespace TelvoLix.Core.ViewModels
                 catch
                 {
                     content = content.Replace($"\"{value}\"", "\"\"");
+                }
+
+                if (content == previousContent)
+                {
+                    content = content.Remove(content.IndexOf("embedded-image:", StringComparison.Ordinal), value.Length);
                 }
             }
 
