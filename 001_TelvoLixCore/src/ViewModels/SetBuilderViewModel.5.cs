@@ -102,15 +102,26 @@ namespace TelvoLix.Core.ViewModels
                         // never that short, so the length alone decides the source.
                         if (promptResult.Value.Length <= 8)
                         {
-                            var build = await _httpClientService.LoadBuild(promptResult.Value);
-                            // The prompt callback resumes after an awaited network call, possibly
-                            // off the UI thread, so the build is applied on the main thread
-                            // because it updates bound view-model properties.
-                            await Xamarin.Essentials.MainThread.InvokeOnMainThreadAsync((Action)(() =>
+                            try
                             {
-                                LoadBuild(build, false);
-                            }));
-
+                                var build = await _httpClientService.LoadBuild(promptResult.Value);
+                                // The prompt callback resumes after an awaited network call, possibly
+                                // off the UI thread, so the build is applied on the main thread
+                                // because it updates bound view-model properties.
+                                await Xamarin.Essentials.MainThread.InvokeOnMainThreadAsync((Action)(() =>
+                                {
+                                    LoadBuild(build, false);
+                                }));
+                            }
+                            catch (Exception ex)
+                            {
+                                _logger.Error(ex, "BuildId: " + promptResult.Value);
+                                _userDialogs.Alert(
+                                        AppResources.SetBuilderViewModel_DeserializeBuild_ErrorMessage,
+                                        AppResources.AlertDialog_Title_Error,
+                                        AppResources.AlertDialog_Action_OK
+                                    );
+                            }
                         }
                         else
                         {
