@@ -932,9 +932,10 @@ namespace TelvoLix.Core.Controls
         }
 
         /// <summary>
-        /// Widens a layer's visibility range so it spans at least the navigator's full zoom range.
-        /// A tighter range passed in is widened, never narrowed. Min() is the finest resolution and
-        /// Max() is the coarsest. With no resolutions, Min throws.
+        /// Widens a layer's visibility range so it reaches into the navigator's zoom range: a range
+        /// that starts above the coarsest resolution or ends below the finest is stretched to it.
+        /// A range is widened, never narrowed, so each marker type keeps its own zoom levels.
+        /// Min() is the finest resolution and Max() is the coarsest. With no resolutions, Min throws.
         /// </summary>
         private (double minVisible, double maxVisible) LimitLayerVisibilityToMapLimits(double minVisible, double maxVisible)
         {
