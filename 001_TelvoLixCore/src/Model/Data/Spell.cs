@@ -1,97 +1,115 @@
+using Newtonsoft.Json;
+using SQLite;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text;
-using TelvoLix.Core.Helpers;
-using Newtonsoft.Json;
-using SQLite;
 
 namespace TelvoLix.Core.Model.Data
 {
     /// <summary>
-    /// Group of ashes of war sharing an affinity; the header reads the first item, so an empty
-    /// group throws.
+    /// Groups spells by type for list headers. Reading Type on an empty group throws, because
+    /// First() needs at least one spell.
     /// </summary>
-    public class AshOfWarAffinity : ObservableCollection<AshOfWar>, IGroupHeader
+    public class SpellType : ObservableCollection<Spell>, IGroupHeader
     {
-        public string Affinity => this.First().Affinity;
-        public string HeaderKey => Affinity;
+        public string Type => this.First().Type;
+
+        public string HeaderKey => this.Type;
     }
 
     /// <summary>
-    /// Ash of war row. Each text field has a raw key serialized to JSON under a short name and a
-    /// resolved property mapped to the database column.
+    /// Spell entry. Its text fields hold resource keys and are localized when read.
     /// </summary>
-    [Table("ashes_of_war")]
-    public class AshOfWar : SearchableDefaultBaseModel
+    [Table("spells")]
+    public class Spell : SearchableDefaultBaseModel
     {
+        private string _type;
+        private string _effect;
+        private string _bonus;
+
+        [Column("type")]
+        public string Type { get => GetResourceText(_type); set => _type = value; }
+
         [Column("image")]
-        [JsonProperty("img")]
         public string Image { get; set; }
 
-        [JsonProperty("skill")]
-        [Ignore]
-        public string SkillKey { get; set; }
+        [Column("effect")]
+        public string Effect { get => GetResourceText(_effect); set => _effect = value; }
+
+        [Column("fp")]
+        public string FP { get; set; }
+
+        [Column("slot")]
+        public int Slot { get; set; }
+
         /// <summary>
-        /// JsonIgnore keeps resolved text out of JSON; the setter writes the same key that SkillKey
-        /// exposes.
+        /// Intelligence requirement, stored in the "intelligent" column.
         /// </summary>
-        [Column("skill")]
-        [JsonIgnore]
-        public string Skill 
-        { 
-            get => GetResourceText(SkillKey);
-            set => SkillKey = value;
-        }
+        [Column("intelligent")]
+        public int Intelligent { get; set; }
+
+        [Column("faith")]
+        public int Faith { get; set; }
+
+        [Column("arcane")]
+        public int Arcane { get; set; }
+
+        [Column("stamina_cost")]
+        public int StaminaCost { get; set; }
+
+        [Column("bonus")]
+        public string Bonus { get => GetResourceText(_bonus); set => _bonus = value; }
+
+        [Column("location")]
+        public string Location { get => GetResourceText(_location); set => _location = value; }
+        private string _location;
         
-        [JsonProperty("skillEff")]
+        /// <summary>
+        /// Only stats above zero are listed, in the order INT, FAI, ARC; a spell with no
+        /// requirements gives an empty array.
+        /// </summary>
         [Ignore]
-        public string SkillEffectKey { get; set; }
-        [Column("skill_effect")]
         [JsonIgnore]
-        public string SkillEffect 
-        { 
-            get => GetResourceText(SkillEffectKey);
-            set => SkillEffectKey = value;
+        public DefaultRequirement[] Requirements
+        {
+            get
+            {
+                var reqs = new List<DefaultRequirement>();
+                if (Intelligent > 0)
+                    reqs.Add(new DefaultRequirement("DB_EQUIPMENT_INT_REQUIRES", this.Intelligent));
+
+                if (Faith > 0)
+                    reqs.Add(new DefaultRequirement("DB_EQUIPMENT_FAI_REQUIRES", this.Faith));
+
+                if (Arcane > 0)
+                    reqs.Add(new DefaultRequirement("DB_EQUIPMENT_ARC_REQUIRES", this.Arcane));
+
+                return reqs.ToArray();
+            }
         }
 
-        [JsonProperty("affi")]
         [Ignore]
-        public string AffinityKey { get; set; }
-        [Column("affinity")]
         [JsonIgnore]
-        public string Affinity 
-        { 
-            get => GetResourceText(AffinityKey);
-            set => AffinityKey = value;
-        }
-
-        [JsonProperty("avail")]
-        [Ignore]
-        public string AvailabilityKey { get; set; }
-        [Column("availability")]
-        [JsonIgnore]
-        public string Availability
-        { 
-            get => GetResourceText(AvailabilityKey);
-            set => AvailabilityKey = value;
+        public bool HasLocation
+        {
+            // A location that resolves to empty text counts as no location.
+            get => !(string.IsNullOrEmpty(this.Location));
         }
 
         /// <summary>
-        /// Search text covers name, skill, effect, affinity and availability, with the name
-        /// repeated when repeatName is set.
+        /// Search covers name, type, effect, bonus and location.
         /// </summary>
         protected override string GetFilterRelevantContent(bool repeatName)
         {
-            var sb = new System.Text.StringBuilder();
-
-            sb.AppendLine(Name);
-            sb.AppendLine(Skill);
-            sb.AppendLine(SkillEffect);
-            sb.AppendLine(Affinity);
-            sb.AppendLine(Availability);
-            
-            if (repeatName) sb.AppendLine(Name);
-            
+            var sb = new StringBuilder();
+            sb.AppendLine(this.Name);
+            sb.AppendLine(this.Type);
+            sb.AppendLine(this.Effect);
+            sb.AppendLine(this.Bonus);
+            sb.AppendLine(this.Location);
+            if (repeatName)
+                sb.AppendLine(this.Name);
             return sb.ToString();
         }
     }
