@@ -5,12 +5,13 @@ using Xamarin.Forms;
 namespace TelvoLix.Core.Pages
 {
     /// <summary>
-    /// Hands the page's code-built templates to the lists of the XAML: filter groups (xt), filter
-    /// rows by kind, the header switching all groups, search results and the entry selection.
+    /// Hands the page's code-built templates to the lists of the XAML: filter groups
+    /// (FilterGroupTemplateLoader), filter rows by kind, the header switching all groups, search
+    /// results and the entry selection.
     /// </summary>
     public partial class MapPage
     {
-        private sealed partial class xt
+        private sealed partial class FilterGroupTemplateLoader
         {
             internal object[] parentValues;
         }
@@ -24,7 +25,7 @@ namespace TelvoLix.Core.Pages
             FilterHeaderView.Content = (View)CreateHeaderTemplate();
             FilterHeaderView.Content.BindingContext = new MapFilterEntry { Name = AppResources.ResourceManager.GetString("MapPage_Popup_MapFilter_AllGroups") };
 
-            BindableLayout.SetItemTemplate(MapFilterListView, new DataTemplate(() => new xt { parentValues = new object[] { this } }.LoadDataTemplate()));
+            BindableLayout.SetItemTemplate(MapFilterListView, new DataTemplate(() => new FilterGroupTemplateLoader { parentValues = new object[] { this } }.LoadDataTemplate()));
             SearchResultListView.ItemTemplate = CreateSearchResultTemplate();
             BindableLayout.SetItemTemplate(SelectionListView, (DataTemplate)LoadDataTemplate);
         }

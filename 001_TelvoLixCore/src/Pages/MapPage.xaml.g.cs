@@ -9,7 +9,7 @@ namespace TelvoLix.Core.Pages
 
 	public partial class MapPage : global::MvvmCross.Forms.Views.MvxContentPage<global::TelvoLix.Core.ViewModels.MapViewModel>, global::System.IDisposable
 	{
-		private sealed partial class xt
+		private sealed partial class FilterGroupTemplateLoader
 		{
 			internal object LoadDataTemplate()
 			{
