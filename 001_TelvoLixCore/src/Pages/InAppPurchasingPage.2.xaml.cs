@@ -62,7 +62,7 @@ namespace TelvoLix.Core.Pages
             unlockProductsStack.SetValue(StackLayout.OrientationProperty, StackOrientation.Vertical);
             unlockProductsStack.SetValue(View.MarginProperty, new Thickness(0, -15, 0, 5));
             var unlockProductTemplate = new DataTemplate();
-            ((IDataTemplate)unlockProductTemplate).LoadTemplate = new wm
+            ((IDataTemplate)unlockProductTemplate).LoadTemplate = new UnlockProductTemplateLoader
             {
                 parentValues = new object[] { unlockProductTemplate, unlockProductsStack, ContentGrid, scrollView, rootGrid, this },
                 root = this
@@ -160,7 +160,7 @@ namespace TelvoLix.Core.Pages
             tipProductsStack.SetValue(StackLayout.OrientationProperty, StackOrientation.Vertical);
             tipProductsStack.SetValue(View.MarginProperty, new Thickness(0, -15, 0, 20));
             var tipProductTemplate = new DataTemplate();
-            ((IDataTemplate)tipProductTemplate).LoadTemplate = new wn
+            ((IDataTemplate)tipProductTemplate).LoadTemplate = new TipProductTemplateLoader
             {
                 parentValues = new object[] { tipProductTemplate, tipProductsStack, ContentGrid, scrollView, rootGrid, this },
                 root = this

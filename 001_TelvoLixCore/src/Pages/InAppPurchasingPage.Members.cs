@@ -14,7 +14,7 @@ namespace TelvoLix.Core.Pages
         /// <summary>
         /// Loads a row of the unlock products.
         /// </summary>
-        private sealed class wm
+        private sealed class UnlockProductTemplateLoader
         {
             internal object[] parentValues;
             internal InAppPurchasingPage root;
@@ -25,7 +25,7 @@ namespace TelvoLix.Core.Pages
         /// <summary>
         /// Loads a row of the tip products.
         /// </summary>
-        private sealed class wn
+        private sealed class TipProductTemplateLoader
         {
             internal object[] parentValues;
             internal InAppPurchasingPage root;
