@@ -521,13 +521,13 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public int PhysicalDefense
         {
-            get => cci;
+            get => _physicalDefense;
             private set
             {
-                if(cci == value)
+                if(_physicalDefense == value)
                     return;
                 
-                cci = value;
+                _physicalDefense = value;
                 RaisePropertyChanged(() => PhysicalDefense);
             }
         }
@@ -537,13 +537,13 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public float PhysicalNegation
         {
-            get => ccj;
+            get => _physicalNegation;
             private set
             {
-                if(ccj == value)
+                if(_physicalNegation == value)
                     return;
                 
-                ccj = value;
+                _physicalNegation = value;
                 RaisePropertyChanged(() => PhysicalNegation);
             }
         }
@@ -554,75 +554,75 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public int VsStrikeDefense
         {
-            get => cck;
+            get => _vsStrikeDefense;
             private set
             {
-                if(cck == value)
+                if(_vsStrikeDefense == value)
                     return;
                 
-                cck = value;
+                _vsStrikeDefense = value;
                 RaisePropertyChanged(() => VsStrikeDefense);
             }
         }
         public float VsStrikeNegation
         {
-            get => ccl;
+            get => _vsStrikeNegation;
             private set
             {
-                if(ccl == value)
+                if(_vsStrikeNegation == value)
                     return;
                 
-                ccl = value;
+                _vsStrikeNegation = value;
                 RaisePropertyChanged(() => VsStrikeNegation);
             }
         }
         
         public int VsSlashDefense
         {
-            get => ccm;
+            get => _vsSlashDefense;
             private set
             {
-                if(ccm == value)
+                if(_vsSlashDefense == value)
                     return;
                 
-                ccm = value;
+                _vsSlashDefense = value;
                 RaisePropertyChanged(() => VsSlashDefense);
             }
         }
         public float VsSlashNegation
         {
-            get => ccn;
+            get => _vsSlashNegation;
             private set
             {
-                if(ccn == value)
+                if(_vsSlashNegation == value)
                     return;
                 
-                ccn = value;
+                _vsSlashNegation = value;
                 RaisePropertyChanged(() => VsSlashNegation);
             }
         }
         
         public int VsPierceDefense
         {
-            get => cco;
+            get => _vsPierceDefense;
             private set
             {
-                if(cco == value)
+                if(_vsPierceDefense == value)
                     return;
                 
-                cco = value;
+                _vsPierceDefense = value;
                 RaisePropertyChanged(() => VsPierceDefense);
             }
         }
         public float VsPierceNegation
         {
-            get => ccp;
+            get => _vsPierceNegation;
             private set
             {
-                if(ccp == value)
+                if(_vsPierceNegation == value)
                     return;
                 
-                ccp = value;
+                _vsPierceNegation = value;
                 RaisePropertyChanged(() => VsPierceNegation);
             }
         }
@@ -633,75 +633,75 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public int MagicDefense
         {
-            get => ccq;
+            get => _magicDefense;
             private set
             {
-                if(ccq == value)
+                if(_magicDefense == value)
                     return;
                 
-                ccq = value;
+                _magicDefense = value;
                 RaisePropertyChanged(() => MagicDefense);
             }
         }
         public float MagicNegation
         {
-            get => ccr;
+            get => _magicNegation;
             private set
             {
-                if(ccr == value)
+                if(_magicNegation == value)
                     return;
                 
-                ccr = value;
+                _magicNegation = value;
                 RaisePropertyChanged(() => MagicNegation);
             }
         }
         
         public int FireDefense
         {
-            get => ccs;
+            get => _fireDefense;
             private set
             {
-                if(ccs == value)
+                if(_fireDefense == value)
                     return;
                 
-                ccs = value;
+                _fireDefense = value;
                 RaisePropertyChanged(() => FireDefense);
             }
         }
         public float FireNegation
         {
-            get => cct;
+            get => _fireNegation;
             private set
             {
-                if(cct == value)
+                if(_fireNegation == value)
                     return;
                 
-                cct = value;
+                _fireNegation = value;
                 RaisePropertyChanged(() => FireNegation);
             }
         }
 
         public int LightningDefense
         {
-            get => ccu;
+            get => _lightningDefense;
             private set
             {
-                if(ccu == value)
+                if(_lightningDefense == value)
                     return;
                 
-                ccu = value;
+                _lightningDefense = value;
                 RaisePropertyChanged(() => LightningDefense);
             }
         }
         public float LightningNegation
         {
-            get => ccv;
+            get => _lightningNegation;
             private set
             {
-                if(ccv == value)
+                if(_lightningNegation == value)
                     return;
                 
-                ccv = value;
+                _lightningNegation = value;
                 RaisePropertyChanged(() => LightningNegation);
             }
         }

@@ -71,102 +71,102 @@ namespace TelvoLix.Core.ViewModels {
         #region Binding Properties
         
         public int HolyDefense {
-            get => ccw; private set {
-                if (ccw == value) return;
+            get => _holyDefense; private set {
+                if (_holyDefense == value) return;
 
-                ccw = value;
+                _holyDefense = value;
                 RaisePropertyChanged(() => HolyDefense);
             }
         }
 
         public float HolyNegation {
-            get => ccx; private set {
-                if (ccx == value) return;
+            get => _holyNegation; private set {
+                if (_holyNegation == value) return;
 
-                ccx = value;
+                _holyNegation = value;
                 RaisePropertyChanged(() => HolyNegation);
             }
         }
 
         public int ImmunityResistance {
-            get => ccy; private set {
-                if (ccy == value) return;
+            get => _immunityResistance; private set {
+                if (_immunityResistance == value) return;
 
-                ccy = value;
+                _immunityResistance = value;
                 RaisePropertyChanged(() => ImmunityResistance);
             }
         }
 
         public int ImmunityArmor {
-            get => ccz; private set {
-                if (ccz == value) return;
+            get => _immunityArmor; private set {
+                if (_immunityArmor == value) return;
 
-                ccz = value;
+                _immunityArmor = value;
                 RaisePropertyChanged(() => ImmunityArmor);
             }
         }
 
         public int RobustnessResistance {
-            get => cda; private set {
-                if (cda == value) return;
+            get => _robustnessResistance; private set {
+                if (_robustnessResistance == value) return;
 
-                cda = value;
+                _robustnessResistance = value;
                 RaisePropertyChanged(() => RobustnessResistance);
             }
         }
 
         public int RobustnessArmor {
-            get => cdb; private set {
-                if (cdb == value) return;
+            get => _robustnessArmor; private set {
+                if (_robustnessArmor == value) return;
 
-                cdb = value;
+                _robustnessArmor = value;
                 RaisePropertyChanged(() => RobustnessArmor);
             }
         }
 
         public int FocusResistance {
-            get => cdc; private set {
-                if (cdc == value) return;
+            get => _focusResistance; private set {
+                if (_focusResistance == value) return;
 
-                cdc = value;
+                _focusResistance = value;
                 RaisePropertyChanged(() => FocusResistance);
             }
         }
 
         public int FocusArmor {
-            get => cdd; private set {
-                if (cdd == value) return;
+            get => _focusArmor; private set {
+                if (_focusArmor == value) return;
 
-                cdd = value;
+                _focusArmor = value;
                 RaisePropertyChanged(() => FocusArmor);
             }
         }
 
         public int VitalityResistance {
-            get => cde; private set {
-                if (cde == value) return;
+            get => _vitalityResistance; private set {
+                if (_vitalityResistance == value) return;
 
-                cde = value;
+                _vitalityResistance = value;
                 RaisePropertyChanged(() => VitalityResistance);
             }
         }
 
         public int VitalityArmor {
-            get => cdf; private set {
-                if (cdf == value) return;
+            get => _vitalityArmor; private set {
+                if (_vitalityArmor == value) return;
 
-                cdf = value;
+                _vitalityArmor = value;
                 RaisePropertyChanged(() => VitalityArmor);
             }
         }
 
         public string[] ActiveEffects {
-            get => cdg; private set {
+            get => _activeEffects; private set {
                 // This is a reference comparison on the array, so a new array with the same
                 // contents still raises a change.
-                if (object.Equals(cdg, value)) return;
+                if (object.Equals(_activeEffects, value)) return;
 
-                cdg = value;
+                _activeEffects = value;
                 RaisePropertyChanged(() => ActiveEffects);
             }
         }
@@ -176,12 +176,12 @@ namespace TelvoLix.Core.ViewModels {
         /// counter in sync.
         /// </summary>
         public string Note {
-            get => cdh; set {
+            get => _note; set {
                 // Ordinal comparison means a change that only differs in case still counts as a
                 // change and raises notifications.
-                if (string.Equals(cdh, value, StringComparison.Ordinal)) return;
+                if (string.Equals(_note, value, StringComparison.Ordinal)) return;
 
-                cdh = value;
+                _note = value;
                 
                 RaisePropertyChanged(() => NoteLength);
                 RaisePropertyChanged(() => Note);

@@ -91,14 +91,14 @@ namespace TelvoLix.Core.ViewModels
         private string[] _attributeNames;
         private string _attributeName;
 
-        private string cav;
-        private WarningState cbi = new WarningState(), cbj = new WarningState(), cbk = new WarningState(), cbl = new WarningState();
-        private WarningState cbm = new WarningState(), cbn = new WarningState(), cbo = new WarningState(), cbp = new WarningState();
-        private int cci, cck, ccm, cco, ccq, ccs, ccu, ccw;
-        private float ccj, ccl, ccn, ccp, ccr, cct, ccv, ccx;
-        private int ccy, ccz, cda, cdb, cdc, cdd, cde, cdf;
-        private string[] cdg;
-        private string cdh;
+        private string _playerName;
+        private WarningState _vigorWarningState = new WarningState(), _mindWarningState = new WarningState(), _enduranceWarningState = new WarningState(), _strengthWarningState = new WarningState();
+        private WarningState _dexterityWarningState = new WarningState(), _intelligenceWarningState = new WarningState(), _faithWarningState = new WarningState(), _arcaneWarningState = new WarningState();
+        private int _physicalDefense, _vsStrikeDefense, _vsSlashDefense, _vsPierceDefense, _magicDefense, _fireDefense, _lightningDefense, _holyDefense;
+        private float _physicalNegation, _vsStrikeNegation, _vsSlashNegation, _vsPierceNegation, _magicNegation, _fireNegation, _lightningNegation, _holyNegation;
+        private int _immunityResistance, _immunityArmor, _robustnessResistance, _robustnessArmor, _focusResistance, _focusArmor, _vitalityResistance, _vitalityArmor;
+        private string[] _activeEffects;
+        private string _note;
 
         #endregion
 
@@ -106,11 +106,11 @@ namespace TelvoLix.Core.ViewModels
 
         public string PlayerName
         {
-            get => cav;
+            get => _playerName;
             set
             {
-                if (string.Equals(cav, value, StringComparison.Ordinal)) return;
-                cav = value;
+                if (string.Equals(_playerName, value, StringComparison.Ordinal)) return;
+                _playerName = value;
                 RaisePropertyChanged(() => PlayerName);
             }
         }
@@ -552,88 +552,88 @@ namespace TelvoLix.Core.ViewModels
         /// </summary>
         public WarningState VigorWarningState
         {
-            get => cbi;
+            get => _vigorWarningState;
             private set
             {
-                if (Equals(cbi, value)) return;
-                cbi = value;
+                if (Equals(_vigorWarningState, value)) return;
+                _vigorWarningState = value;
                 RaisePropertyChanged(() => VigorWarningState);
             }
         }
 
         public WarningState MindWarningState
         {
-            get => cbj;
+            get => _mindWarningState;
             private set
             {
-                if (Equals(cbj, value)) return;
-                cbj = value;
+                if (Equals(_mindWarningState, value)) return;
+                _mindWarningState = value;
                 RaisePropertyChanged(() => MindWarningState);
             }
         }
 
         public WarningState EnduranceWarningState
         {
-            get => cbk;
+            get => _enduranceWarningState;
             internal set
             {
-                if (Equals(cbk, value)) return;
-                cbk = value;
+                if (Equals(_enduranceWarningState, value)) return;
+                _enduranceWarningState = value;
                 RaisePropertyChanged(() => EnduranceWarningState);
             }
         }
 
         public WarningState StrengthWarningState
         {
-            get => cbl;
+            get => _strengthWarningState;
             internal set
             {
-                if (Equals(cbl, value)) return;
-                cbl = value;
+                if (Equals(_strengthWarningState, value)) return;
+                _strengthWarningState = value;
                 RaisePropertyChanged(() => StrengthWarningState);
             }
         }
 
         public WarningState DexterityWarningState
         {
-            get => cbm;
+            get => _dexterityWarningState;
             internal set
             {
-                if (Equals(cbm, value)) return;
-                cbm = value;
+                if (Equals(_dexterityWarningState, value)) return;
+                _dexterityWarningState = value;
                 RaisePropertyChanged(() => DexterityWarningState);
             }
         }
 
         public WarningState IntelligenceWarningState
         {
-            get => cbn;
+            get => _intelligenceWarningState;
             internal set
             {
-                if (Equals(cbn, value)) return;
-                cbn = value;
+                if (Equals(_intelligenceWarningState, value)) return;
+                _intelligenceWarningState = value;
                 RaisePropertyChanged(() => IntelligenceWarningState);
             }
         }
 
         public WarningState FaithWarningState
         {
-            get => cbo;
+            get => _faithWarningState;
             private set
             {
-                if (Equals(cbo, value)) return;
-                cbo = value;
+                if (Equals(_faithWarningState, value)) return;
+                _faithWarningState = value;
                 RaisePropertyChanged(() => FaithWarningState);
             }
         }
 
         public WarningState ArcaneWarningState
         {
-            get => cbp;
+            get => _arcaneWarningState;
             private set
             {
-                if (Equals(cbp, value)) return;
-                cbp = value;
+                if (Equals(_arcaneWarningState, value)) return;
+                _arcaneWarningState = value;
                 RaisePropertyChanged(() => ArcaneWarningState);
             }
         }
