@@ -15,6 +15,6 @@ namespace TelvoLix.Core.DependencyServices
         /// <summary>
         /// Which entries the migration shows
         /// </summary>
-        public __ShowType ShowType { get; set; }
+        public LegacyShowType ShowType { get; set; }
     }
 }

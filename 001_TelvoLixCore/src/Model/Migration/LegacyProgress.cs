@@ -8,7 +8,7 @@ namespace TelvoLix.Core.Model.Migration
     /// Legacy progress rows: one serialized data blob per identifier.
     /// </summary>
     [Table("progress")]
-    public class ___Progress
+    public class LegacyProgress
     {
         [NotNull]
         [PrimaryKey]
@@ -25,7 +25,7 @@ namespace TelvoLix.Core.Model.Migration
     /// </summary>
     [Serializable]
     [XmlType(TypeName = "Data")]
-    public class ___Data
+    public class LegacyProgressData
     {
         public string Identifier { get; set; }
         public bool IsDone { get; set; }

@@ -7,7 +7,7 @@ namespace TelvoLix.Core.Model.Migration
     /// existing database exactly.
     /// </summary>
     [Table("settings")]
-    public class ___AppSettings
+    public class LegacyAppSettings
     {
 		/// <summary>
 		/// Stored schema version of the database being migrated.

@@ -5,7 +5,7 @@ namespace TelvoLix.Core.Model.Migration
     /// <summary>
     /// Additional Type info for SpecialMigration
     /// </summary>
-    public enum __ShowType
+    public enum LegacyShowType
     {
         /// <summary>
         /// Figure shows all entries

@@ -7,7 +7,7 @@ namespace TelvoLix.Core.Model.Migration
     /// toggle and the column names must match the stored schema.
     /// </summary>
     [Table("map_settings")]
-    public class __MapSettings
+    public class LegacyMapSettings
     {
         /// <summary>
         /// Property names differ from some column names, so the Column attribute is what binds them
@@ -149,7 +149,7 @@ namespace TelvoLix.Core.Model.Migration
         /// Defaults to Undone when the row carries no value.
         /// </summary>
         [Column("show_type")]
-        public __ShowType ShowType { get; set; } = __ShowType.Undone;
+        public LegacyShowType ShowType { get; set; } = LegacyShowType.Undone;
 
         /// <summary>
         /// Defaults to true, unlike the category toggles which default to false.
