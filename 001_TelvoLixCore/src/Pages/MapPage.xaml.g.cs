@@ -13,10 +13,10 @@ namespace TelvoLix.Core.Pages
 		{
 			internal object LoadDataTemplate()
 			{
-				var _GridLayout2 = new global::TelvoLix.Core.Controls.SettingsGrid();
+				var _SettingsGrid2 = new global::TelvoLix.Core.Controls.SettingsGrid();
 				var _Label3 = new global::Xamarin.Forms.Label();
 				var _StackLayout4 = new global::Xamarin.Forms.StackLayout();
-				var _BoxView5 = new global::TelvoLix.Core.Controls.TintedImage();
+				var _TintedImage5 = new global::TelvoLix.Core.Controls.TintedImage();
 				var _TintedImage6 = new global::TelvoLix.Core.Controls.TintedImage();
 				var _TapGestureRecognizer26 = new global::Xamarin.Forms.TapGestureRecognizer();
 				var _TapGestureRecognizer27 = new global::Xamarin.Forms.TapGestureRecognizer();
@@ -36,9 +36,9 @@ namespace TelvoLix.Core.Pages
 					}
 				);
 				var _BindingBase11 = ((global::Xamarin.Forms.Xaml.IMarkupExtension<global::Xamarin.Forms.BindingBase>)_BindingExtension10).ProvideValue(null);
-				_GridLayout2.SetBinding(global::Xamarin.Forms.VisualElement.IsVisibleProperty, _BindingBase11);
-				_GridLayout2.WidthRequest = 340;
-				_GridLayout2.HorizontalOptions = global::Xamarin.Forms.LayoutOptions.Start;
+				_SettingsGrid2.SetBinding(global::Xamarin.Forms.VisualElement.IsVisibleProperty, _BindingBase11);
+				_SettingsGrid2.WidthRequest = 340;
+				_SettingsGrid2.HorizontalOptions = global::Xamarin.Forms.LayoutOptions.Start;
 				global::Xamarin.Forms.Grid.SetColumn(_Label3, 0);
 				global::Xamarin.Forms.Grid.SetColumnSpan(_Label3, 2);
 				var _BindingExtension12 = new global::Xamarin.Forms.Xaml.BindingExtension();
@@ -57,7 +57,7 @@ namespace TelvoLix.Core.Pages
 				_Label3.SetBinding(global::Xamarin.Forms.Label.TextProperty, _BindingBase13);
 				_Label3.FontAttributes = (global::Xamarin.Forms.FontAttributes)(new global::Xamarin.Forms.FontAttributesConverter()).ConvertFromInvariantString("Bold");
 				_Label3.VerticalOptions = global::Xamarin.Forms.LayoutOptions.Center;
-				_GridLayout2.Children.Add(_Label3);
+				_SettingsGrid2.Children.Add(_Label3);
 				global::Xamarin.Forms.Grid.SetColumn(_StackLayout4, 2);
 				var _BindingExtension14 = new global::Xamarin.Forms.Xaml.BindingExtension();
 				_BindingExtension14.Path = "AllBooleanValues";
@@ -74,10 +74,10 @@ namespace TelvoLix.Core.Pages
 				var _BindingBase15 = ((global::Xamarin.Forms.Xaml.IMarkupExtension<global::Xamarin.Forms.BindingBase>)_BindingExtension14).ProvideValue(null);
 				_StackLayout4.SetBinding(global::Xamarin.Forms.VisualElement.IsVisibleProperty, _BindingBase15);
 				_StackLayout4.Orientation = global::Xamarin.Forms.StackOrientation.Horizontal;
-				_BoxView5.SetValue(global::TelvoLix.Core.Controls.TintedImage.SourceProperty, "Close.png");
-				_BoxView5.SetDynamicResource(global::TelvoLix.Core.Controls.TintedImage.ForegroundProperty, "DisableAllMapFilterColor");
-				_BoxView5.WidthRequest = 24;
-				_BoxView5.HeightRequest = 24;
+				_TintedImage5.SetValue(global::TelvoLix.Core.Controls.TintedImage.SourceProperty, "Close.png");
+				_TintedImage5.SetDynamicResource(global::TelvoLix.Core.Controls.TintedImage.ForegroundProperty, "DisableAllMapFilterColor");
+				_TintedImage5.WidthRequest = 24;
+				_TintedImage5.HeightRequest = 24;
 				var _BindingExtension17 = new global::Xamarin.Forms.Xaml.BindingExtension();
 				_BindingExtension17.Source = FindReference("ContentPage");
 				_BindingExtension17.Path = "ViewModel.DisableMapFilterGroupCommand";
@@ -91,8 +91,8 @@ namespace TelvoLix.Core.Pages
 				);
 				var _BindingBase20 = ((global::Xamarin.Forms.Xaml.IMarkupExtension<global::Xamarin.Forms.BindingBase>)_BindingExtension19).ProvideValue(null);
 				_TapGestureRecognizer26.SetBinding(global::Xamarin.Forms.TapGestureRecognizer.CommandParameterProperty, _BindingBase20);
-				_BoxView5.GestureRecognizers.Add(_TapGestureRecognizer26);
-				_StackLayout4.Children.Add(_BoxView5);
+				_TintedImage5.GestureRecognizers.Add(_TapGestureRecognizer26);
+				_StackLayout4.Children.Add(_TintedImage5);
 				_TintedImage6.SetValue(global::TelvoLix.Core.Controls.TintedImage.SourceProperty, "Accept.png");
 				_TintedImage6.SetDynamicResource(global::TelvoLix.Core.Controls.TintedImage.ForegroundProperty, "EnableAllMapFilterColor");
 				_TintedImage6.WidthRequest = 24;
@@ -112,8 +112,8 @@ namespace TelvoLix.Core.Pages
 				_TapGestureRecognizer27.SetBinding(global::Xamarin.Forms.TapGestureRecognizer.CommandParameterProperty, _BindingBase25);
 				_TintedImage6.GestureRecognizers.Add(_TapGestureRecognizer27);
 				_StackLayout4.Children.Add(_TintedImage6);
-				_GridLayout2.Children.Add(_StackLayout4);
-				_StackLayout9.Children.Add(_GridLayout2);
+				_SettingsGrid2.Children.Add(_StackLayout4);
+				_StackLayout9.Children.Add(_SettingsGrid2);
 				var _ItemsWrap28 = new global::TelvoLix.Core.Controls.ItemsWrap();
 				var _BindingExtension29 = new global::Xamarin.Forms.Xaml.BindingExtension();
 				_BindingExtension29.Path = "Entries";
