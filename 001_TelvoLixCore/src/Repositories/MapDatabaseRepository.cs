@@ -14,7 +14,7 @@ namespace TelvoLix.Core.Repositories
         /// Static caches are shared by all instances until ResetCache clears them.
         /// </summary>
         private static List<Map> _mapsCache;
-        private static List<MapThemeColor> _mapThemeColorcCache;
+        private static List<MapThemeColor> _mapThemeColorsCache;
         private readonly IAppSettings _settings;
         public string OverworldTypeKey => "Overworld";
         public string UnderworldTypeKey => "Underworld";
@@ -28,9 +28,9 @@ namespace TelvoLix.Core.Repositories
         {
             // Both caches must be set; colours are applied again on every call so a theme change
             // is picked up without reloading.
-            if (_mapsCache != null && _mapThemeColorcCache != null)
+            if (_mapsCache != null && _mapThemeColorsCache != null)
             {
-                SetMapColors(_mapsCache, _mapThemeColorcCache);
+                SetMapColors(_mapsCache, _mapThemeColorsCache);
 
                 return _mapsCache;
             }
@@ -41,16 +41,16 @@ namespace TelvoLix.Core.Repositories
             SetMapColors(maps, colors);
 
             _mapsCache = maps;
-            _mapThemeColorcCache = colors;
+            _mapThemeColorsCache = colors;
 
             return maps;
         }
 
         public override async Task<IEnumerable<Map>> GetAllAsync()
         {
-            if (_mapsCache != null && _mapThemeColorcCache != null)
+            if (_mapsCache != null && _mapThemeColorsCache != null)
             {
-                SetMapColors(_mapsCache, _mapThemeColorcCache);
+                SetMapColors(_mapsCache, _mapThemeColorsCache);
 
                 return _mapsCache;
             }
@@ -61,7 +61,7 @@ namespace TelvoLix.Core.Repositories
             SetMapColors(maps, colors);
 
             _mapsCache = maps;
-            _mapThemeColorcCache = colors;
+            _mapThemeColorsCache = colors;
 
             return maps;
         }
@@ -97,7 +97,7 @@ namespace TelvoLix.Core.Repositories
         public void ResetCache()
         {
             _mapsCache = null;
-            _mapThemeColorcCache = null;
+            _mapThemeColorsCache = null;
         }
     }
 }
