@@ -57,17 +57,17 @@ namespace TelvoLix.Core.Repositories
             // generated data is always built from the database.
             var equipment = base.GetAll().ToList();
 
-            var (i, a, u, e, o, d, h, p) = GetMultipleTypes<EquipmentRequires, EquipmentAffinity, EquipmentUpgrade, EquipmentUpgradeEffect, EquipmentAshOfWar, DefaultAshOfWar, AshOfWar, AttackElementCorrectParameter>();
+            var (requirements, affinities, upgrades, upgradeEffects, equipmentOptions, defaultAshes, ashesOfWar, attackElementCorrectParameters) = GetMultipleTypes<EquipmentRequires, EquipmentAffinity, EquipmentUpgrade, EquipmentUpgradeEffect, EquipmentAshOfWar, DefaultAshOfWar, AshOfWar, AttackElementCorrectParameter>();
 
             ExtendEquipmentData(ref equipment,
-                                i.ToList(),
-                                a.ToList(),
-                                u.ToList(),
-                                e.ToList(),
-                                o.ToList(),
-                                d.ToList(),
-                                h.ToList(),
-                                p.ToList());
+                                requirements.ToList(),
+                                affinities.ToList(),
+                                upgrades.ToList(),
+                                upgradeEffects.ToList(),
+                                equipmentOptions.ToList(),
+                                defaultAshes.ToList(),
+                                ashesOfWar.ToList(),
+                                attackElementCorrectParameters.ToList());
             return equipment;
         }
 
