@@ -54,7 +54,7 @@ namespace TelvoLix.Core.Pages
 		
 		#endregion
 		
-		#region Content Methosd
+		#region Content Methods
 
 		private void OnDeviceMarginsChanged(object sender, EventArgs e)
 		{

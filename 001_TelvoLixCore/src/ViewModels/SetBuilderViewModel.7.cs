@@ -20,7 +20,7 @@ namespace TelvoLix.Core.ViewModels
     public partial class SetBuilderViewModel
           : MvxViewModel<string>, IInterceptNavigationViewModel
     {
-        #region --- Dynamic Car Stats ---
+        #region --- Dynamic Character Stats ---
 
         /// <summary>
         /// Calculate total values
