@@ -309,7 +309,7 @@ namespace TelvoLix.Core.Pages
 		/// </summary>
 		private static string Translate(string key)
 		{
-			return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+			return (string)new TranslateExtension { Text = key }.ProvideValue(null);
 		}
 	}
 }

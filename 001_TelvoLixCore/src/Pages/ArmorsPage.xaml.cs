@@ -18,7 +18,7 @@ namespace TelvoLix.Core.Pages
     /// </summary>
     private void InitializeComponent()
     {
-      string Translate(string key) => (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+      string Translate(string key) => (string)new TranslateExtension { Text = key }.ProvideValue(null);
 
       INameScope nameScope = NameScope.GetNameScope(this) ?? new NameScope();
       NameScope.SetNameScope(this, nameScope);
@@ -86,7 +86,7 @@ namespace TelvoLix.Core.Pages
       DataListView.SeparatorVisibility = SeparatorVisibility.None;
       DataListView.HasUnevenRows = true;
       DataListView.FlowColumnTemplate = entryTemplate;
-      ((ListView)DataListView).GroupHeaderTemplate = headerTemplate;
+      DataListView.GroupHeaderTemplate = headerTemplate;
       DataListView.FlowColumnMinWidth = 340;
       DataListView.SetDynamicResource(BackgroundColorProperty, "DarkBackgroundColor");
       rootGrid.Children.Add(DataListView);

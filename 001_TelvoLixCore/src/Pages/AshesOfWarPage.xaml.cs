@@ -19,7 +19,7 @@ namespace TelvoLix.Core.Pages
         /// </summary>
         private void InitializeComponent()
         {
-            string Translate(string key) => ((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null) as string;
+            string Translate(string key) => new TranslateExtension { Text = key }.ProvideValue(null) as string;
 
             var dataListView = new ExtendedFlowListView();
             var settingsPopupFrame = new Frame();

@@ -36,11 +36,11 @@ namespace TelvoLix.Core.Pages
             AdMobGrid = adMobGrid;
             AdMobView = adMobView;
 
-            Title = (string)((IMarkupExtension)new TranslateExtension { Text = "ChooseProjectilePage_Title" }).ProvideValue(null);
+            Title = (string)new TranslateExtension { Text = "ChooseProjectilePage_Title" }.ProvideValue(null);
             SetDynamicResource(BackgroundColorProperty, "DarkBackgroundColor");
             Resources.Add("EntryTemplate", entryTemplate);
 
-            titleView.Title = (string)((IMarkupExtension)new TranslateExtension { Text = "ChooseProjectilePage_Title" }).ProvideValue(null);
+            titleView.Title = (string)new TranslateExtension { Text = "ChooseProjectilePage_Title" }.ProvideValue(null);
             titleView.SetValue(CustomTitleView.TypeProperty, CustomTitleView.SearchType.Default);
             titleView.SetBinding(CustomTitleView.SearchTextProperty, new Binding("Filter"));
             titleView.SetBinding(CustomTitleView.SearchCommandProperty, new Binding("SearchCommand"));

@@ -190,7 +190,7 @@ namespace TelvoLix.Core.Pages
             // StringFormat adds a colon to the translated text, so a key that translates to "Fire"
             // shows as "Fire:".
             var extension = new TranslateExtension { Text = key, StringFormat = "{0}:" };
-            return (string)((IMarkupExtension)extension).ProvideValue(null);
+            return (string)extension.ProvideValue(null);
         }
 
         private object FindResource(string key)

@@ -130,7 +130,7 @@ namespace TelvoLix.Core.Pages
         {
             // Passing a null service provider works only while TranslateExtension does not read
             // from it.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
     }
 }

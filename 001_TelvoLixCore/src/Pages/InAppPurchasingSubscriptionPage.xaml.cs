@@ -263,7 +263,7 @@ namespace TelvoLix.Core.Pages
         {
             // ProvideValue is called with a null service provider, so TranslateExtension must
             // resolve the key without one.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
     }
 }

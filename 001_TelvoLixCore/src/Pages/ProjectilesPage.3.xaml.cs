@@ -146,7 +146,7 @@ namespace TelvoLix.Core.Pages
                     var translate = new TranslateExtension { StringFormat = "{0}:", Text = key };
                     // Captions are translated once at build time with a null service provider, so
                     // they do not update if the language changes while the card exists.
-                    caption.Text = (string)((IMarkupExtension)translate).ProvideValue(null);
+                    caption.Text = (string)translate.ProvideValue(null);
                     statsGrid.Children.Add(caption);
                 }
 

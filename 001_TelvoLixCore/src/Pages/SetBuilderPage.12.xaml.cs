@@ -203,7 +203,7 @@ namespace TelvoLix.Core.Pages
         {
             // The caption is translated once when the label is created, passing no service
             // provider, so it does not follow a later language change.
-            var translation = (IMarkupExtension)new TranslateExtension { Text = textKey };
+            var translation = new TranslateExtension { Text = textKey };
             return new Label
             {
                 Text = (string)translation.ProvideValue(null),

@@ -56,7 +56,7 @@ namespace TelvoLix.Core.Pages {
 				emptyGrid.Children.Add(emptyImage);
 
 				var notSelectedLabel = new Label {
-					Text = (string)((IMarkupExtension)new TranslateExtension { Text = "SetBuilderPage_Label_NotSelected" }).ProvideValue(null),
+					Text = (string)new TranslateExtension { Text = "SetBuilderPage_Label_NotSelected" }.ProvideValue(null),
 					FontSize = 14,
 					FontAttributes = FontAttributes.Bold,
 					VerticalOptions = LayoutOptions.Center,
@@ -170,7 +170,7 @@ namespace TelvoLix.Core.Pages {
 				Grid.SetColumn(requirementsStack, 1);
 
 				var requirementsLabel = new Label {
-					Text = (string)((IMarkupExtension)new TranslateExtension { Text = "WeaponsPage_Label_Requirements" }).ProvideValue(null),
+					Text = (string)new TranslateExtension { Text = "WeaponsPage_Label_Requirements" }.ProvideValue(null),
 					FontSize = 12,
 					FontAttributes = FontAttributes.Bold,
 				};

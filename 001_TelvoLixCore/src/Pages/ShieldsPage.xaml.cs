@@ -36,7 +36,7 @@ namespace TelvoLix.Core.Pages
         {
             // Calls the XAML markup extension directly with a null service provider, so the key
             // resolves exactly as the XAML would resolve it.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
 
         /// <summary>

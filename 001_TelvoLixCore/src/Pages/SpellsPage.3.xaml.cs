@@ -164,7 +164,7 @@ namespace TelvoLix.Core.Pages
 
 				var requirementsLabel = new Label
 				{
-					Text = (string)((IMarkupExtension)new TranslateExtension { Text = "WeaponsPage_Label_Requirements" }).ProvideValue(null),
+					Text = (string)new TranslateExtension { Text = "WeaponsPage_Label_Requirements" }.ProvideValue(null),
 					FontSize = 12,
 					FontAttributes = FontAttributes.Bold
 				};

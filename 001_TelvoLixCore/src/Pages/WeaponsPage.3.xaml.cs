@@ -167,7 +167,7 @@ namespace TelvoLix.Core.Pages
 
 			scalingsLayout.Children.Add(new Label
 			{
-				Text = (string)((IMarkupExtension)new TranslateExtension { Text = "WeaponsPage_Label_Scaling" }).ProvideValue(null),
+				Text = (string)new TranslateExtension { Text = "WeaponsPage_Label_Scaling" }.ProvideValue(null),
 				FontSize = (double)new FontSizeConverter().ConvertFromInvariantString("12"),
 				FontAttributes = (FontAttributes)new FontAttributesConverter().ConvertFromInvariantString("Bold")
 			});
@@ -192,7 +192,7 @@ namespace TelvoLix.Core.Pages
 
 			requirementsArea.Children.Add(new Label
 			{
-				Text = (string)((IMarkupExtension)new TranslateExtension { Text = "WeaponsPage_Label_Requirements" }).ProvideValue(null),
+				Text = (string)new TranslateExtension { Text = "WeaponsPage_Label_Requirements" }.ProvideValue(null),
 				FontSize = (double)new FontSizeConverter().ConvertFromInvariantString("12"),
 				FontAttributes = (FontAttributes)new FontAttributesConverter().ConvertFromInvariantString("Bold")
 			});
