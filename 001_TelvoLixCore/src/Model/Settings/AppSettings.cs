@@ -649,7 +649,7 @@ namespace TelvoLix.Core.Model.Settings
     public ulong GetProgressTimestamp(string progressKey)
     {
       var dataTimestamps = JsonConvert.DeserializeObject<SafeDictionary<string, ulong>>(Preferences.Get("DataTimestamps", "{}"));
-      return dataTimestamps.TryGetValue(progressKey, out var timestamp) ? timestamp : (ulong)0;
+      return dataTimestamps.TryGetValue(progressKey, out var timestamp) ? timestamp : 0;
     }
 
     /// <summary>
