@@ -339,8 +339,7 @@ namespace TelvoLix.Core.ViewModels
                 var s = SelectedClass?.Vigor + SelectedClass?.Mind + SelectedClass?.Endurance + SelectedClass?.Strength +
                     SelectedClass?.Dexterity + SelectedClass?.Intelligence + SelectedClass?.Faith + SelectedClass?.Arcane ?? 80;
                 var result = s - 79;
-                var runes = LevelUpRuneCostCumulative(t, result);
-                return runes;
+                return LevelUpRuneCostCumulative(t, result);
             }
         }
 
