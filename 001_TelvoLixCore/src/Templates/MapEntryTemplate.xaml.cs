@@ -32,8 +32,7 @@ namespace TelvoLix.Core.Templates
             var frame = sender as Frame;
             if (frame != null)
             {
-                var templateParent = frame.BindingContext;
-                var entry = templateParent as MapEntry;
+                var entry = frame.BindingContext as MapEntry;
                 // Walks up the visual tree to the first ancestor whose BindingContext is an
                 // ICollectableTabViewModel. If there is none, it stops at the root without doing
                 // anything.
@@ -74,8 +73,7 @@ namespace TelvoLix.Core.Templates
             var button = sender as TintedImageButton;
             if (button != null)
             {
-                var data = button.BindingContext;
-                if(data is MapEntry entry)
+                if(button.BindingContext is MapEntry entry)
                 {
                     await Mvx.IoCProvider.Resolve<IMvxNavigationService>().Navigate<MapViewModel, string>(entry.Map);
                     // Navigate returns before the map view has finished loading, so poll the
