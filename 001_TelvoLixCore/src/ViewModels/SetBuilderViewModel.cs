@@ -545,9 +545,9 @@ namespace TelvoLix.Core.ViewModels
 
         /// <summary>
         /// The warning state setters are private, except Endurance, Strength, Dexterity and
-        /// Intelligence: internal, as the page's binding helpers (SetBuilderPage.AttributeBindings) assign them. They
-        /// raise only when the value actually changes, which avoids redundant UI updates during
-        /// recalculation.
+        /// Intelligence: internal, as the page's binding helpers (SetBuilderPage.AttributeBindings)
+        /// assign them. They raise only when the value actually changes, which avoids redundant UI
+        /// updates during recalculation.
         /// </summary>
         public WarningState VigorWarningState
         {
