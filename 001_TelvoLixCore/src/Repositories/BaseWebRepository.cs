@@ -9,13 +9,19 @@ namespace TelvoLix.Core.Repositories
 {
     public abstract class BaseWebRepository
     {
+        /// <summary>
+        /// Basic-auth credentials ("user:password") from the environment; none are built in, and
+        /// without them no Authorization header is sent.
+        /// </summary>
+        private readonly string _credentials = Environment.GetEnvironmentVariable("TELVOLIX_API_CREDENTIALS");
+
         private HttpClient CreateHttpClient()
         {
             var httpClient = new HttpClient
             {
                 DefaultRequestHeaders =
                 {
-                    Authorization = new AuthenticationHeaderValue("Basic",Convert.ToBase64String(Encoding.UTF8.GetBytes("API_USER:API_PASSWORD"))),
+                    Authorization = _credentials == null ? null : new AuthenticationHeaderValue("Basic",Convert.ToBase64String(Encoding.UTF8.GetBytes(_credentials))),
                     Accept = { new MediaTypeWithQualityHeaderValue("application/json") }
                 }
             };

@@ -22,11 +22,10 @@ namespace TelvoLix.Droid.DependencyServices
     public class ThemeService : IThemeService
     {
         /// <summary>
-        /// Generated Android resource ids for the dark and light styles; they change if the
-        /// resources are regenerated.
+        /// Android resource ids of the dark and light styles, as generated from the resources.
         /// </summary>
-        private const int DarkThemeStyleId = 2131755244;
-        private const int LightThemeStyleId = 2131755246;
+        private const int DarkThemeStyleId = Resource.Style.DarkTheme;
+        private const int LightThemeStyleId = Resource.Style.LightTheme;
 
         private readonly ILogger _logger = LogManager.GetCurrentClassLogger();
 
